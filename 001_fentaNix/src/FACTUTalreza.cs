@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
-using PdfSharp.Pdf.Printing;
 
 #endregion
 

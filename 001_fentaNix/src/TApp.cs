@@ -5,13 +5,7 @@ using System.Data;
 using System.IO;
 using System.Collections.Generic;
 using System.Management;
-using Talreza;
-using fentaNix.Informes;
-using fentaNix.Filtros;
 using fentaNix.Pages;
-using fentaNix.Editors;
-using fentaNix.Selectors;
-using fentaNix.Documents;
 
 namespace fentaNix
 {
@@ -19,6 +13,15 @@ namespace fentaNix
     static class TApp
     {
         private static Stack<Cursor> CursorStack = new Stack<Cursor>();
+
+        /// <summary>
+        /// PDFsharp finds no system fonts by itself outside Windows: every font the documents
+        /// name is drawn with the package's own fonts, set before any document is made.
+        /// </summary>
+        static TApp()
+        {
+            PdfSharp.Fonts.GlobalFontSettings.FontResolver = new PdfSharp.Snippets.Font.FailsafeFontResolver();
+        }
 
         public static TDatabase DB = new TDatabase();
         public static TMainForm MainForm;

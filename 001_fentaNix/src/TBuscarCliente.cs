@@ -103,7 +103,7 @@ namespace fentaNix
             {
                 // Any customer change reloads the list and reapplies the filter; Nuevo does not
                 // refresh the list itself.
-                case TMessageType.ClienteNuevo:        
+                case TMessageType.ClienteCreado:        
                 case TMessageType.ClienteModificado:   
                 case TMessageType.ClienteBorrado:      
                     this.Actualizar(); 

@@ -202,9 +202,9 @@ namespace fentaNix
             // 
             this.tBevel9.DotLength = 1;
             this.tBevel9.DottedSeparation = 1;
-            this.tBevel9.LineAlign = fentaNix.TBevelLineAlign.Left;
+            this.tBevel9.LineAlign = fentaNix.TBevelLineAlign.LEFT;
             this.tBevel9.LineColor = System.Drawing.Color.Silver;
-            this.tBevel9.LineType = fentaNix.TBevelLineType.Dotted;
+            this.tBevel9.LineType = fentaNix.TBevelLineType.DOTTED;
             this.tBevel9.Location = new System.Drawing.Point(94, 37);
             this.tBevel9.Name = "tBevel9";
             this.tBevel9.Size = new System.Drawing.Size(1, 15);
@@ -244,9 +244,9 @@ namespace fentaNix
             this.tBevel8.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.tBevel8.DotLength = 1;
             this.tBevel8.DottedSeparation = 1;
-            this.tBevel8.LineAlign = fentaNix.TBevelLineAlign.Right;
+            this.tBevel8.LineAlign = fentaNix.TBevelLineAlign.RIGHT;
             this.tBevel8.LineColor = System.Drawing.Color.Silver;
-            this.tBevel8.LineType = fentaNix.TBevelLineType.Dotted;
+            this.tBevel8.LineType = fentaNix.TBevelLineType.DOTTED;
             this.tBevel8.Location = new System.Drawing.Point(0, 59);
             this.tBevel8.Name = "tBevel8";
             this.tBevel8.Size = new System.Drawing.Size(594, 1);
@@ -392,9 +392,9 @@ namespace fentaNix
             this.tBevel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.tBevel1.DotLength = 1;
             this.tBevel1.DottedSeparation = 1;
-            this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.Right;
+            this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.RIGHT;
             this.tBevel1.LineColor = System.Drawing.Color.Silver;
-            this.tBevel1.LineType = fentaNix.TBevelLineType.Dotted;
+            this.tBevel1.LineType = fentaNix.TBevelLineType.DOTTED;
             this.tBevel1.Location = new System.Drawing.Point(0, 0);
             this.tBevel1.Name = "tBevel1";
             this.tBevel1.Size = new System.Drawing.Size(594, 1);

@@ -112,9 +112,9 @@ namespace fentaNix
             switch (message.Type)
             {
                 // Each of these messages triggers a full reload from the database.
-                case TMessageType.ACTUALIZAR_TODO:
-                case TMessageType.PROVEERDORES_ACTUALIZAR:
-                case TMessageType.PROVEEDOR_ACTUALIZAR:
+                case TMessageType.ProveedorCreado:
+                case TMessageType.ProveedorBorrado:
+                case TMessageType.ProveedorModificado:
                     Actualizar();
                     break;
             }

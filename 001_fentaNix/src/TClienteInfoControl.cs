@@ -276,9 +276,9 @@ namespace fentaNix
             // 
             this.tBevel4.DotLength = 1;
             this.tBevel4.DottedSeparation = 1;
-            this.tBevel4.LineAlign = TBevelLineAlign.Horizontal;
+            this.tBevel4.LineAlign = TBevelLineAlign.TOP;
             this.tBevel4.LineColor = System.Drawing.Color.Silver;
-            this.tBevel4.LineType = TBevelLineType.Dotted;
+            this.tBevel4.LineType = TBevelLineType.DOTTED;
             this.tBevel4.Location = new System.Drawing.Point(10, 57);
             this.tBevel4.Name = "tBevel4";
             this.tBevel4.Size = new System.Drawing.Size(466, 1);
@@ -970,9 +970,9 @@ namespace fentaNix
             // 
             this.tBevel3.DotLength = 1;
             this.tBevel3.DottedSeparation = 1;
-            this.tBevel3.LineAlign = TBevelLineAlign.Vertical;
+            this.tBevel3.LineAlign = TBevelLineAlign.LEFT;
             this.tBevel3.LineColor = System.Drawing.Color.Silver;
-            this.tBevel3.LineType = TBevelLineType.Solid;
+            this.tBevel3.LineType = TBevelLineType.SIMPLE;
             this.tBevel3.Location = new System.Drawing.Point(406, 31);
             this.tBevel3.Name = "tBevel3";
             this.tBevel3.Size = new System.Drawing.Size(1, 15);
@@ -984,9 +984,9 @@ namespace fentaNix
             // 
             this.tBevel2.DotLength = 1;
             this.tBevel2.DottedSeparation = 1;
-            this.tBevel2.LineAlign = TBevelLineAlign.Vertical;
+            this.tBevel2.LineAlign = TBevelLineAlign.LEFT;
             this.tBevel2.LineColor = System.Drawing.Color.Silver;
-            this.tBevel2.LineType = TBevelLineType.Solid;
+            this.tBevel2.LineType = TBevelLineType.SIMPLE;
             this.tBevel2.Location = new System.Drawing.Point(334, 31);
             this.tBevel2.Name = "tBevel2";
             this.tBevel2.Size = new System.Drawing.Size(1, 15);
@@ -998,9 +998,9 @@ namespace fentaNix
             // 
             this.tBevel1.DotLength = 1;
             this.tBevel1.DottedSeparation = 1;
-            this.tBevel1.LineAlign = TBevelLineAlign.Vertical;
+            this.tBevel1.LineAlign = TBevelLineAlign.LEFT;
             this.tBevel1.LineColor = System.Drawing.Color.Silver;
-            this.tBevel1.LineType = TBevelLineType.Solid;
+            this.tBevel1.LineType = TBevelLineType.SIMPLE;
             this.tBevel1.Location = new System.Drawing.Point(254, 31);
             this.tBevel1.Name = "tBevel1";
             this.tBevel1.Size = new System.Drawing.Size(1, 15);
@@ -1012,9 +1012,9 @@ namespace fentaNix
             // 
             this.tBevel9.DotLength = 1;
             this.tBevel9.DottedSeparation = 1;
-            this.tBevel9.LineAlign = TBevelLineAlign.Vertical;
+            this.tBevel9.LineAlign = TBevelLineAlign.LEFT;
             this.tBevel9.LineColor = System.Drawing.Color.Silver;
-            this.tBevel9.LineType = TBevelLineType.Solid;
+            this.tBevel9.LineType = TBevelLineType.SIMPLE;
             this.tBevel9.Location = new System.Drawing.Point(127, 31);
             this.tBevel9.Name = "tBevel9";
             this.tBevel9.Size = new System.Drawing.Size(1, 15);
@@ -1213,9 +1213,9 @@ namespace fentaNix
             this.tBevel5.Dock = System.Windows.Forms.DockStyle.Left;
             this.tBevel5.DotLength = 1;
             this.tBevel5.DottedSeparation = 1;
-            this.tBevel5.LineAlign = TBevelLineAlign.Vertical;
+            this.tBevel5.LineAlign = TBevelLineAlign.LEFT;
             this.tBevel5.LineColor = System.Drawing.Color.Silver;
-            this.tBevel5.LineType = TBevelLineType.Dotted;
+            this.tBevel5.LineType = TBevelLineType.DOTTED;
             this.tBevel5.Location = new System.Drawing.Point(0, 0);
             this.tBevel5.Name = "tBevel5";
             this.tBevel5.Size = new System.Drawing.Size(1, 593);

@@ -4,8 +4,6 @@ using System.Diagnostics;
 using System.IO;
 
 using fentaNix.Pages;
-using fentaNix.Dialogs;
-using fentaNix.Report;
 
 namespace fentaNix
 {

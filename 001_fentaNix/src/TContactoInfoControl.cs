@@ -85,9 +85,9 @@ namespace fentaNix
             base.SuspendLayout();
             this.tBevel1.DotLength = 1;
             this.tBevel1.DottedSeparation = 1;
-            this.tBevel1.LineAlign = TBevelLineAlign.Center;
+            this.tBevel1.LineAlign = TBevelLineAlign.TOP;
             this.tBevel1.LineColor = Color.Silver;
-            this.tBevel1.LineType = TBevelLineType.DotLine;
+            this.tBevel1.LineType = TBevelLineType.DOTTED;
             this.tBevel1.Location = new Point(8, 0x36);
             this.tBevel1.Name = "tBevel1";
             this.tBevel1.Size = new Size(0x1a6, 1);
@@ -216,9 +216,9 @@ namespace fentaNix
             this.tLabel1.Text = "Empresa";
             this.tBevel9.DotLength = 1;
             this.tBevel9.DottedSeparation = 1;
-            this.tBevel9.LineAlign = TBevelLineAlign.Near;
+            this.tBevel9.LineAlign = TBevelLineAlign.LEFT;
             this.tBevel9.LineColor = Color.Silver;
-            this.tBevel9.LineType = TBevelLineType.Horizontal;
+            this.tBevel9.LineType = TBevelLineType.SIMPLE;
             this.tBevel9.Location = new Point(0x7f, 0x1f);
             this.tBevel9.Name = "tBevel9";
             this.tBevel9.Size = new Size(1, 15);
@@ -287,9 +287,9 @@ namespace fentaNix
             this.tBevel2.Dock = DockStyle.Left;
             this.tBevel2.DotLength = 1;
             this.tBevel2.DottedSeparation = 1;
-            this.tBevel2.LineAlign = TBevelLineAlign.Near;
+            this.tBevel2.LineAlign = TBevelLineAlign.LEFT;
             this.tBevel2.LineColor = Color.Silver;
-            this.tBevel2.LineType = TBevelLineType.DotLine;
+            this.tBevel2.LineType = TBevelLineType.DOTTED;
             this.tBevel2.Location = new Point(0, 0);
             this.tBevel2.Name = "tBevel2";
             this.tBevel2.Size = new Size(1, 0x108);

@@ -113,7 +113,7 @@ namespace fentaNix
                 // The suffix is generated after SerieID is set, in case it depends on the series
                 // just chosen.
                 factura.Cabecera.GenerateSufijo();
-                factura.Cabecera.Tipo = TFacturaOutTipo.Normal;
+                factura.Cabecera.Tipo = TFacturaOutTipo.NORMAL;
                 factura.Cabecera.ClienteID = albaran.Cabecera.ClienteID;
                 factura.Cabecera.ClienteNombre = albaran.Cabecera.ClienteNombre;
                 factura.Cabecera.ClienteDireccion = albaran.Cabecera.ClienteDireccion;
@@ -136,7 +136,7 @@ namespace fentaNix
                 factura.Cabecera.ImporteImpuesto = albaran.Cabecera.ImporteImpuesto;
                 factura.Cabecera.ImporteRecargo = albaran.Cabecera.ImporteRecargo;
                 factura.Cabecera.ImporteTotal = albaran.Cabecera.ImporteTotal;
-                factura.Cabecera.Estado = TFacturaOutEstado.Activa;
+                factura.Cabecera.Estado = TFacturaOutEstado.Pendiente;
                 factura.Cabecera.Observaciones = albaran.Cabecera.Observaciones;
 
                 // The header is saved before the loop so that its ID exists and each line can take
@@ -147,7 +147,7 @@ namespace fentaNix
                 {
                     TFacturaOutLinea aux = new TFacturaOutLinea();
                     aux.FacturaID = factura.Cabecera.ID;
-                    aux.Tipo = TFacturaOutLineaTipo.Normal;
+                    aux.Tipo = TFacturaOutLineaTipo.NORMAL;
                     aux.ArticuloID = linea.ArticuloID;
                     aux.ArticuloCodigo = linea.ArticuloCodigo;
                     aux.ArticuloDescripcion = linea.ArticuloDescripcion;

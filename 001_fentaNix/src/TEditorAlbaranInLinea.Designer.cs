@@ -500,9 +500,9 @@ namespace fentaNix
 			// 
 			this.tBevel1.DotLength = 1;
 			this.tBevel1.DottedSeparation = 1;
-			this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.Center;
+			this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.TOP;
 			this.tBevel1.LineColor = System.Drawing.Color.Silver;
-			this.tBevel1.LineType = fentaNix.TBevelLineType.Dotted;
+			this.tBevel1.LineType = fentaNix.TBevelLineType.DOTTED;
 			this.tBevel1.Location = new System.Drawing.Point(15, 35);
 			this.tBevel1.Name = "tBevel1";
 			this.tBevel1.Size = new System.Drawing.Size(461, 1);
@@ -514,9 +514,9 @@ namespace fentaNix
 			// 
 			this.tBevel3.DotLength = 1;
 			this.tBevel3.DottedSeparation = 1;
-			this.tBevel3.LineAlign = fentaNix.TBevelLineAlign.Center;
+			this.tBevel3.LineAlign = fentaNix.TBevelLineAlign.TOP;
 			this.tBevel3.LineColor = System.Drawing.Color.Silver;
-			this.tBevel3.LineType = fentaNix.TBevelLineType.Dotted;
+			this.tBevel3.LineType = fentaNix.TBevelLineType.DOTTED;
 			this.tBevel3.Location = new System.Drawing.Point(15, 112);
 			this.tBevel3.Name = "tBevel3";
 			this.tBevel3.Size = new System.Drawing.Size(461, 1);

@@ -106,7 +106,7 @@ namespace fentaNix {
 				new TAlbaranOut(Cabecera.ID).Update();
 			}
 			// ID stays 0 for a new note even after saving, so listeners get AlbaranOutNew.
-			TCommands.SendMessage(new TMessage(ID == 0 ? TMessageType.AlbaranOutNew : TMessageType.AlbaranOutModify, Cabecera.ID));
+			TCommands.SendMessage(new TMessage(ID == 0 ? TMessageType.AlbaranOutCreado : TMessageType.AlbaranOutModificado, Cabecera.ID));
 		}
 		#endregion
 

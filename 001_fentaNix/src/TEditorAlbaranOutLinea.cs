@@ -772,9 +772,9 @@ namespace fentaNix
             // 
             this.tBevel1.DotLength = 1;
             this.tBevel1.DottedSeparation = 1;
-            this.tBevel1.LineAlign = TBevelLineAlign.Center;
+            this.tBevel1.LineAlign = TBevelLineAlign.TOP;
             this.tBevel1.LineColor = System.Drawing.Color.Silver;
-            this.tBevel1.LineType = TBevelLineType.Dotted;
+            this.tBevel1.LineType = TBevelLineType.DOTTED;
             this.tBevel1.Location = new System.Drawing.Point(13, 33);
             this.tBevel1.Name = "tBevel1";
             this.tBevel1.Size = new System.Drawing.Size(461, 1);
@@ -786,9 +786,9 @@ namespace fentaNix
             // 
             this.tBevel3.DotLength = 1;
             this.tBevel3.DottedSeparation = 1;
-            this.tBevel3.LineAlign = TBevelLineAlign.Center;
+            this.tBevel3.LineAlign = TBevelLineAlign.TOP;
             this.tBevel3.LineColor = System.Drawing.Color.Silver;
-            this.tBevel3.LineType = TBevelLineType.Dotted;
+            this.tBevel3.LineType = TBevelLineType.DOTTED;
             this.tBevel3.Location = new System.Drawing.Point(13, 110);
             this.tBevel3.Name = "tBevel3";
             this.tBevel3.Size = new System.Drawing.Size(461, 1);

@@ -125,7 +125,7 @@ namespace fentaNix
 			Articulo.Save();
 			// The dialog's ID, not Articulo.ID, picks the message type, so a new item is announced
 			// as new even after Save.
-			TCommands.SendMessage(new TMessage(ID == 0 ? TMessageType.EMP_NuevoArticulo : TMessageType.EMP_EditarArticulo, Articulo.ID));
+			TCommands.SendMessage(new TMessage(ID == 0 ? TMessageType.ArticuloCreado : TMessageType.ArticuloModificado, Articulo.ID));
 		}
 
 		/// <summary>
@@ -412,9 +412,9 @@ namespace fentaNix
 			// 
 			this.tBevel1.DotLength = 1;
 			this.tBevel1.DottedSeparation = 1;
-			this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.Bottom;
+			this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.BOTTOM;
 			this.tBevel1.LineColor = System.Drawing.Color.Silver;
-			this.tBevel1.LineType = fentaNix.TBevelLineType.Dots;
+			this.tBevel1.LineType = fentaNix.TBevelLineType.DOTTED;
 			this.tBevel1.Location = new System.Drawing.Point(16, 57);
 			this.tBevel1.Name = "tBevel1";
 			this.tBevel1.Size = new System.Drawing.Size(473, 1);

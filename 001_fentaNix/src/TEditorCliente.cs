@@ -313,7 +313,7 @@ namespace fentaNix
             Cliente.Save();
             // The type comes from the ID the form was opened with, not from Cliente.ID.
             TCommands.SendMessage(new TMessage(
-                ID == 0 ? TMessageType.ONCREATE: TMessageType.ONUPDATE, Cliente.ID));
+                ID == 0 ? TMessageType.ClienteCreado: TMessageType.ClienteModificado, Cliente.ID));
         }
 
         /// <summary>
@@ -1779,9 +1779,9 @@ namespace fentaNix
             // 
             this.tBevel1.DotLength = 1;
             this.tBevel1.DottedSeparation = 1;
-            this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.Center;
+            this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.TOP;
             this.tBevel1.LineColor = System.Drawing.Color.Silver;
-            this.tBevel1.LineType = fentaNix.TBevelLineType.Dotted;
+            this.tBevel1.LineType = fentaNix.TBevelLineType.DOTTED;
             this.tBevel1.Location = new System.Drawing.Point(12, 55);
             this.tBevel1.Name = "tBevel1";
             this.tBevel1.Size = new System.Drawing.Size(508, 1);

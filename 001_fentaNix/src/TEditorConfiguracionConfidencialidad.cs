@@ -49,7 +49,7 @@ namespace fentaNix
             // Parameter 40 is set to the id the blob has after Save, so the next load reads the
             // text just stored.
             TParametro.Save(40, Blob.ID.ToString());
-            TCommands.SendMessage(new TMessage(TMessageType.CONFIGURACION_MODIFICADA));
+            TCommands.SendMessage(new TMessage(TMessageType.CONFIGURACION_MODIFICADA, 0));
         }
 
         protected override void Dispose(bool disposing)

@@ -199,9 +199,9 @@ namespace fentaNix
             this.tBevel5.Dock = System.Windows.Forms.DockStyle.Right;
             this.tBevel5.DotLength = 1;
             this.tBevel5.DottedSeparation = 1;
-            this.tBevel5.LineAlign = fentaNix.TBevelLineAlign.Left;
+            this.tBevel5.LineAlign = fentaNix.TBevelLineAlign.LEFT;
             this.tBevel5.LineColor = System.Drawing.Color.Silver;
-            this.tBevel5.LineType = fentaNix.TBevelLineType.Plain;
+            this.tBevel5.LineType = fentaNix.TBevelLineType.SIMPLE;
             this.tBevel5.Location = new System.Drawing.Point(428, 1);
             this.tBevel5.Name = "tBevel5";
             this.tBevel5.Size = new System.Drawing.Size(1, 321);
@@ -214,9 +214,9 @@ namespace fentaNix
             this.tBevel4.Dock = System.Windows.Forms.DockStyle.Left;
             this.tBevel4.DotLength = 1;
             this.tBevel4.DottedSeparation = 1;
-            this.tBevel4.LineAlign = fentaNix.TBevelLineAlign.Left;
+            this.tBevel4.LineAlign = fentaNix.TBevelLineAlign.LEFT;
             this.tBevel4.LineColor = System.Drawing.Color.Silver;
-            this.tBevel4.LineType = fentaNix.TBevelLineType.Plain;
+            this.tBevel4.LineType = fentaNix.TBevelLineType.SIMPLE;
             this.tBevel4.Location = new System.Drawing.Point(0, 1);
             this.tBevel4.Name = "tBevel4";
             this.tBevel4.Size = new System.Drawing.Size(1, 321);
@@ -229,9 +229,9 @@ namespace fentaNix
             this.tBevel3.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.tBevel3.DotLength = 1;
             this.tBevel3.DottedSeparation = 1;
-            this.tBevel3.LineAlign = fentaNix.TBevelLineAlign.Right;
+            this.tBevel3.LineAlign = fentaNix.TBevelLineAlign.RIGHT;
             this.tBevel3.LineColor = System.Drawing.Color.Silver;
-            this.tBevel3.LineType = fentaNix.TBevelLineType.Plain;
+            this.tBevel3.LineType = fentaNix.TBevelLineType.SIMPLE;
             this.tBevel3.Location = new System.Drawing.Point(0, 322);
             this.tBevel3.Name = "tBevel3";
             this.tBevel3.Size = new System.Drawing.Size(429, 1);
@@ -244,9 +244,9 @@ namespace fentaNix
             this.tBevel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.tBevel1.DotLength = 1;
             this.tBevel1.DottedSeparation = 1;
-            this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.Right;
+            this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.RIGHT;
             this.tBevel1.LineColor = System.Drawing.Color.Silver;
-            this.tBevel1.LineType = fentaNix.TBevelLineType.Plain;
+            this.tBevel1.LineType = fentaNix.TBevelLineType.SIMPLE;
             this.tBevel1.Location = new System.Drawing.Point(0, 0);
             this.tBevel1.Name = "tBevel1";
             this.tBevel1.Size = new System.Drawing.Size(429, 1);

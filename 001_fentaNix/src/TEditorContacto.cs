@@ -133,7 +133,7 @@ namespace fentaNix
 			this.Contacto.Save();
 			// Runs after Save inside the same transaction. The dialog's own ID, not the contact's,
 			// picks the new or modified message.
-			TCommands.SendMessage(new TMessage((this.ID == 0) ? TMessageType.ConNuevoContacto : TMessageType.ConModificarContacto, this.Contacto.ID));
+			TCommands.SendMessage(new TMessage((this.ID == 0) ? TMessageType.ContactoInsertado : TMessageType.ContactoModificado, this.Contacto.ID));
 		}
 
 		protected override void Dispose(bool disposing)
@@ -393,9 +393,9 @@ namespace fentaNix
 			this.label1.Text = "Teclado : Aceptar (Ctrl+S) | Cancelar (Esc) | Actualizar (F5)";
 			this.tBevel1.DotLength = 1;
 			this.tBevel1.DottedSeparation = 1;
-			this.tBevel1.LineAlign = TBevelLineAlign.TopLeft;
+			this.tBevel1.LineAlign = TBevelLineAlign.TOP;
 			this.tBevel1.LineColor = System.Drawing.Color.Silver;
-			this.tBevel1.LineType = TBevelLineType.DotLine;
+			this.tBevel1.LineType = TBevelLineType.DOTTED;
 			this.tBevel1.Location = new System.Drawing.Point(11, 58);
 			this.tBevel1.Name = "tBevel1";
 			this.tBevel1.Size = new System.Drawing.Size(392, 1);

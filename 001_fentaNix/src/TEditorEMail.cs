@@ -259,9 +259,9 @@ namespace fentaNix
             this.tBevel1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.tBevel1.DotLength = 1;
             this.tBevel1.DottedSeparation = 1;
-            this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.Bottom;
+            this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.BOTTOM;
             this.tBevel1.LineColor = System.Drawing.Color.Silver;
-            this.tBevel1.LineType = fentaNix.TBevelLineType.Simple;
+            this.tBevel1.LineType = fentaNix.TBevelLineType.SIMPLE;
             this.tBevel1.Location = new System.Drawing.Point(0, 127);
             this.tBevel1.Name = "tBevel1";
             this.tBevel1.Size = new System.Drawing.Size(677, 1);

@@ -144,7 +144,7 @@ namespace fentaNix
       }
       // ID still holds the value passed in, so 0 announces an added invoice and anything else a
       // modified one.
-      TCommands.SendMessage(new TMessage(ID == 0 ? TMessageType.FacturaInAdded : TMessageType.FacturaInModificado, Cabecera.ID));
+      TCommands.SendMessage(new TMessage(ID == 0 ? TMessageType.FacturaInCreada : TMessageType.FacturaInModificada, Cabecera.ID));
     }
   }
 }

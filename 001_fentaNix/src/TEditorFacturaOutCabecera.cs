@@ -77,11 +77,11 @@ namespace fentaNix
             {
                 Cabecera.Init();
 
-                Cabecera.Tipo = TFacturaOutTipo.Normal;
+                Cabecera.Tipo = TFacturaOutTipo.NORMAL;
 
                 Cabecera.Fecha = DateTime.Today;
                 Cabecera.SerieID = TCommands.GetDefaultFacturaSerie(Cabecera.Tipo);
-                Cabecera.Estado = TFacturaOutEstado.Abierta;
+                Cabecera.Estado = TFacturaOutEstado.Pendiente;
 
                 Text = "Nueva factura";
             }
@@ -206,7 +206,7 @@ namespace fentaNix
             }
 
             // The message type depends on whether the invoice is new or edited.
-            TCommands.SendMessage(new TMessage(ID == 0 ? TMessageType.mtNewFacturaOutCabecera : TMessageType.mtUpdateFacturaOutCabecera, Cabecera.ID)); 
+            TCommands.SendMessage(new TMessage(ID == 0 ? TMessageType.FacturaOutCreada : TMessageType.FacturaOutModificada, Cabecera.ID)); 
         }
 
         private void LabelClienteClick(object sender, EventArgs e)

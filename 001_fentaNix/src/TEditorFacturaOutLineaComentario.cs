@@ -42,7 +42,7 @@ namespace fentaNix
 				Linea.Init();
 				// New lines get the comment type here, because this dialog edits only the
 				// description.
-				Linea.Tipo = (int)TipoLinea.COMENTARIO;
+				Linea.Tipo = (int)TFacturaOutLineaTipo.COMENTARIO;
 				Linea.FacturaID = ID;
 				this.Text = "Nuevo comentario";
 			}

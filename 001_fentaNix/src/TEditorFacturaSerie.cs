@@ -96,7 +96,7 @@ namespace fentaNix
             Serie.Save();
             // The message type follows the dialog's ID, so a new series sends an insert message
             // even after Save.
-            TCommands.SendMessage(new TMessage(ID == 0 ? TMessageType.InsertarSerieFactura : TMessageType.ModificarSerieFactura, Serie.ID));
+            TCommands.SendMessage(new TMessage(ID == 0 ? TMessageType.SerieFacturacionCreada : TMessageType.SerieFacturacionModificada, Serie.ID));
         }
         #endregion
 
@@ -190,9 +190,9 @@ namespace fentaNix
             // 
             this.tBevel1.DotLength = 1;
             this.tBevel1.DottedSeparation = 1;
-            this.tBevel1.LineAlign = TBevelLineAlign.Center;
+            this.tBevel1.LineAlign = TBevelLineAlign.TOP;
             this.tBevel1.LineColor = System.Drawing.Color.Silver;
-            this.tBevel1.LineType = TBevelLineType.Dotted;
+            this.tBevel1.LineType = TBevelLineType.DOTTED;
             this.tBevel1.Location = new System.Drawing.Point(18, 57);
             this.tBevel1.Name = "tBevel1";
             this.tBevel1.Size = new System.Drawing.Size(348, 1);

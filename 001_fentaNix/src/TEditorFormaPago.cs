@@ -118,7 +118,7 @@ namespace fentaNix
             FormaPago.Save();
             // ID is still the value the dialog was opened with, so zero picks the insert message
             // even after Save; the message carries FormaPago.ID.
-            TCommands.SendMessage(new TMessage((ID == 0) ? TMessageType.ClienteInsertado : TMessageType.ClienteModificado, FormaPago.ID));
+            TCommands.SendMessage(new TMessage((ID == 0) ? TMessageType.FormaPagoCreada : TMessageType.FormaPagoModificada, FormaPago.ID));
         }
 
         protected override void Dispose(bool disposing)
@@ -369,9 +369,9 @@ namespace fentaNix
             // 
             this.tBevel1.DotLength = 1;
             this.tBevel1.DottedSeparation = 1;
-            this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.Bottom;
+            this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.BOTTOM;
             this.tBevel1.LineColor = System.Drawing.Color.Silver;
-            this.tBevel1.LineType = fentaNix.TBevelLineType.Dotted;
+            this.tBevel1.LineType = fentaNix.TBevelLineType.DOTTED;
             this.tBevel1.Location = new System.Drawing.Point(14, 56);
             this.tBevel1.Name = "tBevel1";
             this.tBevel1.Size = new System.Drawing.Size(372, 1);

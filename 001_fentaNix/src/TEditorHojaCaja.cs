@@ -107,7 +107,7 @@ namespace fentaNix
         {
             HojaCaja.Save();
             TCommands.SendMessage(new TMessage(ID == 0 ?
-                TMessageType.InsertarHojaCaja : TMessageType.ModificarHojaCaja, HojaCaja.ID));
+                TMessageType.HOJACAJA_CREADA : TMessageType.HOJACAJA_MODIFICADA, HojaCaja.ID));
         }
         #endregion
 

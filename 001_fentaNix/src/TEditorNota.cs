@@ -105,7 +105,7 @@ namespace fentaNix
       Nota.Save();
 
       // enviar mensaje
-      TCommands.SendMessage(new TMessage(ID == 0 ? TMessageType.NotaNew : TMessageType.NotaUpdate, Nota.ID));
+      TCommands.SendMessage(new TMessage(ID == 0 ? TMessageType.NotaCreada : TMessageType.NotaModificada, Nota.ID));
     }
 
     protected override void Dispose(bool disposing)
@@ -326,9 +326,9 @@ namespace fentaNix
       // 
       this.tBevel3.DotLength = 1;
       this.tBevel3.DottedSeparation = 1;
-      this.tBevel3.LineAlign = TBevelLineAlign.Center;
+      this.tBevel3.LineAlign = TBevelLineAlign.TOP;
       this.tBevel3.LineColor = Color.Silver;
-      this.tBevel3.LineType = TBevelLineType.Dotted;
+      this.tBevel3.LineType = TBevelLineType.DOTTED;
       this.tBevel3.Location = new Point(12, 57);
       this.tBevel3.Name = "tBevel3";
       this.tBevel3.Size = new Size(436, 1);

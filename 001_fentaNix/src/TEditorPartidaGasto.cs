@@ -96,7 +96,7 @@ namespace fentaNix
 
             // ID is the value the dialog was opened with, so zero announces a creation. Partida.ID
             // is sent so that listeners receive the id of the saved record.
-            TCommands.SendMessage(new TMessage(ID == 0 ? TMessageType.PARTIDA_GASTO_CREADA : TMessageType.PARTIDA_GASTO_MODIFICADA, Partida.ID));
+            TCommands.SendMessage(new TMessage(ID == 0 ? TMessageType.PartidaGastoCreada : TMessageType.PartidaGastoModificada, Partida.ID));
         }
 
         protected override void Dispose(bool disposing)
@@ -242,9 +242,9 @@ namespace fentaNix
             // 
             this.tBevel1.DotLength = 1;
             this.tBevel1.DottedSeparation = 1;
-            this.tBevel1.LineAlign = TBevelLineAlign.Middle;
+            this.tBevel1.LineAlign = TBevelLineAlign.TOP;
             this.tBevel1.LineColor = System.Drawing.Color.Silver;
-            this.tBevel1.LineType = TBevelLineType.Dotted;
+            this.tBevel1.LineType = TBevelLineType.DOTTED;
             this.tBevel1.Location = new System.Drawing.Point(12, 58);
             this.tBevel1.Name = "tBevel1";
             this.tBevel1.Size = new System.Drawing.Size(472, 1);

@@ -173,7 +173,7 @@ namespace fentaNix
             }
             // The ID the form was opened with decides between new and modified. The message
             // carries the saved Cabecera.ID.
-            TCommands.SendMessage(new TMessage(ID == 0 ? TMessageType.NewPedidoIn : TMessageType.ModPedidoIn, Cabecera.ID));
+            TCommands.SendMessage(new TMessage(ID == 0 ? TMessageType.PedidoInCreado : TMessageType.PedidoInModificado, Cabecera.ID));
         }
 
         /// <summary>

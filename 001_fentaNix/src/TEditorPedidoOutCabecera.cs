@@ -138,7 +138,7 @@ namespace fentaNix
                 new TPedidoOut(Cabecera.ID).Update();
             }
             // The message type follows the ID the dialog opened with, not Cabecera.ID after Save.
-            TCommands.SendMessage(new TMessage((ID == 0) ? TMessageType.PedidoOutAlta : TMessageType.PedidoOutModificado, Cabecera.ID));
+            TCommands.SendMessage(new TMessage((ID == 0) ? TMessageType.PedidoOutCreado : TMessageType.PedidoOutModificado, Cabecera.ID));
         }
         //---------------------------------------------------------
         private bool ValidarDatos()

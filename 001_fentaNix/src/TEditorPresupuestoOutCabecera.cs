@@ -199,7 +199,7 @@ namespace fentaNix
 
 			// ID is still the constructor value, so it separates add from modify even after Save.
 			// Cabecera.ID is the id that gets sent.
-			TCommands.SendMessage(new TMessage(ID==0?TMessageType.AddPresupuestoOut:TMessageType.ModPresupuestoOut,Cabecera.ID));
+			TCommands.SendMessage(new TMessage(ID==0?TMessageType.PresupuestoOutCreado:TMessageType.PresupuestoOutModificado,Cabecera.ID));
 		}
 
 		protected override void Dispose( bool disposing )

@@ -733,9 +733,9 @@ namespace fentaNix
             // 
             this.tBevel1.DotLength = 1;
             this.tBevel1.DottedSeparation = 1;
-            this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.aHorizontal;
+            this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.TOP;
             this.tBevel1.LineColor = System.Drawing.Color.Silver;
-            this.tBevel1.LineType = fentaNix.TBevelLineType.BEVEL_Lowered;
+            this.tBevel1.LineType = fentaNix.TBevelLineType.SIMPLE;
             this.tBevel1.Location = new System.Drawing.Point(12, 34);
             this.tBevel1.Name = "tBevel1";
             this.tBevel1.Size = new System.Drawing.Size(461, 1);
@@ -747,9 +747,9 @@ namespace fentaNix
             // 
             this.tBevel3.DotLength = 1;
             this.tBevel3.DottedSeparation = 1;
-            this.tBevel3.LineAlign = fentaNix.TBevelLineAlign.aHorizontal;
+            this.tBevel3.LineAlign = fentaNix.TBevelLineAlign.TOP;
             this.tBevel3.LineColor = System.Drawing.Color.Silver;
-            this.tBevel3.LineType = fentaNix.TBevelLineType.BEVEL_Lowered;
+            this.tBevel3.LineType = fentaNix.TBevelLineType.SIMPLE;
             this.tBevel3.Location = new System.Drawing.Point(12, 111);
             this.tBevel3.Name = "tBevel3";
             this.tBevel3.Size = new System.Drawing.Size(461, 1);

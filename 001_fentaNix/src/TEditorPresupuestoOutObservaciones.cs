@@ -1,9 +1,5 @@
 namespace fentaNix
 {
-    using fentaNix.Drawing;
-    using fentaNix.Forms;
-    using fentaNix.IO;
-    using fentaNix.Presupuestos;
 
     using System.Data;
     using System.Drawing;

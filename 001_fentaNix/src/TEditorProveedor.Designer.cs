@@ -1015,7 +1015,7 @@ namespace fentaNix
 			this.tBevel1.DottedSeparation = 1;
 			this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.BOTTOM;
 			this.tBevel1.LineColor = System.Drawing.Color.Silver;
-			this.tBevel1.LineType = fentaNix.TBevelLineType.FLAT;
+			this.tBevel1.LineType = fentaNix.TBevelLineType.SIMPLE;
 			this.tBevel1.Location = new System.Drawing.Point(12, 55);
 			this.tBevel1.Name = "tBevel1";
 			this.tBevel1.Size = new System.Drawing.Size(508, 1);

@@ -191,7 +191,7 @@ namespace fentaNix {
 			Proveedor.Save();
 			// Runs inside the transaction after Save. The message type depends on the ID the
 			// dialog was opened with, where 0 means a new record.
-			TCommands.SendMessage( new TMessage( ( (ID==0) ? TMessageType.PROVEEDOR_NEW : TMessageType.PROVEEDOR_EDIT ), Proveedor.ID ) );
+			TCommands.SendMessage( new TMessage( ( (ID==0) ? TMessageType.ProveedorCreado : TMessageType.ProveedorModificado ), Proveedor.ID ) );
 		}		
 
 		void UsarNombreComercial_Click(object sender, EventArgs e)

@@ -110,7 +110,7 @@ namespace fentaNix
 
 			// The message type follows Nuevo, so listeners can tell a new provision from an edited
 			// one.
-			TCommands.SendMessage( new TMessage(this.Nuevo ? TMessageType.TEXT_NUEVA_PROVISION : TMessageType.TEXT_PROVISION_EDITADA, Provision.ID) );
+			TCommands.SendMessage( new TMessage(this.Nuevo ? TMessageType.ProvisionCreada : TMessageType.ProvisionModificada, Provision.ID) );
 		}
 
 		/// <summary>

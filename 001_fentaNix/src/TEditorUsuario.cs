@@ -149,8 +149,8 @@ namespace fentaNix
             new TMessage(
 
                 this.ID == 0
-                    ? TMessageType.Type40_UsuarioCreado
-                    : TMessageType.Type42_UsuarioModificado,
+                    ? TMessageType.USUARIO_CREADO
+                    : TMessageType.USUARIO_MODIFICADO,
 
                 this.Usuario.Id
             ));

@@ -211,9 +211,9 @@ namespace fentaNix
       this.tBevel2.Dock = System.Windows.Forms.DockStyle.Top;
       this.tBevel2.DotLength = 1;
       this.tBevel2.DottedSeparation = 1;
-      this.tBevel2.LineAlign = TBevelLineAlign.Bottom;
+      this.tBevel2.LineAlign = TBevelLineAlign.BOTTOM;
       this.tBevel2.LineColor = System.Drawing.Color.DarkGray;
-      this.tBevel2.LineType = TBevelLineType.Continuous;
+      this.tBevel2.LineType = TBevelLineType.SIMPLE;
       this.tBevel2.Location = new System.Drawing.Point(0, 0);
       this.tBevel2.Name = "tBevel2";
       this.tBevel2.Size = new System.Drawing.Size(391, 1);

@@ -222,7 +222,7 @@ namespace fentaNix
                 pText.Top=Top;
                 pText.FontSize=9;
                 pText.HorizontalAlignment=TDocumentTextHAlignment.Left;
-                pText.Style=TDocumentTextStyle.Normal;
+                pText.Style=TDocumentTextStyle.Regular;
                 pText.Wrap=false;
                 pText.Content=Factura.Cabecera.Observaciones;
                 pText.Paint(true);
@@ -550,7 +550,7 @@ namespace fentaNix
                     pText.Width=30;
                     pText.FontSize=9;
                     pText.HorizontalAlignment=TDocumentTextHAlignment.Right;
-                    pText.Style=TDocumentTextStyle.Normal;
+                    pText.Style=TDocumentTextStyle.Regular;
                     pText.Content=TMonedaManager.AsMonedaString(Factura.Cabecera.TotalPagar);
                     pText.Paint(true);
                     Bottom=Bottom-5;
@@ -569,7 +569,7 @@ namespace fentaNix
                     pText.Width=30;
                     pText.FontSize=9;
                     pText.HorizontalAlignment=TDocumentTextHAlignment.Right;
-                    pText.Style=TDocumentTextStyle.Normal;
+                    pText.Style=TDocumentTextStyle.Regular;
                     pText.Content=TMonedaManager.AsMonedaString(Factura.Cabecera.ImporteProvision);
                     pText.Paint(true);
                     Bottom=Bottom-5;
@@ -588,7 +588,7 @@ namespace fentaNix
                 pText.Width=30;
                 pText.FontSize=9;
                 pText.HorizontalAlignment=TDocumentTextHAlignment.Right;
-                pText.Style=TDocumentTextStyle.Normal;
+                pText.Style=TDocumentTextStyle.Regular;
                 pText.Content=TMonedaManager.AsMonedaString(Factura.Cabecera.ImporteTotal);
                 pText.Paint(true);
                 Bottom=Bottom-5;
@@ -608,7 +608,7 @@ namespace fentaNix
                     pText.Width=30;
                     pText.FontSize=9;
                     pText.HorizontalAlignment=TDocumentTextHAlignment.Right;
-                    pText.Style=TDocumentTextStyle.Normal;
+                    pText.Style=TDocumentTextStyle.Regular;
                     pText.Content=TMonedaManager.AsMonedaString(Factura.Cabecera.ImporteSuplidos);
                     pText.Paint(true);
                     Bottom=Bottom-5;
@@ -629,7 +629,7 @@ namespace fentaNix
                     pText.Width=30;
                     pText.FontSize=9;
                     pText.HorizontalAlignment=TDocumentTextHAlignment.Right;
-                    pText.Style=TDocumentTextStyle.Normal;
+                    pText.Style=TDocumentTextStyle.Regular;
                     // The value is negated so the withholding prints as a deduction.
                     pText.Content=TMonedaManager.AsMonedaString(-Factura.Cabecera.ImporteIRPF);
                     pText.Paint(true);
@@ -654,7 +654,7 @@ namespace fentaNix
                     pText.Width=30;
                     pText.FontSize=9;
                     pText.HorizontalAlignment=TDocumentTextHAlignment.Right;
-                    pText.Style=TDocumentTextStyle.Normal;
+                    pText.Style=TDocumentTextStyle.Regular;
                     pText.Content=TMonedaManager.AsMonedaString(Factura.Cabecera.ImporteRecargo);
                     pText.Paint(true);
                     Bottom=Bottom-5;
@@ -675,7 +675,7 @@ namespace fentaNix
                     pText.Width=30;
                     pText.FontSize=9;
                     pText.HorizontalAlignment=TDocumentTextHAlignment.Right;
-                    pText.Style=TDocumentTextStyle.Normal;
+                    pText.Style=TDocumentTextStyle.Regular;
                     pText.Content=TMonedaManager.AsMonedaString(Factura.Cabecera.ImporteImpuesto);
                     pText.Paint(true);
                     Bottom=Bottom-5;
@@ -695,7 +695,7 @@ namespace fentaNix
                 pText.Width=30;
                 pText.FontSize=9;
                 pText.HorizontalAlignment=TDocumentTextHAlignment.Right;
-                pText.Style=TDocumentTextStyle.Normal;
+                pText.Style=TDocumentTextStyle.Regular;
                 pText.Content=TMonedaManager.AsMonedaString(Factura.Cabecera.BaseImponible);
                 pText.Paint(true);
                 
@@ -730,7 +730,7 @@ namespace fentaNix
                         pText.Width=20;
                         pText.FontSize=7;
                         pText.HorizontalAlignment=TDocumentTextHAlignment.Right;
-                        pText.Style=TDocumentTextStyle.Normal;
+                        pText.Style=TDocumentTextStyle.Regular;
                         pText.Content=TMonedaManager.AsMonedaString(item.ImporteTotal);
                         pText.Paint(true);
                         
@@ -741,7 +741,7 @@ namespace fentaNix
                             pText.Width=20;
                             pText.FontSize=7;
                             pText.HorizontalAlignment=TDocumentTextHAlignment.Right;
-                            pText.Style=TDocumentTextStyle.Normal;
+                            pText.Style=TDocumentTextStyle.Regular;
                             pText.Content=TMonedaManager.AsMonedaString(item.ImporteRecargo);
                             pText.Paint(true);
                         }
@@ -753,7 +753,7 @@ namespace fentaNix
                         pText.Width=20;
                         pText.FontSize=7;
                         pText.HorizontalAlignment=TDocumentTextHAlignment.Right;
-                        pText.Style=TDocumentTextStyle.Normal;
+                        pText.Style=TDocumentTextStyle.Regular;
                         pText.Content=TMonedaManager.AsMonedaString(item.ImporteImpuesto);
                         pText.Paint(true);
                         
@@ -763,7 +763,7 @@ namespace fentaNix
                         pText.Width=20;
                         pText.FontSize=7;
                         pText.HorizontalAlignment=TDocumentTextHAlignment.Right;
-                        pText.Style=TDocumentTextStyle.Normal;
+                        pText.Style=TDocumentTextStyle.Regular;
                         pText.Content=TMonedaManager.AsMonedaString(item.BaseImponible);
                         pText.Paint(true);
                         
@@ -773,7 +773,7 @@ namespace fentaNix
                         pText.Width=20;
                         pText.FontSize=7;
                         pText.HorizontalAlignment=TDocumentTextHAlignment.Left;
-                        pText.Style=TDocumentTextStyle.Normal;
+                        pText.Style=TDocumentTextStyle.Regular;
                         pText.Content=item.TipoImpuesto.GetString();
                         pText.Paint(true);
                         

@@ -60,7 +60,7 @@ namespace fentaNix
             text.Left = 10;
             text.Top = top;
             text.FontSize = 14;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             text.Content = TApp.GetNombreFiscal();
             text.Paint(true);
             top = text.Bottom;
@@ -130,7 +130,7 @@ namespace fentaNix
             text.Left = 10;
             text.Top = top;
             text.Width = 40;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             text.FontSize = 20;
             text.Content = "FACTURA";
             text.Paint(true);
@@ -140,12 +140,12 @@ namespace fentaNix
             text.Left = 10;
             text.Top = top;
             text.Content = "NÚMERO:";
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             text.Paint(true);
             // The value starts 1 unit after the painted label, so it follows the label's real
             // width and not a fixed column.
             text.Left = text.Right + 1;
-            text.Style = TDocumentTextStyle.Normal;
+            text.Style = TDocumentTextStyle.Regular;
             text.Content = Factura.Cabecera.GetNumeroString();
             text.Paint(true);
 
@@ -154,17 +154,17 @@ namespace fentaNix
             text.Left = 10;
             text.Top = top;
             text.Content = "FECHA:";
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             text.Paint(true);
             text.Left = text.Right + 1;
-            text.Style = TDocumentTextStyle.Normal;
+            text.Style = TDocumentTextStyle.Regular;
             text.Content = TApp.AsString(Factura.Cabecera.Fecha);
             text.Paint(true);
 
             top = text.Bottom + 5;
             text.Left = 110;
             text.Top = top;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             text.Content = "DATOS DEL CLIENTE";
             text.Paint(true);
             top = text.Bottom;
@@ -197,7 +197,7 @@ namespace fentaNix
             text.Left = 0;
             text.Width = 297;
             text.FontSize = 6;
-            text.HorizontalAlignment = TDocumentTextHAlignment.Centrado;
+            text.HorizontalAlignment = TDocumentTextHAlignment.Center;
             text.Content = TApp.GetDatosRegistrales();
             text.Paint(true);
 
@@ -221,14 +221,14 @@ namespace fentaNix
             text.Left = 10;
             text.Top = top;
             text.Width = 20;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             text.Content = "CANTIDAD";
             text.Paint(true);
 
             text.Left = 30;
             text.Top = top;
             text.Width = 120;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             text.Content = "CONCEPTO";
             text.Paint(true);
 
@@ -236,8 +236,8 @@ namespace fentaNix
             text.Left = 150;
             text.Top = top;
             text.Width = 25;
-            text.Style = TDocumentTextStyle.Negrita;
-            text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+            text.Style = TDocumentTextStyle.Bold;
+            text.HorizontalAlignment = TDocumentTextHAlignment.Right;
             text.Content = "PRECIO";
             text.Paint(true);
 
@@ -245,8 +245,8 @@ namespace fentaNix
             text.Left = 175;
             text.Top = top;
             text.Width = 25;
-            text.Style = TDocumentTextStyle.Negrita;
-            text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+            text.Style = TDocumentTextStyle.Bold;
+            text.HorizontalAlignment = TDocumentTextHAlignment.Right;
             text.Content = "IMPORTE";
             text.Paint(true);
 
@@ -286,7 +286,7 @@ namespace fentaNix
                 text.Left = 150;
                 text.Top = top;
                 text.Width = 25;
-                text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+                text.HorizontalAlignment = TDocumentTextHAlignment.Right;
                 text.Content = TMonedaManager.AsMonedaString(lin.GetPVP());
                 text.Paint(true);
 
@@ -294,7 +294,7 @@ namespace fentaNix
                 text.Left = 175;
                 text.Top = top;
                 text.Width = 25;
-                text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+                text.HorizontalAlignment = TDocumentTextHAlignment.Right;
                 text.Content = TMonedaManager.AsMonedaString(lin.BaseImponible);
                 text.Paint(true);
 
@@ -334,15 +334,15 @@ namespace fentaNix
             text.Left = 170;
             text.Top = top;
             text.Width = 30;
-            text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.HorizontalAlignment = TDocumentTextHAlignment.Right;
+            text.Style = TDocumentTextStyle.Bold;
             text.Content = TMonedaManager.AsMonedaString(Factura.Cabecera.TotalPagar);
             text.Paint(true);
             text.Inicializar();
             text.Left = 130;
             text.Top = top;
             text.Width = 40;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             text.Content = "TOTAL FACTURA";
             text.Paint(true);
 
@@ -357,14 +357,14 @@ namespace fentaNix
             text.Left = 170;
             text.Top = top;
             text.Width = 30;
-            text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+            text.HorizontalAlignment = TDocumentTextHAlignment.Right;
             text.Content = TMonedaManager.AsMonedaString(Factura.Cabecera.ImporteImpuesto);
             text.Paint(true);
             text.Inicializar();
             text.Left = 130;
             text.Top = top;
             text.Width = 40;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             // GetImpuestoUnico returns null unless the invoice has exactly one tax rate.
             text.Content = "IVA " + Desglose.GetImpuestoUnico().GetString();
             text.Paint(true);
@@ -374,14 +374,14 @@ namespace fentaNix
             text.Left = 170;
             text.Top = top;
             text.Width = 30;
-            text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+            text.HorizontalAlignment = TDocumentTextHAlignment.Right;
             text.Content = TMonedaManager.AsMonedaString(Factura.Cabecera.BaseImponible);
             text.Paint(true);
             text.Inicializar();
             text.Left = 130;
             text.Top = top;
             text.Width = 40;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             text.Content = "BASE IMPONIBLE";
             text.Paint(true);
 
@@ -391,7 +391,7 @@ namespace fentaNix
             text.Left = 10;
             text.Top = top;
             text.Width = 40;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             text.Content = "FORMA DE PAGO:";
             text.Paint(true);
             text.Inicializar();

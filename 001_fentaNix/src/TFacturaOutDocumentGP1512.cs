@@ -71,7 +71,7 @@ namespace fentaNix
             text.Left = 41;
             text.Top = top;
             text.FontSize = 20;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             text.Content = TApp.GetNombreComercial();
             text.Paint(true);
 
@@ -81,7 +81,7 @@ namespace fentaNix
             text.Left = 41;
             text.Top = top;
             text.FontSize = 14;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             text.Content = TApp.GetNombreFiscal();
             text.Paint(true);
 
@@ -148,8 +148,8 @@ namespace fentaNix
             text.Left = 160;
             text.Top = top;
             text.Width = 40;
-            text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.HorizontalAlignment = TDocumentTextHAlignment.Right;
+            text.Style = TDocumentTextStyle.Bold;
             text.FontSize = 20;
             text.Content = "FACTURA";
             text.Paint(true);
@@ -160,12 +160,12 @@ namespace fentaNix
             text.Left = 10;
             text.Top = top;
             text.Content = "NÚMERO:";
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             text.Paint(true);
             // The number is placed from the painted label's right edge, so it follows the label's
             // width.
             text.Left = text.Right + 1;
-            text.Style = TDocumentTextStyle.Normal;
+            text.Style = TDocumentTextStyle.Regular;
             text.Content = Factura.Cabecera.GetNumeroString();
             text.Paint(true);
 
@@ -174,17 +174,17 @@ namespace fentaNix
             text.Left = 10;
             text.Top = top;
             text.Content = "FECHA:";
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             text.Paint(true);
             text.Left = text.Right + 1;
-            text.Style = TDocumentTextStyle.Normal;
+            text.Style = TDocumentTextStyle.Regular;
             text.Content = TApp.AsString(Factura.Cabecera.Fecha);
             text.Paint(true);
 
             top = text.Bottom + 5;
             text.Left = 110;
             text.Top = top;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             text.Content = "DATOS DEL CLIENTE";
             text.Paint(true);
             top = text.Bottom;
@@ -229,7 +229,7 @@ namespace fentaNix
             text.Left = 10;
             text.Top = top;
             text.Width = 130;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             text.Content = "CONCEPTO";
             text.Paint(true);
 
@@ -237,8 +237,8 @@ namespace fentaNix
             text.Left = 140;
             text.Top = top;
             text.Width = 30;
-            text.Style = TDocumentTextStyle.Negrita;
-            text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+            text.Style = TDocumentTextStyle.Bold;
+            text.HorizontalAlignment = TDocumentTextHAlignment.Right;
             text.Content = "HONORARIOS";
             text.Paint(true);
 
@@ -246,8 +246,8 @@ namespace fentaNix
             text.Left = 170;
             text.Top = top;
             text.Width = 30;
-            text.Style = TDocumentTextStyle.Negrita;
-            text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+            text.Style = TDocumentTextStyle.Bold;
+            text.HorizontalAlignment = TDocumentTextHAlignment.Right;
             text.Content = "SUPLIDOS";
             text.Paint(true);
 
@@ -279,7 +279,7 @@ namespace fentaNix
                 text.Left = 140;
                 text.Top = top;
                 text.Width = 30;
-                text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+                text.HorizontalAlignment = TDocumentTextHAlignment.Right;
                 text.Content = TMonedaManager.AsMonedaString(lin.GetHonorarios());
                 text.Paint(true);
 
@@ -287,7 +287,7 @@ namespace fentaNix
                 text.Left = 170;
                 text.Top = top;
                 text.Width = 30;
-                text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+                text.HorizontalAlignment = TDocumentTextHAlignment.Right;
                 text.Content = TMonedaManager.AsMonedaString(lin.GetSuplidos());
                 text.Paint(true);
 
@@ -326,15 +326,15 @@ namespace fentaNix
             text.Left = 170;
             text.Top = top;
             text.Width = 30;
-            text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.HorizontalAlignment = TDocumentTextHAlignment.Right;
+            text.Style = TDocumentTextStyle.Bold;
             text.Content = TMonedaManager.AsMonedaString(Factura.Cabecera.TotalPagar);
             text.Paint(true);
             text.Inicializar();
             text.Left = 130;
             text.Top = top;
             text.Width = 40;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             text.Content = "TOTAL A PAGAR";
             text.Paint(true);
 
@@ -349,14 +349,14 @@ namespace fentaNix
             text.Left = 170;
             text.Top = top;
             text.Width = 30;
-            text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+            text.HorizontalAlignment = TDocumentTextHAlignment.Right;
             text.Content = TMonedaManager.AsMonedaString(Factura.Cabecera.ImporteProvision);
             text.Paint(true);
             text.Inicializar();
             text.Left = 130;
             text.Top = top;
             text.Width = 40;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             text.Content = "PROVISIÓN";
             text.Paint(true);
 
@@ -367,14 +367,14 @@ namespace fentaNix
             text.Left = 170;
             text.Top = top;
             text.Width = 30;
-            text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+            text.HorizontalAlignment = TDocumentTextHAlignment.Right;
             text.Content = TMonedaManager.AsMonedaString(Factura.Cabecera.ImporteTotal);
             text.Paint(true);
             text.Inicializar();
             text.Left = 130;
             text.Top = top;
             text.Width = 40;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             text.Content = "TOTAL FACTURA";
             text.Paint(true);
 
@@ -392,14 +392,14 @@ namespace fentaNix
             text.Left = 170;
             text.Top = top;
             text.Width = 30;
-            text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+            text.HorizontalAlignment = TDocumentTextHAlignment.Right;
             text.Content = TMonedaManager.AsMonedaString(Factura.Cabecera.ImporteSuplidos);
             text.Paint(true);
             text.Inicializar();
             text.Left = 130;
             text.Top = top;
             text.Width = 40;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             text.Content = "SUPLIDOS";
             text.Paint(true);
 
@@ -409,14 +409,14 @@ namespace fentaNix
             text.Left = 170;
             text.Top = top;
             text.Width = 30;
-            text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+            text.HorizontalAlignment = TDocumentTextHAlignment.Right;
             text.Content = TMonedaManager.AsMonedaString(Factura.Cabecera.ImporteIRPF);
             text.Paint(true);
             text.Inicializar();
             text.Left = 130;
             text.Top = top;
             text.Width = 40;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             // The withholding rate is shown beside its label, and the amount comes from the header
             // as stored.
             text.Content = "IRPF " + TPorcentajeManager.AsPorcentajeString(Factura.Cabecera.PorcentajeIRPF);
@@ -427,14 +427,14 @@ namespace fentaNix
             text.Left = 170;
             text.Top = top;
             text.Width = 30;
-            text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+            text.HorizontalAlignment = TDocumentTextHAlignment.Right;
             text.Content = TMonedaManager.AsMonedaString(Factura.Cabecera.ImporteImpuesto);
             text.Paint(true);
             text.Inicializar();
             text.Left = 130;
             text.Top = top;
             text.Width = 40;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             // GetImpuestoUnico is null unless the lines use exactly one tax rate.
             text.Content = "IVA " + Desglose.GetImpuestoUnico().GetString();
             text.Paint(true);
@@ -444,14 +444,14 @@ namespace fentaNix
             text.Left = 170;
             text.Top = top;
             text.Width = 30;
-            text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+            text.HorizontalAlignment = TDocumentTextHAlignment.Right;
             text.Content = TMonedaManager.AsMonedaString(Factura.Cabecera.BaseImponible);
             text.Paint(true);
             text.Inicializar();
             text.Left = 130;
             text.Top = top;
             text.Width = 40;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             text.Content = "BASE IMPONIBLE";
             text.Paint(true);
 
@@ -461,7 +461,7 @@ namespace fentaNix
             text.Left = 10;
             text.Top = top;
             text.Width = 40;
-            text.Style = TDocumentTextStyle.Negrita;
+            text.Style = TDocumentTextStyle.Bold;
             text.Content = "FORMA DE PAGO:";
             text.Paint(true);
             text.Inicializar();

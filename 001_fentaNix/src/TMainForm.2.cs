@@ -180,9 +180,9 @@ namespace fentaNix
       this.tBevel23.Dock = System.Windows.Forms.DockStyle.Left;
       this.tBevel23.DotLength = 1;
       this.tBevel23.DottedSeparation = 1;
-      this.tBevel23.LineAlign = TBevelLineAlign.Left;
+      this.tBevel23.LineAlign = TBevelLineAlign.LEFT;
       this.tBevel23.LineColor = System.Drawing.Color.Silver;
-      this.tBevel23.LineType = TBevelLineType.Solid;
+      this.tBevel23.LineType = TBevelLineType.SIMPLE;
       this.tBevel23.Location = new System.Drawing.Point(213, 1);
       this.tBevel23.Name = "tBevel23";
       this.tBevel23.Size = new System.Drawing.Size(1, 30);
@@ -205,9 +205,9 @@ namespace fentaNix
       this.tBevel4.Dock = System.Windows.Forms.DockStyle.Left;
       this.tBevel4.DotLength = 1;
       this.tBevel4.DottedSeparation = 1;
-      this.tBevel4.LineAlign = TBevelLineAlign.Left;
+      this.tBevel4.LineAlign = TBevelLineAlign.LEFT;
       this.tBevel4.LineColor = System.Drawing.Color.Silver;
-      this.tBevel4.LineType = TBevelLineType.Solid;
+      this.tBevel4.LineType = TBevelLineType.SIMPLE;
       this.tBevel4.Location = new System.Drawing.Point(106, 1);
       this.tBevel4.Name = "tBevel4";
       this.tBevel4.Size = new System.Drawing.Size(1, 30);
@@ -230,9 +230,9 @@ namespace fentaNix
       this.tBevel1.Dock = System.Windows.Forms.DockStyle.Top;
       this.tBevel1.DotLength = 1;
       this.tBevel1.DottedSeparation = 1;
-      this.tBevel1.LineAlign = TBevelLineAlign.Top;
+      this.tBevel1.LineAlign = TBevelLineAlign.TOP;
       this.tBevel1.LineColor = System.Drawing.Color.Silver;
-      this.tBevel1.LineType = TBevelLineType.Solid;
+      this.tBevel1.LineType = TBevelLineType.SIMPLE;
       this.tBevel1.Location = new System.Drawing.Point(0, 0);
       this.tBevel1.Name = "tBevel1";
       this.tBevel1.Size = new System.Drawing.Size(1032, 1);
@@ -442,9 +442,9 @@ namespace fentaNix
       // 
       this.tBevel16.DotLength = 1;
       this.tBevel16.DottedSeparation = 1;
-      this.tBevel16.LineAlign = TBevelLineAlign.Left;
+      this.tBevel16.LineAlign = TBevelLineAlign.LEFT;
       this.tBevel16.LineColor = System.Drawing.Color.Silver;
-      this.tBevel16.LineType = TBevelLineType.Solid;
+      this.tBevel16.LineType = TBevelLineType.SIMPLE;
       this.tBevel16.Location = new System.Drawing.Point(359, 8);
       this.tBevel16.Name = "tBevel16";
       this.tBevel16.Size = new System.Drawing.Size(1, 80);
@@ -527,9 +527,9 @@ namespace fentaNix
       // 
       this.tBevel3.DotLength = 1;
       this.tBevel3.DottedSeparation = 1;
-      this.tBevel3.LineAlign = TBevelLineAlign.Left;
+      this.tBevel3.LineAlign = TBevelLineAlign.LEFT;
       this.tBevel3.LineColor = System.Drawing.Color.Silver;
-      this.tBevel3.LineType = TBevelLineType.Solid;
+      this.tBevel3.LineType = TBevelLineType.SIMPLE;
       this.tBevel3.Location = new System.Drawing.Point(467, 7);
       this.tBevel3.Name = "tBevel3";
       this.tBevel3.Size = new System.Drawing.Size(1, 82);
@@ -731,9 +731,9 @@ namespace fentaNix
       // 
       this.tBevel20.DotLength = 1;
       this.tBevel20.DottedSeparation = 1;
-      this.tBevel20.LineAlign = TBevelLineAlign.Left;
+      this.tBevel20.LineAlign = TBevelLineAlign.LEFT;
       this.tBevel20.LineColor = System.Drawing.Color.Silver;
-      this.tBevel20.LineType = TBevelLineType.Solid;
+      this.tBevel20.LineType = TBevelLineType.SIMPLE;
       this.tBevel20.Location = new System.Drawing.Point(322, 7);
       this.tBevel20.Name = "tBevel20";
       this.tBevel20.Size = new System.Drawing.Size(1, 82);
@@ -821,9 +821,9 @@ namespace fentaNix
       // 
       this.tBevel19.DotLength = 1;
       this.tBevel19.DottedSeparation = 1;
-      this.tBevel19.LineAlign = TBevelLineAlign.Left;
+      this.tBevel19.LineAlign = TBevelLineAlign.LEFT;
       this.tBevel19.LineColor = System.Drawing.Color.Silver;
-      this.tBevel19.LineType = TBevelLineType.Solid;
+      this.tBevel19.LineType = TBevelLineType.SIMPLE;
       this.tBevel19.Location = new System.Drawing.Point(715, 8);
       this.tBevel19.Name = "tBevel19";
       this.tBevel19.Size = new System.Drawing.Size(1, 81);
@@ -1031,9 +1031,9 @@ namespace fentaNix
       // 
       this.tBevel8.DotLength = 1;
       this.tBevel8.DottedSeparation = 1;
-      this.tBevel8.LineAlign = TBevelLineAlign.Left;
+      this.tBevel8.LineAlign = TBevelLineAlign.LEFT;
       this.tBevel8.LineColor = System.Drawing.Color.Silver;
-      this.tBevel8.LineType = TBevelLineType.Solid;
+      this.tBevel8.LineType = TBevelLineType.SIMPLE;
       this.tBevel8.Location = new System.Drawing.Point(423, 8);
       this.tBevel8.Name = "tBevel8";
       this.tBevel8.Size = new System.Drawing.Size(1, 81);
@@ -1206,9 +1206,9 @@ namespace fentaNix
       // 
       this.tBevel17.DotLength = 1;
       this.tBevel17.DottedSeparation = 1;
-      this.tBevel17.LineAlign = TBevelLineAlign.Left;
+      this.tBevel17.LineAlign = TBevelLineAlign.LEFT;
       this.tBevel17.LineColor = System.Drawing.Color.Silver;
-      this.tBevel17.LineType = TBevelLineType.Solid;
+      this.tBevel17.LineType = TBevelLineType.SIMPLE;
       this.tBevel17.Location = new System.Drawing.Point(441, 10);
       this.tBevel17.Name = "tBevel17";
       this.tBevel17.Size = new System.Drawing.Size(1, 80);
@@ -1486,9 +1486,9 @@ namespace fentaNix
       // 
       this.tBevel18.DotLength = 1;
       this.tBevel18.DottedSeparation = 1;
-      this.tBevel18.LineAlign = TBevelLineAlign.Left;
+      this.tBevel18.LineAlign = TBevelLineAlign.LEFT;
       this.tBevel18.LineColor = System.Drawing.Color.Silver;
-      this.tBevel18.LineType = TBevelLineType.Solid;
+      this.tBevel18.LineType = TBevelLineType.SIMPLE;
       this.tBevel18.Location = new System.Drawing.Point(566, 8);
       this.tBevel18.Name = "tBevel18";
       this.tBevel18.Size = new System.Drawing.Size(1, 81);
@@ -1651,9 +1651,9 @@ namespace fentaNix
       // 
       this.tBevel9.DotLength = 1;
       this.tBevel9.DottedSeparation = 1;
-      this.tBevel9.LineAlign = TBevelLineAlign.Left;
+      this.tBevel9.LineAlign = TBevelLineAlign.LEFT;
       this.tBevel9.LineColor = System.Drawing.Color.Silver;
-      this.tBevel9.LineType = TBevelLineType.Solid;
+      this.tBevel9.LineType = TBevelLineType.SIMPLE;
       this.tBevel9.Location = new System.Drawing.Point(354, 8);
       this.tBevel9.Name = "tBevel9";
       this.tBevel9.Size = new System.Drawing.Size(1, 81);
@@ -1741,9 +1741,9 @@ namespace fentaNix
       // 
       this.tBevel7.DotLength = 1;
       this.tBevel7.DottedSeparation = 1;
-      this.tBevel7.LineAlign = TBevelLineAlign.Left;
+      this.tBevel7.LineAlign = TBevelLineAlign.LEFT;
       this.tBevel7.LineColor = System.Drawing.Color.Silver;
-      this.tBevel7.LineType = TBevelLineType.Solid;
+      this.tBevel7.LineType = TBevelLineType.SIMPLE;
       this.tBevel7.Location = new System.Drawing.Point(210, 8);
       this.tBevel7.Name = "tBevel7";
       this.tBevel7.Size = new System.Drawing.Size(1, 80);
@@ -1906,9 +1906,9 @@ namespace fentaNix
       // 
       this.tBevel15.DotLength = 1;
       this.tBevel15.DottedSeparation = 1;
-      this.tBevel15.LineAlign = TBevelLineAlign.Left;
+      this.tBevel15.LineAlign = TBevelLineAlign.LEFT;
       this.tBevel15.LineColor = System.Drawing.Color.Silver;
-      this.tBevel15.LineType = TBevelLineType.Solid;
+      this.tBevel15.LineType = TBevelLineType.SIMPLE;
       this.tBevel15.Location = new System.Drawing.Point(711, 7);
       this.tBevel15.Name = "tBevel15";
       this.tBevel15.Size = new System.Drawing.Size(1, 82);
@@ -1921,9 +1921,9 @@ namespace fentaNix
       // 
       this.tBevel14.DotLength = 1;
       this.tBevel14.DottedSeparation = 1;
-      this.tBevel14.LineAlign = TBevelLineAlign.Left;
+      this.tBevel14.LineAlign = TBevelLineAlign.LEFT;
       this.tBevel14.LineColor = System.Drawing.Color.Silver;
-      this.tBevel14.LineType = TBevelLineType.Solid;
+      this.tBevel14.LineType = TBevelLineType.SIMPLE;
       this.tBevel14.Location = new System.Drawing.Point(368, 9);
       this.tBevel14.Name = "tBevel14";
       this.tBevel14.Size = new System.Drawing.Size(1, 81);
@@ -1936,9 +1936,9 @@ namespace fentaNix
       // 
       this.tBevel13.DotLength = 1;
       this.tBevel13.DottedSeparation = 1;
-      this.tBevel13.LineAlign = TBevelLineAlign.Left;
+      this.tBevel13.LineAlign = TBevelLineAlign.LEFT;
       this.tBevel13.LineColor = System.Drawing.Color.Silver;
-      this.tBevel13.LineType = TBevelLineType.Solid;
+      this.tBevel13.LineType = TBevelLineType.SIMPLE;
       this.tBevel13.Location = new System.Drawing.Point(303, 8);
       this.tBevel13.Name = "tBevel13";
       this.tBevel13.Size = new System.Drawing.Size(1, 80);
@@ -1951,9 +1951,9 @@ namespace fentaNix
       // 
       this.tBevel12.DotLength = 1;
       this.tBevel12.DottedSeparation = 1;
-      this.tBevel12.LineAlign = TBevelLineAlign.Left;
+      this.tBevel12.LineAlign = TBevelLineAlign.LEFT;
       this.tBevel12.LineColor = System.Drawing.Color.Silver;
-      this.tBevel12.LineType = TBevelLineType.Solid;
+      this.tBevel12.LineType = TBevelLineType.SIMPLE;
       this.tBevel12.Location = new System.Drawing.Point(410, 8);
       this.tBevel12.Name = "tBevel12";
       this.tBevel12.Size = new System.Drawing.Size(1, 81);
@@ -1966,9 +1966,9 @@ namespace fentaNix
       // 
       this.tBevel11.DotLength = 1;
       this.tBevel11.DottedSeparation = 1;
-      this.tBevel11.LineAlign = TBevelLineAlign.Left;
+      this.tBevel11.LineAlign = TBevelLineAlign.LEFT;
       this.tBevel11.LineColor = System.Drawing.Color.Silver;
-      this.tBevel11.LineType = TBevelLineType.Solid;
+      this.tBevel11.LineType = TBevelLineType.SIMPLE;
       this.tBevel11.Location = new System.Drawing.Point(271, 8);
       this.tBevel11.Name = "tBevel11";
       this.tBevel11.Size = new System.Drawing.Size(1, 81);
@@ -2177,9 +2177,9 @@ namespace fentaNix
       // 
       this.tBevel24.DotLength = 1;
       this.tBevel24.DottedSeparation = 1;
-      this.tBevel24.LineAlign = TBevelLineAlign.Left;
+      this.tBevel24.LineAlign = TBevelLineAlign.LEFT;
       this.tBevel24.LineColor = System.Drawing.Color.Silver;
-      this.tBevel24.LineType = TBevelLineType.Solid;
+      this.tBevel24.LineType = TBevelLineType.SIMPLE;
       this.tBevel24.Location = new System.Drawing.Point(185, 44);
       this.tBevel24.Name = "tBevel24";
       this.tBevel24.Size = new System.Drawing.Size(1, 81);
@@ -2320,9 +2320,9 @@ namespace fentaNix
       this.tBevel6.Dock = System.Windows.Forms.DockStyle.Bottom;
       this.tBevel6.DotLength = 1;
       this.tBevel6.DottedSeparation = 1;
-      this.tBevel6.LineAlign = TBevelLineAlign.Top;
+      this.tBevel6.LineAlign = TBevelLineAlign.TOP;
       this.tBevel6.LineColor = System.Drawing.Color.Silver;
-      this.tBevel6.LineType = TBevelLineType.Solid;
+      this.tBevel6.LineType = TBevelLineType.SIMPLE;
       this.tBevel6.Location = new System.Drawing.Point(0, 35);
       this.tBevel6.Name = "tBevel6";
       this.tBevel6.Size = new System.Drawing.Size(188, 1);
@@ -2498,9 +2498,9 @@ namespace fentaNix
       // 
       this.tBevel5.DotLength = 1;
       this.tBevel5.DottedSeparation = 1;
-      this.tBevel5.LineAlign = TBevelLineAlign.Left;
+      this.tBevel5.LineAlign = TBevelLineAlign.LEFT;
       this.tBevel5.LineColor = System.Drawing.Color.Silver;
-      this.tBevel5.LineType = TBevelLineType.Solid;
+      this.tBevel5.LineType = TBevelLineType.SIMPLE;
       this.tBevel5.Location = new System.Drawing.Point(112, 44);
       this.tBevel5.Name = "tBevel5";
       this.tBevel5.Size = new System.Drawing.Size(1, 81);
@@ -2535,9 +2535,9 @@ namespace fentaNix
       this.tBevel22.Dock = System.Windows.Forms.DockStyle.Bottom;
       this.tBevel22.DotLength = 1;
       this.tBevel22.DottedSeparation = 1;
-      this.tBevel22.LineAlign = TBevelLineAlign.Top;
+      this.tBevel22.LineAlign = TBevelLineAlign.TOP;
       this.tBevel22.LineColor = System.Drawing.Color.Silver;
-      this.tBevel22.LineType = TBevelLineType.Solid;
+      this.tBevel22.LineType = TBevelLineType.SIMPLE;
       this.tBevel22.Location = new System.Drawing.Point(0, 35);
       this.tBevel22.Name = "tBevel22";
       this.tBevel22.Size = new System.Drawing.Size(90, 1);
@@ -2569,9 +2569,9 @@ namespace fentaNix
       // 
       this.tBevel10.DotLength = 1;
       this.tBevel10.DottedSeparation = 1;
-      this.tBevel10.LineAlign = TBevelLineAlign.Left;
+      this.tBevel10.LineAlign = TBevelLineAlign.LEFT;
       this.tBevel10.LineColor = System.Drawing.Color.Silver;
-      this.tBevel10.LineType = TBevelLineType.Solid;
+      this.tBevel10.LineType = TBevelLineType.SIMPLE;
       this.tBevel10.Location = new System.Drawing.Point(5, 43);
       this.tBevel10.Name = "tBevel10";
       this.tBevel10.Size = new System.Drawing.Size(1, 82);
@@ -2608,9 +2608,9 @@ namespace fentaNix
       this.tBevel21.Dock = System.Windows.Forms.DockStyle.Top;
       this.tBevel21.DotLength = 1;
       this.tBevel21.DottedSeparation = 1;
-      this.tBevel21.LineAlign = TBevelLineAlign.Top;
+      this.tBevel21.LineAlign = TBevelLineAlign.TOP;
       this.tBevel21.LineColor = System.Drawing.Color.Silver;
-      this.tBevel21.LineType = TBevelLineType.Solid;
+      this.tBevel21.LineType = TBevelLineType.SIMPLE;
       this.tBevel21.Location = new System.Drawing.Point(0, 0);
       this.tBevel21.Name = "tBevel21";
       this.tBevel21.Size = new System.Drawing.Size(1032, 1);
@@ -2623,9 +2623,9 @@ namespace fentaNix
       this.tBevel2.Dock = System.Windows.Forms.DockStyle.Bottom;
       this.tBevel2.DotLength = 1;
       this.tBevel2.DottedSeparation = 1;
-      this.tBevel2.LineAlign = TBevelLineAlign.Top;
+      this.tBevel2.LineAlign = TBevelLineAlign.TOP;
       this.tBevel2.LineColor = System.Drawing.Color.Silver;
-      this.tBevel2.LineType = TBevelLineType.Solid;
+      this.tBevel2.LineType = TBevelLineType.SIMPLE;
       this.tBevel2.Location = new System.Drawing.Point(0, 131);
       this.tBevel2.Name = "tBevel2";
       this.tBevel2.Size = new System.Drawing.Size(1032, 1);

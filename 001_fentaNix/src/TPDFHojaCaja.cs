@@ -70,7 +70,7 @@ namespace fentaNix
         Left = 10,
         Top = 10,
         FontSize = 12,
-        FontStyle = XFontStyle.Bold,
+        FontStyle = XFontStyleEx.Bold,
         Text = "HOJA DE CAJA"
       }.Print();
 
@@ -79,7 +79,7 @@ namespace fentaNix
         Left = 10,
         Top = 15,
         FontSize = 12,
-        FontStyle = XFontStyle.Bold,
+        FontStyle = XFontStyleEx.Bold,
         Text = Cabecera.Fecha.ToLongDateString()
       }.Print();
 
@@ -91,7 +91,7 @@ namespace fentaNix
         Top = 25,
         Width = 60,
         FontSize = 12,
-        FontStyle = XFontStyle.Bold,
+        FontStyle = XFontStyleEx.Bold,
         Alignment = XStringAlignment.Far,
         Text = (saldo_inicial == Decimal.Zero) ? "No hay saldo inicial" : "Saldo inicial : " + TMonedaManager.AsMonedaString(saldo_inicial)
       }.Print();
@@ -108,7 +108,7 @@ namespace fentaNix
         Left = 10,
         Top = 33,
         Width = 100,
-        FontStyle = XFontStyle.Bold,
+        FontStyle = XFontStyleEx.Bold,
         Text = "CONCEPTO"
       }.Print();
 
@@ -117,7 +117,7 @@ namespace fentaNix
         Left = 110,
         Top = 33,
         Width = 30,
-        FontStyle = XFontStyle.Bold,
+        FontStyle = XFontStyleEx.Bold,
         Alignment = XStringAlignment.Far,
         Text = "ENTRADAS"
       }.Print();
@@ -127,7 +127,7 @@ namespace fentaNix
         Left = 140,
         Top = 33,
         Width = 30,
-        FontStyle = XFontStyle.Bold,
+        FontStyle = XFontStyleEx.Bold,
         Alignment = XStringAlignment.Far,
         Text = "SALIDAS"
       }.Print();
@@ -137,7 +137,7 @@ namespace fentaNix
         Left = 170,
         Top = 33,
         Width = 30,
-        FontStyle = XFontStyle.Bold,
+        FontStyle = XFontStyleEx.Bold,
         Alignment = XStringAlignment.Far,
         Text = "SALDO"
       }.Print();
@@ -246,7 +246,7 @@ namespace fentaNix
           Left = 110,
           Top = line_top,
           Width = 30,
-          FontStyle = XFontStyle.Bold,
+          FontStyle = XFontStyleEx.Bold,
           Alignment = XStringAlignment.Far,
           Text = TMonedaManager.AsMonedaString(Cabecera.TotalEntradas)
         }.Print();
@@ -256,7 +256,7 @@ namespace fentaNix
           Left = 140,
           Top = line_top,
           Width = 30,
-          FontStyle = XFontStyle.Bold,
+          FontStyle = XFontStyleEx.Bold,
           Alignment = XStringAlignment.Far,
           Text = TMonedaManager.AsMonedaString(Cabecera.TotalSalidas)
         }.Print();
@@ -266,7 +266,7 @@ namespace fentaNix
           Left = 170,
           Top = line_top,
           Width = 30,
-          FontStyle = XFontStyle.Bold,
+          FontStyle = XFontStyleEx.Bold,
           Alignment = XStringAlignment.Far,
           Text = TMonedaManager.AsMonedaString(Cabecera.SaldoFinal)
         }.Print();

@@ -30,7 +30,7 @@ namespace fentaNix
       {
         TPdfPointsBounds bounds = new TPdfPointsBounds(this);
 
-        using (XImage image = XImage.FromGdiPlusImage(Data.AsBitmap()))
+        using (XImage image = Data.AsBitmap().ToXImage())
         {
           Boolean paisaje = image.PixelWidth >= image.PixelHeight;
 
@@ -72,7 +72,7 @@ namespace fentaNix
           top += (bounds.Height - height) / 2;
           left += (bounds.Width - width) / 2;
 
-          RectangleF rectangle = new RectangleF(left, top, width, height);
+          XRect rectangle = new XRect(left, top, width, height);
 
           Canvas.DrawImage(image, rectangle);
 

@@ -28,7 +28,7 @@ namespace fentaNix
     {
       TPdfPointsBounds bounds = new TPdfPointsBounds(this);
 
-      XPen pen = new XPen(LineColor, Grosor);
+      XPen pen = new XPen(XColor.FromArgb(LineColor.ToArgb()), Grosor);
 
       // Dashes are 2 units on, 1 off.
       if (Dotted)

@@ -28,13 +28,13 @@ namespace fentaNix
     {
       TPdfPointsBounds bounds = new TPdfPointsBounds(this);
 
-      XPen pen = new XPen(LineColor, Grosor);
+      XPen pen = new XPen(XColor.FromArgb(LineColor.ToArgb()), Grosor);
 
       if (Dotted)
         pen.DashPattern = new double[] { 2, 1 };
 
       // A zero width or height gives a degenerate rectangle.
-      RectangleF rectangle = new RectangleF(bounds.Left, bounds.Top, bounds.Width, bounds.Height);
+      XRect rectangle = new XRect(bounds.Left, bounds.Top, bounds.Width, bounds.Height);
 
       Canvas.DrawRectangle(pen, rectangle);
 

@@ -1,6 +1,5 @@
 namespace fentaNix;
 
-using FactuLib;
 
 /// <summary>
 /// One VAT rate's breakdown for an order, stored in PEDOUT3 and keyed by order and VAT ID.

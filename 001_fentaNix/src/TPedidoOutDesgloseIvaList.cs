@@ -1,6 +1,5 @@
 namespace fentaNix;
 
-using FactuLib;
 using System.Collections.Generic;
 
 /// <summary>

@@ -112,7 +112,7 @@ namespace fentaNix {
             Text.Left = 105.0f;
             Text.Top = 27.5f;
             Text.Width = 100.0f;
-            Text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+            Text.HorizontalAlignment = TDocumentTextHAlignment.Right;
             Text.Style = TDocumentTextStyle.Bold;
             Text.FontSize = 18.0f;
             Text.Content = "PRESUPUESTO";
@@ -196,7 +196,7 @@ namespace fentaNix {
             Text.Top = 76.0f;
             Text.Width = 15.0f;
             Text.Style = TDocumentTextStyle.Bold;
-            Text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+            Text.HorizontalAlignment = TDocumentTextHAlignment.Right;
             Text.Content = "CANT";
             Text.Paint();
             // Precio // 
@@ -206,7 +206,7 @@ namespace fentaNix {
             Text.Top = 76.0f;
             Text.Width = 20.0f;
             Text.Style = TDocumentTextStyle.Bold;
-            Text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+            Text.HorizontalAlignment = TDocumentTextHAlignment.Right;
             Text.Content = "PRECIO";
             Text.Paint();
             // Descuento %
@@ -216,7 +216,7 @@ namespace fentaNix {
             Text.Top = 76.0f;
             Text.Width = 15.0f;
             Text.Style = TDocumentTextStyle.Bold;
-            Text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+            Text.HorizontalAlignment = TDocumentTextHAlignment.Right;
             Text.Content = "DTO";
             Text.Paint();
             // IVA //
@@ -226,7 +226,7 @@ namespace fentaNix {
             Text.Top = 76.0f;
             Text.Width = 15.0f;
             Text.Style = TDocumentTextStyle.Bold;
-            Text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+            Text.HorizontalAlignment = TDocumentTextHAlignment.Right;
             Text.Content = "IVA";
             Text.Paint();
             // Total //
@@ -236,7 +236,7 @@ namespace fentaNix {
             Text.Top = 76.0f;
             Text.Width = 20.0f;
             Text.Style = TDocumentTextStyle.Bold;
-            Text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+            Text.HorizontalAlignment = TDocumentTextHAlignment.Right;
             Text.Content = "TOTAL";
             Text.Paint();
             // Línea de encabezado //
@@ -332,7 +332,7 @@ namespace fentaNix {
             Text.Top = 231.0f;
             Text.Width = 30.0f;
             Text.Style = TDocumentTextStyle.Bold;
-            Text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+            Text.HorizontalAlignment = TDocumentTextHAlignment.Right;
             Text.Content = "B.IMPONIBLE";
             Text.Paint();
             // Impuesto //
@@ -341,7 +341,7 @@ namespace fentaNix {
             Text.Top = 231.0f;
             Text.Width = 30.0f;
             Text.Style = TDocumentTextStyle.Bold;
-            Text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+            Text.HorizontalAlignment = TDocumentTextHAlignment.Right;
             // These two captions come from the default tax and not from the rates of the lines, so
             // a quote whose lines use other rates still shows the default tax's text here.
             Text.Content = DefaultImpuesto.GetTipoString();
@@ -352,7 +352,7 @@ namespace fentaNix {
             Text.Top = 231.0f;
             Text.Width = 30.0f;
             Text.Style = TDocumentTextStyle.Bold;
-            Text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+            Text.HorizontalAlignment = TDocumentTextHAlignment.Right;
             Text.Content = DefaultImpuesto.GetRecargoString();
             Text.Paint();
             // TOTAL //
@@ -361,7 +361,7 @@ namespace fentaNix {
             Text.Top = 231.0f;
             Text.Width = 30.0f;
             Text.Style = TDocumentTextStyle.Bold;
-            Text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+            Text.HorizontalAlignment = TDocumentTextHAlignment.Right;
             Text.Content = "TOTAL";
             Text.Paint();
 
@@ -479,7 +479,7 @@ namespace fentaNix {
                 Text.Top = top;
                 Text.Width = 13.0f;
                 Text.Height = line_height;
-                Text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+                Text.HorizontalAlignment = TDocumentTextHAlignment.Right;
                 Text.FontSize = 8.0f;
                 Text.Content = TDecimalManager.AsDecimalString2(l.Cantidad);
                 Text.Paint();
@@ -489,7 +489,7 @@ namespace fentaNix {
                 Text.Top = top;
                 Text.Width = 18.0f;
                 Text.Height = line_height;
-                Text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+                Text.HorizontalAlignment = TDocumentTextHAlignment.Right;
                 Text.FontSize = 8.0f;
                 Text.Content = TMonedaManager.AsMonedaString(l.Precio);
                 Text.Paint();
@@ -499,7 +499,7 @@ namespace fentaNix {
                 Text.Top = top;
                 Text.Width = 13.0f;
                 Text.Height = line_height;
-                Text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+                Text.HorizontalAlignment = TDocumentTextHAlignment.Right;
                 Text.FontSize = 8.0f;
                 // The percentage shown is the plain sum of the two discount percentages. It is not
                 // the effect of applying one discount after the other, so it need not match the
@@ -512,7 +512,7 @@ namespace fentaNix {
                 Text.Top = top;
                 Text.Width = 13.0f;
                 Text.Height = line_height;
-                Text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+                Text.HorizontalAlignment = TDocumentTextHAlignment.Right;
                 Text.FontSize = 8.0f;
                 Text.Content = TPorcentajeManager.AsPorcentajeString(l.PorcentajeImpuesto);
                 Text.Paint();
@@ -522,7 +522,7 @@ namespace fentaNix {
                 Text.Top = top;
                 Text.Width = 18.0f;
                 Text.Height = line_height;
-                Text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+                Text.HorizontalAlignment = TDocumentTextHAlignment.Right;
                 Text.FontSize = 8.0f;
                 Text.Content = TMonedaManager.AsMonedaString(l.ImporteTotal);
                 Text.Paint();
@@ -545,7 +545,7 @@ namespace fentaNix {
                 Text.Top = 237.0f;
                 Text.Width = 30.0f;
                 Text.Height = 4.0f;
-                Text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+                Text.HorizontalAlignment = TDocumentTextHAlignment.Right;
                 Text.Content = TMonedaManager.AsMonedaString(Presupuesto.Cabecera.BaseImponible);
                 Text.Paint();
                 // Impuesto //
@@ -554,7 +554,7 @@ namespace fentaNix {
                 Text.Top = 237.0f;
                 Text.Width = 30.0f;
                 Text.Height = 4.0f;
-                Text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+                Text.HorizontalAlignment = TDocumentTextHAlignment.Right;
                 Text.Content = TMonedaManager.AsMonedaString(Presupuesto.Cabecera.ImporteImpuesto);
                 Text.Paint();
                 // Recargo //
@@ -563,7 +563,7 @@ namespace fentaNix {
                 Text.Top = 237.0f;
                 Text.Width = 30.0f;
                 Text.Height = 4.0f;
-                Text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+                Text.HorizontalAlignment = TDocumentTextHAlignment.Right;
                 Text.Content = TMonedaManager.AsMonedaString(Presupuesto.Cabecera.ImporteRecargo);
                 Text.Paint();
                 // Total //
@@ -572,7 +572,7 @@ namespace fentaNix {
                 Text.Top = 237.0f;
                 Text.Width = 30.0f;
                 Text.Height = 4.0f;
-                Text.HorizontalAlignment = TDocumentTextHAlignment.Derecha;
+                Text.HorizontalAlignment = TDocumentTextHAlignment.Right;
                 Text.Content = TMonedaManager.AsMonedaString(Presupuesto.Cabecera.ImporteTotal);
                 Text.Paint();
             }

@@ -226,9 +226,9 @@ namespace fentaNix
 			// 
 			this.tBevel4.DotLength = 1;
 			this.tBevel4.DottedSeparation = 1;
-			this.tBevel4.LineAlign = TBevelLineAlign.Superior;
+			this.tBevel4.LineAlign = TBevelLineAlign.TOP;
 			this.tBevel4.LineColor = System.Drawing.Color.Silver;
-			this.tBevel4.LineType = TBevelLineType.Punteada;
+			this.tBevel4.LineType = TBevelLineType.DOTTED;
 			this.tBevel4.Location = new System.Drawing.Point(8, 57);
 			this.tBevel4.Name = "tBevel4";
 			this.tBevel4.Size = new System.Drawing.Size(428, 1);
@@ -698,9 +698,9 @@ namespace fentaNix
 			// 
 			this.tBevel1.DotLength = 1;
 			this.tBevel1.DottedSeparation = 1;
-			this.tBevel1.LineAlign = TBevelLineAlign.Izquierda;
+			this.tBevel1.LineAlign = TBevelLineAlign.LEFT;
 			this.tBevel1.LineColor = System.Drawing.Color.Silver;
-			this.tBevel1.LineType = TBevelLineType.Simple;
+			this.tBevel1.LineType = TBevelLineType.SIMPLE;
 			this.tBevel1.Location = new System.Drawing.Point(258, 31);
 			this.tBevel1.Name = "tBevel1";
 			this.tBevel1.Size = new System.Drawing.Size(1, 15);
@@ -712,9 +712,9 @@ namespace fentaNix
 			// 
 			this.tBevel9.DotLength = 1;
 			this.tBevel9.DottedSeparation = 1;
-			this.tBevel9.LineAlign = TBevelLineAlign.Izquierda;
+			this.tBevel9.LineAlign = TBevelLineAlign.LEFT;
 			this.tBevel9.LineColor = System.Drawing.Color.Silver;
-			this.tBevel9.LineType = TBevelLineType.Simple;
+			this.tBevel9.LineType = TBevelLineType.SIMPLE;
 			this.tBevel9.Location = new System.Drawing.Point(126, 31);
 			this.tBevel9.Name = "tBevel9";
 			this.tBevel9.Size = new System.Drawing.Size(1, 15);
@@ -790,9 +790,9 @@ namespace fentaNix
 			// 
 			this.tBevel3.DotLength = 1;
 			this.tBevel3.DottedSeparation = 1;
-			this.tBevel3.LineAlign = TBevelLineAlign.Izquierda;
+			this.tBevel3.LineAlign = TBevelLineAlign.LEFT;
 			this.tBevel3.LineColor = System.Drawing.Color.Silver;
-			this.tBevel3.LineType = TBevelLineType.Simple;
+			this.tBevel3.LineType = TBevelLineType.SIMPLE;
 			this.tBevel3.Location = new System.Drawing.Point(320, 31);
 			this.tBevel3.Name = "tBevel3";
 			this.tBevel3.Size = new System.Drawing.Size(1, 15);
@@ -867,9 +867,9 @@ namespace fentaNix
 			this.tBevel2.Dock = System.Windows.Forms.DockStyle.Left;
 			this.tBevel2.DotLength = 1;
 			this.tBevel2.DottedSeparation = 1;
-			this.tBevel2.LineAlign = TBevelLineAlign.Izquierda;
+			this.tBevel2.LineAlign = TBevelLineAlign.LEFT;
 			this.tBevel2.LineColor = System.Drawing.Color.Silver;
-			this.tBevel2.LineType = TBevelLineType.Punteada;
+			this.tBevel2.LineType = TBevelLineType.DOTTED;
 			this.tBevel2.Location = new System.Drawing.Point(0, 0);
 			this.tBevel2.Name = "tBevel2";
 			this.tBevel2.Size = new System.Drawing.Size(1, 511);

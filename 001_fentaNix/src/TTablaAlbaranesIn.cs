@@ -152,11 +152,11 @@ namespace fentaNix
         {
             switch (message.Type)
             {
-                case TMessageType.RefreshAll:
+                case TMessageType.AlbaranInCreado:
                 // All three refresh messages reload with the stored filter. The one carrying a
                 // filter does not replace that filter.
-                case TMessageType.RefreshAlbaranesList:
-                case TMessageType.RefreshAlbaranesListWithFilter:
+                case TMessageType.AlbaranInBorrado:
+                case TMessageType.AlbaranInModificado:
                     this.Actualizar();
                     break;
 
@@ -439,9 +439,9 @@ namespace fentaNix
             this.tBevel1.Dock = DockStyle.Bottom;
             this.tBevel1.DotLength = 1;
             this.tBevel1.DottedSeparation = 1;
-            this.tBevel1.LineAlign = TBevelLineAlign.Bottom;
+            this.tBevel1.LineAlign = TBevelLineAlign.BOTTOM;
             this.tBevel1.LineColor = Color.Silver;
-            this.tBevel1.LineType = TBevelLineType.Simple;
+            this.tBevel1.LineType = TBevelLineType.SIMPLE;
             this.tBevel1.Location = new Point(0, 0x35);
             this.tBevel1.Name = "tBevel1";
             this.tBevel1.Size = new Size(0x432, 1);
@@ -505,9 +505,9 @@ namespace fentaNix
             this.tBevel11.Dock = DockStyle.Top;
             this.tBevel11.DotLength = 1;
             this.tBevel11.DottedSeparation = 1;
-            this.tBevel11.LineAlign = TBevelLineAlign.Bottom;
+            this.tBevel11.LineAlign = TBevelLineAlign.BOTTOM;
             this.tBevel11.LineColor = Color.Silver;
-            this.tBevel11.LineType = TBevelLineType.Simple;
+            this.tBevel11.LineType = TBevelLineType.SIMPLE;
             this.tBevel11.Location = new Point(0, 0);
             this.tBevel11.Name = "tBevel11";
             this.tBevel11.Size = new Size(0x432, 1);
@@ -590,9 +590,9 @@ namespace fentaNix
             this.tLink3.Click += new EventHandler(this.Actualizar_Click);
             this.tBevel2.DotLength = 1;
             this.tBevel2.DottedSeparation = 1;
-            this.tBevel2.LineAlign = TBevelLineAlign.Left;
+            this.tBevel2.LineAlign = TBevelLineAlign.LEFT;
             this.tBevel2.LineColor = Color.Silver;
-            this.tBevel2.LineType = TBevelLineType.Simple;
+            this.tBevel2.LineType = TBevelLineType.SIMPLE;
             this.tBevel2.Location = new Point(0x146, 8);
             this.tBevel2.Name = "tBevel2";
             this.tBevel2.Size = new Size(1, 15);
@@ -613,9 +613,9 @@ namespace fentaNix
             this.tBevel5.Dock = DockStyle.Top;
             this.tBevel5.DotLength = 1;
             this.tBevel5.DottedSeparation = 1;
-            this.tBevel5.LineAlign = TBevelLineAlign.Bottom;
+            this.tBevel5.LineAlign = TBevelLineAlign.BOTTOM;
             this.tBevel5.LineColor = Color.Silver;
-            this.tBevel5.LineType = TBevelLineType.Simple;
+            this.tBevel5.LineType = TBevelLineType.SIMPLE;
             this.tBevel5.Location = new Point(0, 0);
             this.tBevel5.Name = "tBevel5";
             this.tBevel5.Size = new Size(0x432, 1);
@@ -625,9 +625,9 @@ namespace fentaNix
             this.tBevel7.Dock = DockStyle.Bottom;
             this.tBevel7.DotLength = 1;
             this.tBevel7.DottedSeparation = 1;
-            this.tBevel7.LineAlign = TBevelLineAlign.Bottom;
+            this.tBevel7.LineAlign = TBevelLineAlign.BOTTOM;
             this.tBevel7.LineColor = Color.Silver;
-            this.tBevel7.LineType = TBevelLineType.Simple;
+            this.tBevel7.LineType = TBevelLineType.SIMPLE;
             this.tBevel7.Location = new Point(0, 30);
             this.tBevel7.Name = "tBevel7";
             this.tBevel7.Size = new Size(0x432, 1);
@@ -658,9 +658,9 @@ namespace fentaNix
             this.LinkVer.Click += new EventHandler(this.Ver_Click);
             this.tBevel6.DotLength = 1;
             this.tBevel6.DottedSeparation = 1;
-            this.tBevel6.LineAlign = TBevelLineAlign.Left;
+            this.tBevel6.LineAlign = TBevelLineAlign.LEFT;
             this.tBevel6.LineColor = Color.Silver;
-            this.tBevel6.LineType = TBevelLineType.Simple;
+            this.tBevel6.LineType = TBevelLineType.SIMPLE;
             this.tBevel6.Location = new Point(94, 8);
             this.tBevel6.Name = "tBevel6";
             this.tBevel6.Size = new Size(1, 15);
@@ -680,9 +680,9 @@ namespace fentaNix
             this.LinkBorrar.Click += new EventHandler(this.BorrarClick);
             this.tBevel4.DotLength = 1;
             this.tBevel4.DottedSeparation = 1;
-            this.tBevel4.LineAlign = TBevelLineAlign.Left;
+            this.tBevel4.LineAlign = TBevelLineAlign.LEFT;
             this.tBevel4.LineColor = Color.Silver;
-            this.tBevel4.LineType = TBevelLineType.Simple;
+            this.tBevel4.LineType = TBevelLineType.SIMPLE;
             this.tBevel4.Location = new Point(0xbd, 8);
             this.tBevel4.Name = "tBevel4";
             this.tBevel4.Size = new Size(1, 15);
@@ -691,9 +691,9 @@ namespace fentaNix
             this.tBevel4.Text = "tBevel4";
             this.tBevel9.DotLength = 1;
             this.tBevel9.DottedSeparation = 1;
-            this.tBevel9.LineAlign = TBevelLineAlign.Left;
+            this.tBevel9.LineAlign = TBevelLineAlign.LEFT;
             this.tBevel9.LineColor = Color.Silver;
-            this.tBevel9.LineType = TBevelLineType.Simple;
+            this.tBevel9.LineType = TBevelLineType.SIMPLE;
             this.tBevel9.Location = new Point(0x114, 8);
             this.tBevel9.Name = "tBevel9";
             this.tBevel9.Size = new Size(1, 15);

@@ -121,9 +121,9 @@ namespace fentaNix
             TMessageType T = message.Type;
             switch (T)
             {                
-                case TMessageType.UserChanged:
-                case TMessageType.EmpresaChanged:
-                case TMessageType.ArticulosChanged:
+                case TMessageType.ArticuloCreado:
+                case TMessageType.ArticuloBorrado:
+                case TMessageType.ArticuloModificado:
                     Actualizar();
                     break;
 

@@ -161,9 +161,9 @@ namespace fentaNix
 
                 // Bank edits, deletions and changes to entities all reload the page, since the
                 // code column comes from GetEntidadString.
-                case TMessageType.BancosChanged:
-                case TMessageType.BancosDeleted:
-                case TMessageType.EntidadesChanged:
+                case TMessageType.BANCO_CREADO:
+                case TMessageType.BANCO_BORRADO:
+                case TMessageType.BANCO_MODIFICADO:
                     this.Actualizar();
                     break;
 			}
@@ -328,9 +328,9 @@ namespace fentaNix
 			// 
 			this.tBevel14.DotLength = 1;
 			this.tBevel14.DottedSeparation = 1;
-			this.tBevel14.LineAlign = fentaNix.TBevelLineAlign.Left;
+			this.tBevel14.LineAlign = fentaNix.TBevelLineAlign.LEFT;
 			this.tBevel14.LineColor = System.Drawing.Color.Silver;
-			this.tBevel14.LineType = fentaNix.TBevelLineType.Dotted;
+			this.tBevel14.LineType = fentaNix.TBevelLineType.DOTTED;
 			this.tBevel14.Location = new System.Drawing.Point( 353, 62 );
 			this.tBevel14.Name = "tBevel14";
 			this.tBevel14.Size = new System.Drawing.Size( 1, 15 );
@@ -356,9 +356,9 @@ namespace fentaNix
 			// 
 			this.tBevel4.DotLength = 1;
 			this.tBevel4.DottedSeparation = 1;
-			this.tBevel4.LineAlign = fentaNix.TBevelLineAlign.Left;
+			this.tBevel4.LineAlign = fentaNix.TBevelLineAlign.LEFT;
 			this.tBevel4.LineColor = System.Drawing.Color.Silver;
-			this.tBevel4.LineType = fentaNix.TBevelLineType.Dotted;
+			this.tBevel4.LineType = fentaNix.TBevelLineType.DOTTED;
 			this.tBevel4.Location = new System.Drawing.Point( 223, 62 );
 			this.tBevel4.Name = "tBevel4";
 			this.tBevel4.Size = new System.Drawing.Size( 1, 15 );
@@ -384,9 +384,9 @@ namespace fentaNix
 			// 
 			this.tBevel10.DotLength = 1;
 			this.tBevel10.DottedSeparation = 1;
-			this.tBevel10.LineAlign = fentaNix.TBevelLineAlign.Left;
+			this.tBevel10.LineAlign = fentaNix.TBevelLineAlign.LEFT;
 			this.tBevel10.LineColor = System.Drawing.Color.Silver;
-			this.tBevel10.LineType = fentaNix.TBevelLineType.Dotted;
+			this.tBevel10.LineType = fentaNix.TBevelLineType.DOTTED;
 			this.tBevel10.Location = new System.Drawing.Point( 136, 62 );
 			this.tBevel10.Name = "tBevel10";
 			this.tBevel10.Size = new System.Drawing.Size( 1, 15 );
@@ -452,9 +452,9 @@ namespace fentaNix
 			this.tBevel13.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.tBevel13.DotLength = 1;
 			this.tBevel13.DottedSeparation = 1;
-			this.tBevel13.LineAlign = fentaNix.TBevelLineAlign.Bottom;
+			this.tBevel13.LineAlign = fentaNix.TBevelLineAlign.BOTTOM;
 			this.tBevel13.LineColor = System.Drawing.Color.Silver;
-			this.tBevel13.LineType = fentaNix.TBevelLineType.Dotted;
+			this.tBevel13.LineType = fentaNix.TBevelLineType.DOTTED;
 			this.tBevel13.Location = new System.Drawing.Point( 0, 83 );
 			this.tBevel13.Name = "tBevel13";
 			this.tBevel13.Size = new System.Drawing.Size( 948, 1 );
@@ -589,9 +589,9 @@ namespace fentaNix
 			this.tBevel3.Dock = System.Windows.Forms.DockStyle.Top;
 			this.tBevel3.DotLength = 1;
 			this.tBevel3.DottedSeparation = 1;
-			this.tBevel3.LineAlign = fentaNix.TBevelLineAlign.Bottom;
+			this.tBevel3.LineAlign = fentaNix.TBevelLineAlign.BOTTOM;
 			this.tBevel3.LineColor = System.Drawing.Color.Silver;
-			this.tBevel3.LineType = fentaNix.TBevelLineType.Solid;
+			this.tBevel3.LineType = fentaNix.TBevelLineType.SIMPLE;
 			this.tBevel3.Location = new System.Drawing.Point( 0, 0 );
 			this.tBevel3.Name = "tBevel3";
 			this.tBevel3.Size = new System.Drawing.Size( 948, 1 );

@@ -163,10 +163,10 @@ namespace fentaNix
         public override void DispatchMessage(TMessage message)
         {
             TMessageType Type = message.Type;
-            // Commands here never refresh the list; it is reloaded only when an OnParamsChanged or
-            // OnRefresh message arrives, or when the user asks for a reload. Any other message
+            // Commands here never refresh the list; it is reloaded only when a collection is edited or
+            // deleted, or when the user asks for a reload. Any other message
             // type is ignored.
-            if (Type == TMessageType.OnParamsChanged || Type == TMessageType.OnRefresh)
+            if (Type == TMessageType.COBRO_EDITADO || Type == TMessageType.COBRO_ELIMINADO)
             {
                 Actualizar();
             }
@@ -433,9 +433,9 @@ namespace fentaNix
             tBevel1.Dock = DockStyle.Top;
             tBevel1.DotLength = 1;
             tBevel1.DottedSeparation = 1;
-            tBevel1.LineAlign = TBevelLineAlign.Horizontal;
+            tBevel1.LineAlign = TBevelLineAlign.TOP;
             tBevel1.LineColor = Color.DarkGray;
-            tBevel1.LineType = TBevelLineType.Solid;
+            tBevel1.LineType = TBevelLineType.SIMPLE;
             tBevel1.Location = new Point(0, 0);
             tBevel1.Name = "tBevel1";
             tBevel1.Size = new Size(666, 1);
@@ -447,9 +447,9 @@ namespace fentaNix
             //
             tBevel5.DotLength = 1;
             tBevel5.DottedSeparation = 1;
-            tBevel5.LineAlign = TBevelLineAlign.Vertical;
+            tBevel5.LineAlign = TBevelLineAlign.LEFT;
             tBevel5.LineColor = Color.Silver;
-            tBevel5.LineType = TBevelLineType.Solid;
+            tBevel5.LineType = TBevelLineType.SIMPLE;
             tBevel5.Location = new Point(312, 8);
             tBevel5.Name = "tBevel5";
             tBevel5.Size = new Size(1, 15);
@@ -462,9 +462,9 @@ namespace fentaNix
             //
             tBevel4.DotLength = 1;
             tBevel4.DottedSeparation = 1;
-            tBevel4.LineAlign = TBevelLineAlign.Vertical;
+            tBevel4.LineAlign = TBevelLineAlign.LEFT;
             tBevel4.LineColor = Color.Silver;
-            tBevel4.LineType = TBevelLineType.Solid;
+            tBevel4.LineType = TBevelLineType.SIMPLE;
             tBevel4.Location = new Point(182, 8);
             tBevel4.Name = "tBevel4";
             tBevel4.Size = new Size(1, 15);
@@ -477,9 +477,9 @@ namespace fentaNix
             //
             tBevel9.DotLength = 1;
             tBevel9.DottedSeparation = 1;
-            tBevel9.LineAlign = TBevelLineAlign.Vertical;
+            tBevel9.LineAlign = TBevelLineAlign.LEFT;
             tBevel9.LineColor = Color.Silver;
-            tBevel9.LineType = TBevelLineType.Solid;
+            tBevel9.LineType = TBevelLineType.SIMPLE;
             tBevel9.Location = new Point(95, 8);
             tBevel9.Name = "tBevel9";
             tBevel9.Size = new Size(1, 15);
@@ -521,9 +521,9 @@ namespace fentaNix
             tBevel3.Dock = DockStyle.Top;
             tBevel3.DotLength = 1;
             tBevel3.DottedSeparation = 1;
-            tBevel3.LineAlign = TBevelLineAlign.Horizontal;
+            tBevel3.LineAlign = TBevelLineAlign.TOP;
             tBevel3.LineColor = Color.DarkGray;
-            tBevel3.LineType = TBevelLineType.Solid;
+            tBevel3.LineType = TBevelLineType.SIMPLE;
             tBevel3.Location = new Point(0, 86);
             tBevel3.Name = "tBevel3";
             tBevel3.Size = new Size(666, 1);

@@ -127,9 +127,9 @@ namespace fentaNix
 		{
 			switch (message.Type)
 			{
-				case TMessageType.ContactoAdded:
-				case TMessageType.ContactoChanged:
-				case TMessageType.ContactoDeleted:
+				case TMessageType.ContactoInsertado:
+				case TMessageType.ContactoModificado:
+				case TMessageType.ContactoBorrado:
 					// Any add, change or delete reloads everything and clears the focus memory.
 					Actualizar();
 					break;
@@ -292,9 +292,9 @@ namespace fentaNix
 			// 
 			this.tBevel8.DotLength = 1;
 			this.tBevel8.DottedSeparation = 1;
-			this.tBevel8.LineAlign = fentaNix.TBevelLineAlign.Bottom;
+			this.tBevel8.LineAlign = fentaNix.TBevelLineAlign.BOTTOM;
 			this.tBevel8.LineColor = System.Drawing.Color.Silver;
-			this.tBevel8.LineType = fentaNix.TBevelLineType.Normal;
+			this.tBevel8.LineType = fentaNix.TBevelLineType.SIMPLE;
 			this.tBevel8.Location = new System.Drawing.Point(24, 160);
 			this.tBevel8.Name = "tBevel8";
 			this.tBevel8.Size = new System.Drawing.Size(66, 1);
@@ -307,9 +307,9 @@ namespace fentaNix
 			// 
 			this.tBevel1.DotLength = 1;
 			this.tBevel1.DottedSeparation = 1;
-			this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.Bottom;
+			this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.BOTTOM;
 			this.tBevel1.LineColor = System.Drawing.Color.Gainsboro;
-			this.tBevel1.LineType = fentaNix.TBevelLineType.Dotted;
+			this.tBevel1.LineType = fentaNix.TBevelLineType.DOTTED;
 			this.tBevel1.Location = new System.Drawing.Point(24, 43);
 			this.tBevel1.Name = "tBevel1";
 			this.tBevel1.Size = new System.Drawing.Size(66, 1);
@@ -322,9 +322,9 @@ namespace fentaNix
 			// 
 			this.tBevel5.DotLength = 1;
 			this.tBevel5.DottedSeparation = 1;
-			this.tBevel5.LineAlign = fentaNix.TBevelLineAlign.Bottom;
+			this.tBevel5.LineAlign = fentaNix.TBevelLineAlign.BOTTOM;
 			this.tBevel5.LineColor = System.Drawing.Color.Gainsboro;
-			this.tBevel5.LineType = fentaNix.TBevelLineType.Dotted;
+			this.tBevel5.LineType = fentaNix.TBevelLineType.DOTTED;
 			this.tBevel5.Location = new System.Drawing.Point(24, 48);
 			this.tBevel5.Name = "tBevel5";
 			this.tBevel5.Size = new System.Drawing.Size(66, 1);
@@ -411,9 +411,9 @@ namespace fentaNix
 			this.tBevel2.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.tBevel2.DotLength = 1;
 			this.tBevel2.DottedSeparation = 1;
-			this.tBevel2.LineAlign = fentaNix.TBevelLineAlign.Bottom;
+			this.tBevel2.LineAlign = fentaNix.TBevelLineAlign.BOTTOM;
 			this.tBevel2.LineColor = System.Drawing.Color.Silver;
-			this.tBevel2.LineType = fentaNix.TBevelLineType.Normal;
+			this.tBevel2.LineType = fentaNix.TBevelLineType.SIMPLE;
 			this.tBevel2.Location = new System.Drawing.Point(0, 35);
 			this.tBevel2.Name = "tBevel2";
 			this.tBevel2.Size = new System.Drawing.Size(1003, 1);
@@ -513,9 +513,9 @@ namespace fentaNix
 			this.tBevel3.Dock = System.Windows.Forms.DockStyle.Top;
 			this.tBevel3.DotLength = 1;
 			this.tBevel3.DottedSeparation = 1;
-			this.tBevel3.LineAlign = fentaNix.TBevelLineAlign.Bottom;
+			this.tBevel3.LineAlign = fentaNix.TBevelLineAlign.BOTTOM;
 			this.tBevel3.LineColor = System.Drawing.Color.Silver;
-			this.tBevel3.LineType = fentaNix.TBevelLineType.Dotted;
+			this.tBevel3.LineType = fentaNix.TBevelLineType.DOTTED;
 			this.tBevel3.Location = new System.Drawing.Point(0, 0);
 			this.tBevel3.Name = "tBevel3";
 			this.tBevel3.Size = new System.Drawing.Size(1003, 1);
@@ -568,9 +568,9 @@ namespace fentaNix
 			// 
 			this.tBevel7.DotLength = 1;
 			this.tBevel7.DottedSeparation = 1;
-			this.tBevel7.LineAlign = fentaNix.TBevelLineAlign.Left;
+			this.tBevel7.LineAlign = fentaNix.TBevelLineAlign.LEFT;
 			this.tBevel7.LineColor = System.Drawing.Color.Silver;
-			this.tBevel7.LineType = fentaNix.TBevelLineType.Normal;
+			this.tBevel7.LineType = fentaNix.TBevelLineType.SIMPLE;
 			this.tBevel7.Location = new System.Drawing.Point(449, 8);
 			this.tBevel7.Name = "tBevel7";
 			this.tBevel7.Size = new System.Drawing.Size(1, 15);
@@ -596,9 +596,9 @@ namespace fentaNix
 			// 
 			this.tBevel6.DotLength = 1;
 			this.tBevel6.DottedSeparation = 1;
-			this.tBevel6.LineAlign = fentaNix.TBevelLineAlign.Left;
+			this.tBevel6.LineAlign = fentaNix.TBevelLineAlign.LEFT;
 			this.tBevel6.LineColor = System.Drawing.Color.Silver;
-			this.tBevel6.LineType = fentaNix.TBevelLineType.Normal;
+			this.tBevel6.LineType = fentaNix.TBevelLineType.SIMPLE;
 			this.tBevel6.Location = new System.Drawing.Point(362, 8);
 			this.tBevel6.Name = "tBevel6";
 			this.tBevel6.Size = new System.Drawing.Size(1, 15);
@@ -611,9 +611,9 @@ namespace fentaNix
 			this.tBevel4.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.tBevel4.DotLength = 1;
 			this.tBevel4.DottedSeparation = 1;
-			this.tBevel4.LineAlign = fentaNix.TBevelLineAlign.Bottom;
+			this.tBevel4.LineAlign = fentaNix.TBevelLineAlign.BOTTOM;
 			this.tBevel4.LineColor = System.Drawing.Color.Silver;
-			this.tBevel4.LineType = fentaNix.TBevelLineType.Normal;
+			this.tBevel4.LineType = fentaNix.TBevelLineType.SIMPLE;
 			this.tBevel4.Location = new System.Drawing.Point(0, 30);
 			this.tBevel4.Name = "tBevel4";
 			this.tBevel4.Size = new System.Drawing.Size(1003, 1);
@@ -682,9 +682,9 @@ namespace fentaNix
 			// 
 			this.tBevel9.DotLength = 1;
 			this.tBevel9.DottedSeparation = 1;
-			this.tBevel9.LineAlign = fentaNix.TBevelLineAlign.Left;
+			this.tBevel9.LineAlign = fentaNix.TBevelLineAlign.LEFT;
 			this.tBevel9.LineColor = System.Drawing.Color.Silver;
-			this.tBevel9.LineType = fentaNix.TBevelLineType.Normal;
+			this.tBevel9.LineType = fentaNix.TBevelLineType.SIMPLE;
 			this.tBevel9.Location = new System.Drawing.Point(579, 8);
 			this.tBevel9.Name = "tBevel9";
 			this.tBevel9.Size = new System.Drawing.Size(1, 15);

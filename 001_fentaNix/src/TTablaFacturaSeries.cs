@@ -202,9 +202,9 @@ namespace fentaNix {
 		/// </summary>
 		public override void DispatchMessage(TMessage message) {
 			switch (message.Type) {
-				case TMessageType.BasesModificadas:
-				case TMessageType.FacturaSerieInsertada:
-				case TMessageType.FacturaSerieModificada:
+				case TMessageType.SerieFacturacionBorrada:
+				case TMessageType.SerieFacturacionCreada:
+				case TMessageType.SerieFacturacionModificada:
 					Actualizar();
 					break;
 			}

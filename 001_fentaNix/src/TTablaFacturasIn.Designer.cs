@@ -125,9 +125,9 @@ namespace fentaNix
 			// 
 			this.tBevel2.DotLength = 1;
 			this.tBevel2.DottedSeparation = 1;
-			this.tBevel2.LineAlign = fentaNix.TBevelLineAlign.Left;
+			this.tBevel2.LineAlign = fentaNix.TBevelLineAlign.LEFT;
 			this.tBevel2.LineColor = System.Drawing.Color.Silver;
-			this.tBevel2.LineType = fentaNix.TBevelLineType.Solid;
+			this.tBevel2.LineType = fentaNix.TBevelLineType.SIMPLE;
 			this.tBevel2.Location = new System.Drawing.Point(326, 8);
 			this.tBevel2.Name = "tBevel2";
 			this.tBevel2.Size = new System.Drawing.Size(1, 15);
@@ -154,9 +154,9 @@ namespace fentaNix
 			this.tBevel5.Dock = System.Windows.Forms.DockStyle.Top;
 			this.tBevel5.DotLength = 1;
 			this.tBevel5.DottedSeparation = 1;
-			this.tBevel5.LineAlign = fentaNix.TBevelLineAlign.Right;
+			this.tBevel5.LineAlign = fentaNix.TBevelLineAlign.RIGHT;
 			this.tBevel5.LineColor = System.Drawing.Color.Silver;
-			this.tBevel5.LineType = fentaNix.TBevelLineType.Solid;
+			this.tBevel5.LineType = fentaNix.TBevelLineType.SIMPLE;
 			this.tBevel5.Location = new System.Drawing.Point(0, 0);
 			this.tBevel5.Name = "tBevel5";
 			this.tBevel5.Size = new System.Drawing.Size(1074, 1);
@@ -169,9 +169,9 @@ namespace fentaNix
 			this.tBevel7.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.tBevel7.DotLength = 1;
 			this.tBevel7.DottedSeparation = 1;
-			this.tBevel7.LineAlign = fentaNix.TBevelLineAlign.Right;
+			this.tBevel7.LineAlign = fentaNix.TBevelLineAlign.RIGHT;
 			this.tBevel7.LineColor = System.Drawing.Color.Silver;
-			this.tBevel7.LineType = fentaNix.TBevelLineType.Solid;
+			this.tBevel7.LineType = fentaNix.TBevelLineType.SIMPLE;
 			this.tBevel7.Location = new System.Drawing.Point(0, 30);
 			this.tBevel7.Name = "tBevel7";
 			this.tBevel7.Size = new System.Drawing.Size(1074, 1);
@@ -211,9 +211,9 @@ namespace fentaNix
 			// 
 			this.tBevel6.DotLength = 1;
 			this.tBevel6.DottedSeparation = 1;
-			this.tBevel6.LineAlign = fentaNix.TBevelLineAlign.Left;
+			this.tBevel6.LineAlign = fentaNix.TBevelLineAlign.LEFT;
 			this.tBevel6.LineColor = System.Drawing.Color.Silver;
-			this.tBevel6.LineType = fentaNix.TBevelLineType.Solid;
+			this.tBevel6.LineType = fentaNix.TBevelLineType.SIMPLE;
 			this.tBevel6.Location = new System.Drawing.Point(94, 8);
 			this.tBevel6.Name = "tBevel6";
 			this.tBevel6.Size = new System.Drawing.Size(1, 15);
@@ -239,9 +239,9 @@ namespace fentaNix
 			// 
 			this.tBevel4.DotLength = 1;
 			this.tBevel4.DottedSeparation = 1;
-			this.tBevel4.LineAlign = fentaNix.TBevelLineAlign.Left;
+			this.tBevel4.LineAlign = fentaNix.TBevelLineAlign.LEFT;
 			this.tBevel4.LineColor = System.Drawing.Color.Silver;
-			this.tBevel4.LineType = fentaNix.TBevelLineType.Solid;
+			this.tBevel4.LineType = fentaNix.TBevelLineType.SIMPLE;
 			this.tBevel4.Location = new System.Drawing.Point(189, 8);
 			this.tBevel4.Name = "tBevel4";
 			this.tBevel4.Size = new System.Drawing.Size(1, 15);
@@ -253,9 +253,9 @@ namespace fentaNix
 			// 
 			this.tBevel9.DotLength = 1;
 			this.tBevel9.DottedSeparation = 1;
-			this.tBevel9.LineAlign = fentaNix.TBevelLineAlign.Left;
+			this.tBevel9.LineAlign = fentaNix.TBevelLineAlign.LEFT;
 			this.tBevel9.LineColor = System.Drawing.Color.Silver;
-			this.tBevel9.LineType = fentaNix.TBevelLineType.Solid;
+			this.tBevel9.LineType = fentaNix.TBevelLineType.SIMPLE;
 			this.tBevel9.Location = new System.Drawing.Point(276, 8);
 			this.tBevel9.Name = "tBevel9";
 			this.tBevel9.Size = new System.Drawing.Size(1, 15);
@@ -467,9 +467,9 @@ namespace fentaNix
 			this.tBevel1.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.tBevel1.DotLength = 1;
 			this.tBevel1.DottedSeparation = 1;
-			this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.Right;
+			this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.RIGHT;
 			this.tBevel1.LineColor = System.Drawing.Color.Silver;
-			this.tBevel1.LineType = fentaNix.TBevelLineType.Solid;
+			this.tBevel1.LineType = fentaNix.TBevelLineType.SIMPLE;
 			this.tBevel1.Location = new System.Drawing.Point(0, 53);
 			this.tBevel1.Name = "tBevel1";
 			this.tBevel1.Size = new System.Drawing.Size(1074, 1);
@@ -557,9 +557,9 @@ namespace fentaNix
 			this.tBevel11.Dock = System.Windows.Forms.DockStyle.Top;
 			this.tBevel11.DotLength = 1;
 			this.tBevel11.DottedSeparation = 1;
-			this.tBevel11.LineAlign = fentaNix.TBevelLineAlign.Right;
+			this.tBevel11.LineAlign = fentaNix.TBevelLineAlign.RIGHT;
 			this.tBevel11.LineColor = System.Drawing.Color.Silver;
-			this.tBevel11.LineType = fentaNix.TBevelLineType.Solid;
+			this.tBevel11.LineType = fentaNix.TBevelLineType.SIMPLE;
 			this.tBevel11.Location = new System.Drawing.Point(0, 0);
 			this.tBevel11.Name = "tBevel11";
 			this.tBevel11.Size = new System.Drawing.Size(1074, 1);

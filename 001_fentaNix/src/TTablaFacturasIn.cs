@@ -133,9 +133,9 @@ namespace fentaNix
 		{
 			switch (message.Type)
 			{
-				case TMessageType.FacturaChange:
-				case TMessageType.ABCChange:
-				case TMessageType.DefTablaChange:
+				case TMessageType.FacturaInCreada:
+				case TMessageType.FacturaInBorrada:
+				case TMessageType.FacturaInModificada:
 					Actualizar();
 					break;
 

@@ -167,9 +167,9 @@ namespace fentaNix
 			{
 				SetApariencia();
 			}
-			else if (	type == TMessageType.GastoInsert || 
-					type == TMessageType.GastoUpdate ||
-					type == TMessageType.GastoDelete)
+			else if (	type == TMessageType.GastoCreado || 
+					type == TMessageType.GastoModificado ||
+					type == TMessageType.GastoBorrado)
 			{
 				Actualizar();
 			}
@@ -412,9 +412,9 @@ namespace fentaNix
 			// 
 			this.tBevel1.DotLength = 1;
 			this.tBevel1.DottedSeparation = ((System.Byte)(1));
-			this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.Left;
+			this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.LEFT;
 			this.tBevel1.LineColor = System.Drawing.Color.Silver;
-			this.tBevel1.LineType = fentaNix.TBevelLineType.Dott;
+			this.tBevel1.LineType = fentaNix.TBevelLineType.DOTTED;
 			this.tBevel1.Location = new System.Drawing.Point(448, 63);
 			this.tBevel1.Name = "tBevel1";
 			this.tBevel1.Size = new System.Drawing.Size(1, 15);
@@ -463,9 +463,9 @@ namespace fentaNix
 			// 
 			this.tBevel14.DotLength = 1;
 			this.tBevel14.DottedSeparation = ((System.Byte)(1));
-			this.tBevel14.LineAlign = fentaNix.TBevelLineAlign.Left;
+			this.tBevel14.LineAlign = fentaNix.TBevelLineAlign.LEFT;
 			this.tBevel14.LineColor = System.Drawing.Color.Silver;
-			this.tBevel14.LineType = fentaNix.TBevelLineType.Dott;
+			this.tBevel14.LineType = fentaNix.TBevelLineType.DOTTED;
 			this.tBevel14.Location = new System.Drawing.Point(353, 63);
 			this.tBevel14.Name = "tBevel14";
 			this.tBevel14.Size = new System.Drawing.Size(1, 15);
@@ -491,9 +491,9 @@ namespace fentaNix
 			// 
 			this.tBevel4.DotLength = 1;
 			this.tBevel4.DottedSeparation = ((System.Byte)(1));
-			this.tBevel4.LineAlign = fentaNix.TBevelLineAlign.Left;
+			this.tBevel4.LineAlign = fentaNix.TBevelLineAlign.LEFT;
 			this.tBevel4.LineColor = System.Drawing.Color.Silver;
-			this.tBevel4.LineType = fentaNix.TBevelLineType.Dott;
+			this.tBevel4.LineType = fentaNix.TBevelLineType.DOTTED;
 			this.tBevel4.Location = new System.Drawing.Point(223, 63);
 			this.tBevel4.Name = "tBevel4";
 			this.tBevel4.Size = new System.Drawing.Size(1, 15);
@@ -519,9 +519,9 @@ namespace fentaNix
 			// 
 			this.tBevel10.DotLength = 1;
 			this.tBevel10.DottedSeparation = ((System.Byte)(1));
-			this.tBevel10.LineAlign = fentaNix.TBevelLineAlign.Left;
+			this.tBevel10.LineAlign = fentaNix.TBevelLineAlign.LEFT;
 			this.tBevel10.LineColor = System.Drawing.Color.Silver;
-			this.tBevel10.LineType = fentaNix.TBevelLineType.Dott;
+			this.tBevel10.LineType = fentaNix.TBevelLineType.DOTTED;
 			this.tBevel10.Location = new System.Drawing.Point(136, 63);
 			this.tBevel10.Name = "tBevel10";
 			this.tBevel10.Size = new System.Drawing.Size(1, 15);
@@ -587,9 +587,9 @@ namespace fentaNix
 			this.tBevel13.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.tBevel13.DotLength = 1;
 			this.tBevel13.DottedSeparation = ((System.Byte)(1));
-			this.tBevel13.LineAlign = fentaNix.TBevelLineAlign.Bottom;
+			this.tBevel13.LineAlign = fentaNix.TBevelLineAlign.BOTTOM;
 			this.tBevel13.LineColor = System.Drawing.Color.Silver;
-			this.tBevel13.LineType = fentaNix.TBevelLineType.Dott;
+			this.tBevel13.LineType = fentaNix.TBevelLineType.DOTTED;
 			this.tBevel13.Location = new System.Drawing.Point(0, 90);
 			this.tBevel13.Name = "tBevel13";
 			this.tBevel13.Size = new System.Drawing.Size(889, 1);

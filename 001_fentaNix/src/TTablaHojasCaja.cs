@@ -143,9 +143,9 @@ namespace fentaNix
             switch (message.Type)
             {
                 // Hojas de caja actualizadas
-                case TMessageType.HojasCajaActualizadas:
-                case TMessageType.HojaCajaActualizada:
-                case TMessageType.HojaCajaBorrada:
+                case TMessageType.HOJACAJA_CREADA:
+                case TMessageType.HOJACAJA_MODIFICADA:
+                case TMessageType.HOJACAJA_BORRADA:
                     // Any change to one sheet or to the whole set reloads both the list and the
                     // last sheet, which keeps the delete rule correct.
                     Actualizar();
@@ -310,9 +310,9 @@ namespace fentaNix
             this.tBevel1.Dock = DockStyle.Top;
             this.tBevel1.DotLength = 1;
             this.tBevel1.DottedSeparation = 1;
-            this.tBevel1.LineAlign = TBevelLineAlign.Horizontal;
+            this.tBevel1.LineAlign = TBevelLineAlign.TOP;
             this.tBevel1.LineColor = Color.Silver;
-            this.tBevel1.LineType = TBevelLineType.Solid;
+            this.tBevel1.LineType = TBevelLineType.SIMPLE;
             this.tBevel1.Location = new Point(0, 0);
             this.tBevel1.Name = "tBevel1";
             this.tBevel1.Size = new Size(949, 1);
@@ -325,9 +325,9 @@ namespace fentaNix
             this.tBevel10.Dock = DockStyle.Bottom;
             this.tBevel10.DotLength = 1;
             this.tBevel10.DottedSeparation = 1;
-            this.tBevel10.LineAlign = TBevelLineAlign.Horizontal;
+            this.tBevel10.LineAlign = TBevelLineAlign.TOP;
             this.tBevel10.LineColor = Color.Silver;
-            this.tBevel10.LineType = TBevelLineType.Solid;
+            this.tBevel10.LineType = TBevelLineType.SIMPLE;
             this.tBevel10.Location = new Point(0, 30);
             this.tBevel10.Name = "tBevel10";
             this.tBevel10.Size = new Size(949, 1);
@@ -443,9 +443,9 @@ namespace fentaNix
             // 
             this.tBevel4.DotLength = 1;
             this.tBevel4.DottedSeparation = 1;
-            this.tBevel4.LineAlign = TBevelLineAlign.Vertical;
+            this.tBevel4.LineAlign = TBevelLineAlign.LEFT;
             this.tBevel4.LineColor = Color.Silver;
-            this.tBevel4.LineType = TBevelLineType.Solid;
+            this.tBevel4.LineType = TBevelLineType.SIMPLE;
             this.tBevel4.Location = new Point(94, 8);
             this.tBevel4.Name = "tBevel4";
             this.tBevel4.Size = new Size(1, 15);
@@ -471,9 +471,9 @@ namespace fentaNix
             // 
             this.tBevel3.DotLength = 1;
             this.tBevel3.DottedSeparation = 1;
-            this.tBevel3.LineAlign = TBevelLineAlign.Vertical;
+            this.tBevel3.LineAlign = TBevelLineAlign.LEFT;
             this.tBevel3.LineColor = Color.Silver;
-            this.tBevel3.LineType = TBevelLineType.Solid;
+            this.tBevel3.LineType = TBevelLineType.SIMPLE;
             this.tBevel3.Location = new Point(181, 8);
             this.tBevel3.Name = "tBevel3";
             this.tBevel3.Size = new Size(1, 15);

@@ -179,9 +179,9 @@ namespace fentaNix
             // 
             this.tBevel1.DotLength = 1;
             this.tBevel1.DottedSeparation = 1;
-            this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.Left;
+            this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.LEFT;
             this.tBevel1.LineColor = System.Drawing.Color.Silver;
-            this.tBevel1.LineType = fentaNix.TBevelLineType.Solid;
+            this.tBevel1.LineType = fentaNix.TBevelLineType.SIMPLE;
             this.tBevel1.Location = new System.Drawing.Point(447, 63);
             this.tBevel1.Name = "tBevel1";
             this.tBevel1.Size = new System.Drawing.Size(1, 15);
@@ -230,9 +230,9 @@ namespace fentaNix
             // 
             this.tBevel14.DotLength = 1;
             this.tBevel14.DottedSeparation = 1;
-            this.tBevel14.LineAlign = fentaNix.TBevelLineAlign.Left;
+            this.tBevel14.LineAlign = fentaNix.TBevelLineAlign.LEFT;
             this.tBevel14.LineColor = System.Drawing.Color.Silver;
-            this.tBevel14.LineType = fentaNix.TBevelLineType.Solid;
+            this.tBevel14.LineType = fentaNix.TBevelLineType.SIMPLE;
             this.tBevel14.Location = new System.Drawing.Point(352, 63);
             this.tBevel14.Name = "tBevel14";
             this.tBevel14.Size = new System.Drawing.Size(1, 15);
@@ -258,9 +258,9 @@ namespace fentaNix
             // 
             this.tBevel4.DotLength = 1;
             this.tBevel4.DottedSeparation = 1;
-            this.tBevel4.LineAlign = fentaNix.TBevelLineAlign.Left;
+            this.tBevel4.LineAlign = fentaNix.TBevelLineAlign.LEFT;
             this.tBevel4.LineColor = System.Drawing.Color.Silver;
-            this.tBevel4.LineType = fentaNix.TBevelLineType.Solid;
+            this.tBevel4.LineType = fentaNix.TBevelLineType.SIMPLE;
             this.tBevel4.Location = new System.Drawing.Point(222, 63);
             this.tBevel4.Name = "tBevel4";
             this.tBevel4.Size = new System.Drawing.Size(1, 15);
@@ -286,9 +286,9 @@ namespace fentaNix
             // 
             this.tBevel10.DotLength = 1;
             this.tBevel10.DottedSeparation = 1;
-            this.tBevel10.LineAlign = fentaNix.TBevelLineAlign.Left;
+            this.tBevel10.LineAlign = fentaNix.TBevelLineAlign.LEFT;
             this.tBevel10.LineColor = System.Drawing.Color.Silver;
-            this.tBevel10.LineType = fentaNix.TBevelLineType.Solid;
+            this.tBevel10.LineType = fentaNix.TBevelLineType.SIMPLE;
             this.tBevel10.Location = new System.Drawing.Point(135, 63);
             this.tBevel10.Name = "tBevel10";
             this.tBevel10.Size = new System.Drawing.Size(1, 15);
@@ -354,9 +354,9 @@ namespace fentaNix
             this.tBevel13.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.tBevel13.DotLength = 1;
             this.tBevel13.DottedSeparation = 1;
-            this.tBevel13.LineAlign = fentaNix.TBevelLineAlign.Top;
+            this.tBevel13.LineAlign = fentaNix.TBevelLineAlign.TOP;
             this.tBevel13.LineColor = System.Drawing.Color.Silver;
-            this.tBevel13.LineType = fentaNix.TBevelLineType.Solid;
+            this.tBevel13.LineType = fentaNix.TBevelLineType.SIMPLE;
             this.tBevel13.Location = new System.Drawing.Point(0, 90);
             this.tBevel13.Name = "tBevel13";
             this.tBevel13.Size = new System.Drawing.Size(843, 1);

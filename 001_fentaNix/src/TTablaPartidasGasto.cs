@@ -126,9 +126,9 @@ namespace fentaNix
                 return;
             }
 
-            if (Type == TMessageType.PartidaGastoInserted ||
-                Type == TMessageType.PartidaGastoUpdated ||
-                Type == TMessageType.PartidaGastoDeleted)
+            if (Type == TMessageType.PartidaGastoCreada ||
+                Type == TMessageType.PartidaGastoModificada ||
+                Type == TMessageType.PartidaGastoBorrada)
             {
                 Actualizar();
             }

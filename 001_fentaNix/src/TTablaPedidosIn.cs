@@ -201,9 +201,9 @@ namespace fentaNix{
 		/// </summary>
 		public override void DispatchMessage(TMessage message){
 			switch(message.Type){
-				case TMessageType.DataChanged:
-				case TMessageType.AllDataChanged:
-				case TMessageType.CodigoBarrasLeido:
+				case TMessageType.PedidoInCreado:
+				case TMessageType.PedidoInBorrado:
+				case TMessageType.PedidoInModificado:
 					Actualizar();
 					break;
 				case TMessageType.AparienciaChanged:
@@ -500,9 +500,9 @@ namespace fentaNix{
 			this.tBevel1.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.tBevel1.DotLength = 1;
 			this.tBevel1.DottedSeparation = 1;
-			this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.Top;
+			this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.TOP;
 			this.tBevel1.LineColor = System.Drawing.Color.Silver;
-			this.tBevel1.LineType = fentaNix.TBevelLineType.Dotted;
+			this.tBevel1.LineType = fentaNix.TBevelLineType.DOTTED;
 			this.tBevel1.Location = new System.Drawing.Point(0, 53);
 			this.tBevel1.Name = "tBevel1";
 			this.tBevel1.Size = new System.Drawing.Size(1080, 1);
@@ -590,9 +590,9 @@ namespace fentaNix{
 			this.tBevel11.Dock = System.Windows.Forms.DockStyle.Top;
 			this.tBevel11.DotLength = 1;
 			this.tBevel11.DottedSeparation = 1;
-			this.tBevel11.LineAlign = fentaNix.TBevelLineAlign.Top;
+			this.tBevel11.LineAlign = fentaNix.TBevelLineAlign.TOP;
 			this.tBevel11.LineColor = System.Drawing.Color.Silver;
-			this.tBevel11.LineType = fentaNix.TBevelLineType.Dotted;
+			this.tBevel11.LineType = fentaNix.TBevelLineType.DOTTED;
 			this.tBevel11.Location = new System.Drawing.Point(0, 0);
 			this.tBevel11.Name = "tBevel11";
 			this.tBevel11.Size = new System.Drawing.Size(1080, 1);
@@ -693,9 +693,9 @@ namespace fentaNix{
 			// 
 			this.tBevel2.DotLength = 1;
 			this.tBevel2.DottedSeparation = 1;
-			this.tBevel2.LineAlign = fentaNix.TBevelLineAlign.Left;
+			this.tBevel2.LineAlign = fentaNix.TBevelLineAlign.LEFT;
 			this.tBevel2.LineColor = System.Drawing.Color.Silver;
-			this.tBevel2.LineType = fentaNix.TBevelLineType.Dotted;
+			this.tBevel2.LineType = fentaNix.TBevelLineType.DOTTED;
 			this.tBevel2.Location = new System.Drawing.Point(326, 8);
 			this.tBevel2.Name = "tBevel2";
 			this.tBevel2.Size = new System.Drawing.Size(1, 15);
@@ -722,9 +722,9 @@ namespace fentaNix{
 			this.tBevel5.Dock = System.Windows.Forms.DockStyle.Top;
 			this.tBevel5.DotLength = 1;
 			this.tBevel5.DottedSeparation = 1;
-			this.tBevel5.LineAlign = fentaNix.TBevelLineAlign.Top;
+			this.tBevel5.LineAlign = fentaNix.TBevelLineAlign.TOP;
 			this.tBevel5.LineColor = System.Drawing.Color.Silver;
-			this.tBevel5.LineType = fentaNix.TBevelLineType.Dotted;
+			this.tBevel5.LineType = fentaNix.TBevelLineType.DOTTED;
 			this.tBevel5.Location = new System.Drawing.Point(0, 0);
 			this.tBevel5.Name = "tBevel5";
 			this.tBevel5.Size = new System.Drawing.Size(1080, 1);
@@ -737,9 +737,9 @@ namespace fentaNix{
 			this.tBevel7.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.tBevel7.DotLength = 1;
 			this.tBevel7.DottedSeparation = 1;
-			this.tBevel7.LineAlign = fentaNix.TBevelLineAlign.Top;
+			this.tBevel7.LineAlign = fentaNix.TBevelLineAlign.TOP;
 			this.tBevel7.LineColor = System.Drawing.Color.Silver;
-			this.tBevel7.LineType = fentaNix.TBevelLineType.Dotted;
+			this.tBevel7.LineType = fentaNix.TBevelLineType.DOTTED;
 			this.tBevel7.Location = new System.Drawing.Point(0, 30);
 			this.tBevel7.Name = "tBevel7";
 			this.tBevel7.Size = new System.Drawing.Size(1080, 1);
@@ -779,9 +779,9 @@ namespace fentaNix{
 			// 
 			this.tBevel6.DotLength = 1;
 			this.tBevel6.DottedSeparation = 1;
-			this.tBevel6.LineAlign = fentaNix.TBevelLineAlign.Left;
+			this.tBevel6.LineAlign = fentaNix.TBevelLineAlign.LEFT;
 			this.tBevel6.LineColor = System.Drawing.Color.Silver;
-			this.tBevel6.LineType = fentaNix.TBevelLineType.Dotted;
+			this.tBevel6.LineType = fentaNix.TBevelLineType.DOTTED;
 			this.tBevel6.Location = new System.Drawing.Point(94, 8);
 			this.tBevel6.Name = "tBevel6";
 			this.tBevel6.Size = new System.Drawing.Size(1, 15);
@@ -807,9 +807,9 @@ namespace fentaNix{
 			// 
 			this.tBevel4.DotLength = 1;
 			this.tBevel4.DottedSeparation = 1;
-			this.tBevel4.LineAlign = fentaNix.TBevelLineAlign.Left;
+			this.tBevel4.LineAlign = fentaNix.TBevelLineAlign.LEFT;
 			this.tBevel4.LineColor = System.Drawing.Color.Silver;
-			this.tBevel4.LineType = fentaNix.TBevelLineType.Dotted;
+			this.tBevel4.LineType = fentaNix.TBevelLineType.DOTTED;
 			this.tBevel4.Location = new System.Drawing.Point(189, 8);
 			this.tBevel4.Name = "tBevel4";
 			this.tBevel4.Size = new System.Drawing.Size(1, 15);
@@ -821,9 +821,9 @@ namespace fentaNix{
 			// 
 			this.tBevel9.DotLength = 1;
 			this.tBevel9.DottedSeparation = 1;
-			this.tBevel9.LineAlign = fentaNix.TBevelLineAlign.Left;
+			this.tBevel9.LineAlign = fentaNix.TBevelLineAlign.LEFT;
 			this.tBevel9.LineColor = System.Drawing.Color.Silver;
-			this.tBevel9.LineType = fentaNix.TBevelLineType.Dotted;
+			this.tBevel9.LineType = fentaNix.TBevelLineType.DOTTED;
 			this.tBevel9.Location = new System.Drawing.Point(276, 8);
 			this.tBevel9.Name = "tBevel9";
 			this.tBevel9.Size = new System.Drawing.Size(1, 15);

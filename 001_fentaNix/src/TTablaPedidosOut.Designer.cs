@@ -153,9 +153,9 @@ namespace fentaNix
 			// 
 			this.tBevel2.DotLength = 1;
 			this.tBevel2.DottedSeparation = 1;
-			this.tBevel2.LineAlign = TBevelLineAlign.Vertical;
+			this.tBevel2.LineAlign = TBevelLineAlign.LEFT;
 			this.tBevel2.LineColor = System.Drawing.Color.Silver;
-			this.tBevel2.LineType = TBevelLineType.Solid;
+			this.tBevel2.LineType = TBevelLineType.SIMPLE;
 			this.tBevel2.Location = new System.Drawing.Point(326, 8);
 			this.tBevel2.Name = "tBevel2";
 			this.tBevel2.Size = new System.Drawing.Size(1, 15);
@@ -182,9 +182,9 @@ namespace fentaNix
 			this.tBevel5.Dock = System.Windows.Forms.DockStyle.Top;
 			this.tBevel5.DotLength = 1;
 			this.tBevel5.DottedSeparation = 1;
-			this.tBevel5.LineAlign = TBevelLineAlign.Horizontal;
+			this.tBevel5.LineAlign = TBevelLineAlign.TOP;
 			this.tBevel5.LineColor = System.Drawing.Color.Silver;
-			this.tBevel5.LineType = TBevelLineType.Solid;
+			this.tBevel5.LineType = TBevelLineType.SIMPLE;
 			this.tBevel5.Location = new System.Drawing.Point(0, 0);
 			this.tBevel5.Name = "tBevel5";
 			this.tBevel5.Size = new System.Drawing.Size(1115, 1);
@@ -197,9 +197,9 @@ namespace fentaNix
 			this.tBevel7.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.tBevel7.DotLength = 1;
 			this.tBevel7.DottedSeparation = 1;
-			this.tBevel7.LineAlign = TBevelLineAlign.Horizontal;
+			this.tBevel7.LineAlign = TBevelLineAlign.TOP;
 			this.tBevel7.LineColor = System.Drawing.Color.Silver;
-			this.tBevel7.LineType = TBevelLineType.Solid;
+			this.tBevel7.LineType = TBevelLineType.SIMPLE;
 			this.tBevel7.Location = new System.Drawing.Point(0, 30);
 			this.tBevel7.Name = "tBevel7";
 			this.tBevel7.Size = new System.Drawing.Size(1115, 1);
@@ -239,9 +239,9 @@ namespace fentaNix
 			// 
 			this.tBevel6.DotLength = 1;
 			this.tBevel6.DottedSeparation = 1;
-			this.tBevel6.LineAlign = TBevelLineAlign.Vertical;
+			this.tBevel6.LineAlign = TBevelLineAlign.LEFT;
 			this.tBevel6.LineColor = System.Drawing.Color.Silver;
-			this.tBevel6.LineType = TBevelLineType.Solid;
+			this.tBevel6.LineType = TBevelLineType.SIMPLE;
 			this.tBevel6.Location = new System.Drawing.Point(94, 8);
 			this.tBevel6.Name = "tBevel6";
 			this.tBevel6.Size = new System.Drawing.Size(1, 15);
@@ -267,9 +267,9 @@ namespace fentaNix
 			// 
 			this.tBevel4.DotLength = 1;
 			this.tBevel4.DottedSeparation = 1;
-			this.tBevel4.LineAlign = TBevelLineAlign.Vertical;
+			this.tBevel4.LineAlign = TBevelLineAlign.LEFT;
 			this.tBevel4.LineColor = System.Drawing.Color.Silver;
-			this.tBevel4.LineType = TBevelLineType.Solid;
+			this.tBevel4.LineType = TBevelLineType.SIMPLE;
 			this.tBevel4.Location = new System.Drawing.Point(189, 8);
 			this.tBevel4.Name = "tBevel4";
 			this.tBevel4.Size = new System.Drawing.Size(1, 15);
@@ -281,9 +281,9 @@ namespace fentaNix
 			// 
 			this.tBevel9.DotLength = 1;
 			this.tBevel9.DottedSeparation = 1;
-			this.tBevel9.LineAlign = TBevelLineAlign.Vertical;
+			this.tBevel9.LineAlign = TBevelLineAlign.LEFT;
 			this.tBevel9.LineColor = System.Drawing.Color.Silver;
-			this.tBevel9.LineType = TBevelLineType.Solid;
+			this.tBevel9.LineType = TBevelLineType.SIMPLE;
 			this.tBevel9.Location = new System.Drawing.Point(276, 8);
 			this.tBevel9.Name = "tBevel9";
 			this.tBevel9.Size = new System.Drawing.Size(1, 15);
@@ -490,9 +490,9 @@ namespace fentaNix
 			this.tBevel1.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.tBevel1.DotLength = 1;
 			this.tBevel1.DottedSeparation = 1;
-			this.tBevel1.LineAlign = TBevelLineAlign.Horizontal;
+			this.tBevel1.LineAlign = TBevelLineAlign.TOP;
 			this.tBevel1.LineColor = System.Drawing.Color.Silver;
-			this.tBevel1.LineType = TBevelLineType.Solid;
+			this.tBevel1.LineType = TBevelLineType.SIMPLE;
 			this.tBevel1.Location = new System.Drawing.Point(0, 53);
 			this.tBevel1.Name = "tBevel1";
 			this.tBevel1.Size = new System.Drawing.Size(1115, 1);
@@ -580,9 +580,9 @@ namespace fentaNix
 			this.tBevel11.Dock = System.Windows.Forms.DockStyle.Top;
 			this.tBevel11.DotLength = 1;
 			this.tBevel11.DottedSeparation = 1;
-			this.tBevel11.LineAlign = TBevelLineAlign.Horizontal;
+			this.tBevel11.LineAlign = TBevelLineAlign.TOP;
 			this.tBevel11.LineColor = System.Drawing.Color.Silver;
-			this.tBevel11.LineType = TBevelLineType.Solid;
+			this.tBevel11.LineType = TBevelLineType.SIMPLE;
 			this.tBevel11.Location = new System.Drawing.Point(0, 0);
 			this.tBevel11.Name = "tBevel11";
 			this.tBevel11.Size = new System.Drawing.Size(1115, 1);

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.OleDb;
 using System.Text;
-using System.Printing;
 using System.Management;
 
 namespace fentaNix
@@ -310,11 +309,11 @@ namespace fentaNix
 		{
 			switch (message.Type)
 				{
-				case TMessageType.PedidosOutChanged:
-				case TMessageType.DataBaseChanged:
-				// Any change to orders, the database or the connection reloads the whole list with
-				// the current filter.
-				case TMessageType.DatabaseReconnected:
+				case TMessageType.PedidoOutCreado:
+				case TMessageType.PedidoOutBorrado:
+				// An order created, deleted or modified reloads the whole list with the current
+				// filter.
+				case TMessageType.PedidoOutModificado:
 					// Nos ha llegado un mensaje de que ha habido un cambio en la tabla de pedidos
 					Actualizar();
 				break;

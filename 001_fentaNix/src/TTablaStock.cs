@@ -95,7 +95,7 @@ namespace fentaNix
 		public override void DispatchMessage(TMessage message)
 		{
 			TMessageType type = message.Type;
-			if (type != TMessageType.AltaChanged && type != TMessageType.ModifChanged)
+			if (type != TMessageType.ArticuloCreado && type != TMessageType.ArticuloModificado)
 			{
 				if (type != TMessageType.AparienciaChanged)
 				{
@@ -299,9 +299,9 @@ namespace fentaNix
 			this.tBevel11.Dock = System.Windows.Forms.DockStyle.Top;
 			this.tBevel11.DotLength = 1;
 			this.tBevel11.DottedSeparation = 1;
-			this.tBevel11.LineAlign = TBevelLineAlign.Bottom;
+			this.tBevel11.LineAlign = TBevelLineAlign.BOTTOM;
 			this.tBevel11.LineColor = System.Drawing.Color.Silver;
-			this.tBevel11.LineType = TBevelLineType.Line;
+			this.tBevel11.LineType = TBevelLineType.SIMPLE;
 			this.tBevel11.Location = new System.Drawing.Point(0, 0);
 			this.tBevel11.Name = "tBevel11";
 			this.tBevel11.Size = new System.Drawing.Size(1183, 1);
@@ -368,9 +368,9 @@ namespace fentaNix
 			this.panel1.TabIndex = 241;
 			this.tBevel8.DotLength = 1;
 			this.tBevel8.DottedSeparation = 1;
-			this.tBevel8.LineAlign = TBevelLineAlign.Left;
+			this.tBevel8.LineAlign = TBevelLineAlign.LEFT;
 			this.tBevel8.LineColor = System.Drawing.Color.Silver;
-			this.tBevel8.LineType = TBevelLineType.Line;
+			this.tBevel8.LineType = TBevelLineType.SIMPLE;
 			this.tBevel8.Location = new System.Drawing.Point(94, 8);
 			this.tBevel8.Name = "tBevel8";
 			this.tBevel8.Size = new System.Drawing.Size(1, 15);
@@ -391,9 +391,9 @@ namespace fentaNix
 			this.tBevel5.Dock = System.Windows.Forms.DockStyle.Top;
 			this.tBevel5.DotLength = 1;
 			this.tBevel5.DottedSeparation = 1;
-			this.tBevel5.LineAlign = TBevelLineAlign.Bottom;
+			this.tBevel5.LineAlign = TBevelLineAlign.BOTTOM;
 			this.tBevel5.LineColor = System.Drawing.Color.Silver;
-			this.tBevel5.LineType = TBevelLineType.Line;
+			this.tBevel5.LineType = TBevelLineType.SIMPLE;
 			this.tBevel5.Location = new System.Drawing.Point(0, 0);
 			this.tBevel5.Name = "tBevel5";
 			this.tBevel5.Size = new System.Drawing.Size(1183, 1);
@@ -403,9 +403,9 @@ namespace fentaNix
 			this.tBevel7.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.tBevel7.DotLength = 1;
 			this.tBevel7.DottedSeparation = 1;
-			this.tBevel7.LineAlign = TBevelLineAlign.Bottom;
+			this.tBevel7.LineAlign = TBevelLineAlign.BOTTOM;
 			this.tBevel7.LineColor = System.Drawing.Color.Silver;
-			this.tBevel7.LineType = TBevelLineType.Line;
+			this.tBevel7.LineType = TBevelLineType.SIMPLE;
 			this.tBevel7.Location = new System.Drawing.Point(0, 30);
 			this.tBevel7.Name = "tBevel7";
 			this.tBevel7.Size = new System.Drawing.Size(1183, 1);

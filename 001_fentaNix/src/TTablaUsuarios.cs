@@ -163,11 +163,10 @@ namespace fentaNix
         {      
             switch (message.Type)
             {
-                // Changes to clients, suppliers or company data trigger a full reload of this
-                // list.
-                case TMessageType.ClientesReloaded :
-                case TMessageType.ProveedoresReloaded :
-                case TMessageType.EmpresaReloaded :
+                // A user created, deleted or modified triggers a full reload of this list.
+                case TMessageType.USUARIO_CREADO :
+                case TMessageType.USUARIO_BORRADO :
+                case TMessageType.USUARIO_MODIFICADO :
 
                     Actualizar();
 
@@ -403,9 +402,9 @@ namespace fentaNix
             this.tBevel3.Dock = System.Windows.Forms.DockStyle.Top;
             this.tBevel3.DotLength = 1;
             this.tBevel3.DottedSeparation = 1;
-            this.tBevel3.LineAlign = TBevelLineAlign.Horizontal;
+            this.tBevel3.LineAlign = TBevelLineAlign.TOP;
             this.tBevel3.LineColor = System.Drawing.Color.Silver;
-            this.tBevel3.LineType = TBevelLineType.Dotted;
+            this.tBevel3.LineType = TBevelLineType.DOTTED;
             this.tBevel3.Location = new System.Drawing.Point(0, 0);
             this.tBevel3.Name = "tBevel3";
             this.tBevel3.Size = new System.Drawing.Size(964, 1);
@@ -444,9 +443,9 @@ namespace fentaNix
             // 
             this.tBevel14.DotLength = 1;
             this.tBevel14.DottedSeparation = 1;
-            this.tBevel14.LineAlign = TBevelLineAlign.Vertical;
+            this.tBevel14.LineAlign = TBevelLineAlign.LEFT;
             this.tBevel14.LineColor = System.Drawing.Color.Silver;
-            this.tBevel14.LineType = TBevelLineType.Solid;
+            this.tBevel14.LineType = TBevelLineType.SIMPLE;
             this.tBevel14.Location = new System.Drawing.Point(579, 8);
             this.tBevel14.Name = "tBevel14";
             this.tBevel14.Size = new System.Drawing.Size(1, 15);
@@ -472,9 +471,9 @@ namespace fentaNix
             // 
             this.tBevel4.DotLength = 1;
             this.tBevel4.DottedSeparation = 1;
-            this.tBevel4.LineAlign = TBevelLineAlign.Vertical;
+            this.tBevel4.LineAlign = TBevelLineAlign.LEFT;
             this.tBevel4.LineColor = System.Drawing.Color.Silver;
-            this.tBevel4.LineType = TBevelLineType.Solid;
+            this.tBevel4.LineType = TBevelLineType.SIMPLE;
             this.tBevel4.Location = new System.Drawing.Point(449, 8);
             this.tBevel4.Name = "tBevel4";
             this.tBevel4.Size = new System.Drawing.Size(1, 15);
@@ -500,9 +499,9 @@ namespace fentaNix
             // 
             this.tBevel10.DotLength = 1;
             this.tBevel10.DottedSeparation = 1;
-            this.tBevel10.LineAlign = TBevelLineAlign.Vertical;
+            this.tBevel10.LineAlign = TBevelLineAlign.LEFT;
             this.tBevel10.LineColor = System.Drawing.Color.Silver;
-            this.tBevel10.LineType = TBevelLineType.Solid;
+            this.tBevel10.LineType = TBevelLineType.SIMPLE;
             this.tBevel10.Location = new System.Drawing.Point(362, 8);
             this.tBevel10.Name = "tBevel10";
             this.tBevel10.Size = new System.Drawing.Size(1, 15);
@@ -515,9 +514,9 @@ namespace fentaNix
             this.tBevel11.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.tBevel11.DotLength = 1;
             this.tBevel11.DottedSeparation = 1;
-            this.tBevel11.LineAlign = TBevelLineAlign.Horizontal;
+            this.tBevel11.LineAlign = TBevelLineAlign.TOP;
             this.tBevel11.LineColor = System.Drawing.Color.Silver;
-            this.tBevel11.LineType = TBevelLineType.Solid;
+            this.tBevel11.LineType = TBevelLineType.SIMPLE;
             this.tBevel11.Location = new System.Drawing.Point(0, 30);
             this.tBevel11.Name = "tBevel11";
             this.tBevel11.Size = new System.Drawing.Size(964, 1);
@@ -610,9 +609,9 @@ namespace fentaNix
             this.tBevel13.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.tBevel13.DotLength = 1;
             this.tBevel13.DottedSeparation = 1;
-            this.tBevel13.LineAlign = TBevelLineAlign.Horizontal;
+            this.tBevel13.LineAlign = TBevelLineAlign.TOP;
             this.tBevel13.LineColor = System.Drawing.Color.Silver;
-            this.tBevel13.LineType = TBevelLineType.Solid;
+            this.tBevel13.LineType = TBevelLineType.SIMPLE;
             this.tBevel13.Location = new System.Drawing.Point(0, 35);
             this.tBevel13.Name = "tBevel13";
             this.tBevel13.Size = new System.Drawing.Size(964, 1);

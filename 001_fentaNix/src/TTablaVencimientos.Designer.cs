@@ -80,9 +80,9 @@ namespace fentaNix
       this.tBevel7.Dock= System.Windows.Forms.DockStyle.Bottom;
       this.tBevel7.DotLength= 1;
       this.tBevel7.DottedSeparation= 1;
-      this.tBevel7.LineAlign= TBevelLineAlign.Horizontal;
+      this.tBevel7.LineAlign= TBevelLineAlign.TOP;
       this.tBevel7.LineColor= System.Drawing.Color.Silver;
-      this.tBevel7.LineType= TBevelLineType.Solid;
+      this.tBevel7.LineType= TBevelLineType.SIMPLE;
       this.tBevel7.Location= new System.Drawing.Point(0, 46);
       this.tBevel7.Name= "tBevel7";
       this.tBevel7.Size= new System.Drawing.Size(1125, 1);
@@ -106,9 +106,9 @@ namespace fentaNix
       this.tBevel8.Dock= System.Windows.Forms.DockStyle.Bottom;
       this.tBevel8.DotLength= 1;
       this.tBevel8.DottedSeparation= 1;
-      this.tBevel8.LineAlign= TBevelLineAlign.Horizontal;
+      this.tBevel8.LineAlign= TBevelLineAlign.TOP;
       this.tBevel8.LineColor= System.Drawing.Color.White;
-      this.tBevel8.LineType= TBevelLineType.Solid;
+      this.tBevel8.LineType= TBevelLineType.SIMPLE;
       this.tBevel8.Location= new System.Drawing.Point(0, 47);
       this.tBevel8.Name= "tBevel8";
       this.tBevel8.Size= new System.Drawing.Size(1125, 1);
@@ -141,9 +141,9 @@ namespace fentaNix
       this.tBevel5.Dock= System.Windows.Forms.DockStyle.Top;
       this.tBevel5.DotLength= 1;
       this.tBevel5.DottedSeparation= 1;
-      this.tBevel5.LineAlign= TBevelLineAlign.Horizontal;
+      this.tBevel5.LineAlign= TBevelLineAlign.TOP;
       this.tBevel5.LineColor= System.Drawing.Color.Silver;
-      this.tBevel5.LineType= TBevelLineType.Solid;
+      this.tBevel5.LineType= TBevelLineType.SIMPLE;
       this.tBevel5.Location= new System.Drawing.Point(0, 0);
       this.tBevel5.Name= "tBevel5";
       this.tBevel5.Size= new System.Drawing.Size(1125, 1);

@@ -50,9 +50,9 @@ namespace fentaNix
       //
       this.tBevel9.DotLength= 1;
       this.tBevel9.DottedSeparation= 1;
-      this.tBevel9.LineAlign= TBevelLineAlign.Vertical;
+      this.tBevel9.LineAlign= TBevelLineAlign.LEFT;
       this.tBevel9.LineColor= System.Drawing.Color.Silver;
-      this.tBevel9.LineType= TBevelLineType.Solid;
+      this.tBevel9.LineType= TBevelLineType.SIMPLE;
       this.tBevel9.Location= new System.Drawing.Point(132, 41);
       this.tBevel9.Name= "tBevel9";
       this.tBevel9.Size= new System.Drawing.Size(1, 15);

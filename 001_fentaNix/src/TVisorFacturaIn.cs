@@ -900,9 +900,9 @@ namespace fentaNix
 			this.tBevel7.Dock = System.Windows.Forms.DockStyle.Top;
 			this.tBevel7.DotLength = 1;
 			this.tBevel7.DottedSeparation = 1;
-			this.tBevel7.LineAlign = fentaNix.TBevelLineAlign.Bottom;
+			this.tBevel7.LineAlign = fentaNix.TBevelLineAlign.BOTTOM;
 			this.tBevel7.LineColor = System.Drawing.Color.Silver;
-			this.tBevel7.LineType = fentaNix.TBevelLineType.Line;
+			this.tBevel7.LineType = fentaNix.TBevelLineType.SIMPLE;
 			this.tBevel7.Location = new System.Drawing.Point(0, 0);
 			this.tBevel7.Name = "tBevel7";
 			this.tBevel7.Size = new System.Drawing.Size(1107, 1);
@@ -934,9 +934,9 @@ namespace fentaNix
 			// 
 			this.tBevel4.DotLength = 1;
 			this.tBevel4.DottedSeparation = 1;
-			this.tBevel4.LineAlign = fentaNix.TBevelLineAlign.Left;
+			this.tBevel4.LineAlign = fentaNix.TBevelLineAlign.LEFT;
 			this.tBevel4.LineColor = System.Drawing.Color.Silver;
-			this.tBevel4.LineType = fentaNix.TBevelLineType.Line;
+			this.tBevel4.LineType = fentaNix.TBevelLineType.SIMPLE;
 			this.tBevel4.Location = new System.Drawing.Point(362, 8);
 			this.tBevel4.Name = "tBevel4";
 			this.tBevel4.Size = new System.Drawing.Size(1, 15);
@@ -962,9 +962,9 @@ namespace fentaNix
 			this.tBevel11.Dock = System.Windows.Forms.DockStyle.Top;
 			this.tBevel11.DotLength = 1;
 			this.tBevel11.DottedSeparation = 1;
-			this.tBevel11.LineAlign = fentaNix.TBevelLineAlign.Bottom;
+			this.tBevel11.LineAlign = fentaNix.TBevelLineAlign.BOTTOM;
 			this.tBevel11.LineColor = System.Drawing.Color.Silver;
-			this.tBevel11.LineType = fentaNix.TBevelLineType.Line;
+			this.tBevel11.LineType = fentaNix.TBevelLineType.SIMPLE;
 			this.tBevel11.Location = new System.Drawing.Point(0, 0);
 			this.tBevel11.Name = "tBevel11";
 			this.tBevel11.Size = new System.Drawing.Size(1107, 1);
@@ -977,9 +977,9 @@ namespace fentaNix
 			this.tBevel10.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.tBevel10.DotLength = 1;
 			this.tBevel10.DottedSeparation = 1;
-			this.tBevel10.LineAlign = fentaNix.TBevelLineAlign.Bottom;
+			this.tBevel10.LineAlign = fentaNix.TBevelLineAlign.BOTTOM;
 			this.tBevel10.LineColor = System.Drawing.Color.Silver;
-			this.tBevel10.LineType = fentaNix.TBevelLineType.Line;
+			this.tBevel10.LineType = fentaNix.TBevelLineType.SIMPLE;
 			this.tBevel10.Location = new System.Drawing.Point(0, 30);
 			this.tBevel10.Name = "tBevel10";
 			this.tBevel10.Size = new System.Drawing.Size(1107, 1);
@@ -1033,9 +1033,9 @@ namespace fentaNix
 			// 
 			this.tBevel5.DotLength = 1;
 			this.tBevel5.DottedSeparation = 1;
-			this.tBevel5.LineAlign = fentaNix.TBevelLineAlign.Left;
+			this.tBevel5.LineAlign = fentaNix.TBevelLineAlign.LEFT;
 			this.tBevel5.LineColor = System.Drawing.Color.Silver;
-			this.tBevel5.LineType = fentaNix.TBevelLineType.Line;
+			this.tBevel5.LineType = fentaNix.TBevelLineType.SIMPLE;
 			this.tBevel5.Location = new System.Drawing.Point(311, 8);
 			this.tBevel5.Name = "tBevel5";
 			this.tBevel5.Size = new System.Drawing.Size(1, 15);
@@ -1061,9 +1061,9 @@ namespace fentaNix
 			// 
 			this.tBevel3.DotLength = 1;
 			this.tBevel3.DottedSeparation = 1;
-			this.tBevel3.LineAlign = fentaNix.TBevelLineAlign.Left;
+			this.tBevel3.LineAlign = fentaNix.TBevelLineAlign.LEFT;
 			this.tBevel3.LineColor = System.Drawing.Color.Silver;
-			this.tBevel3.LineType = fentaNix.TBevelLineType.Line;
+			this.tBevel3.LineType = fentaNix.TBevelLineType.SIMPLE;
 			this.tBevel3.Location = new System.Drawing.Point(94, 8);
 			this.tBevel3.Name = "tBevel3";
 			this.tBevel3.Size = new System.Drawing.Size(1, 15);
@@ -1075,9 +1075,9 @@ namespace fentaNix
 			// 
 			this.tBevel6.DotLength = 1;
 			this.tBevel6.DottedSeparation = 1;
-			this.tBevel6.LineAlign = fentaNix.TBevelLineAlign.Left;
+			this.tBevel6.LineAlign = fentaNix.TBevelLineAlign.LEFT;
 			this.tBevel6.LineColor = System.Drawing.Color.Silver;
-			this.tBevel6.LineType = fentaNix.TBevelLineType.Line;
+			this.tBevel6.LineType = fentaNix.TBevelLineType.SIMPLE;
 			this.tBevel6.Location = new System.Drawing.Point(181, 8);
 			this.tBevel6.Name = "tBevel6";
 			this.tBevel6.Size = new System.Drawing.Size(1, 15);

@@ -412,9 +412,9 @@ namespace fentaNix
             // 
             this.tBevel15.DotLength = 1;
             this.tBevel15.DottedSeparation = 1;
-            this.tBevel15.LineAlign = fentaNix.TBevelLineAlign.Left;
+            this.tBevel15.LineAlign = fentaNix.TBevelLineAlign.LEFT;
             this.tBevel15.LineColor = System.Drawing.Color.Silver;
-            this.tBevel15.LineType = fentaNix.TBevelLineType.Dotted;
+            this.tBevel15.LineType = fentaNix.TBevelLineType.DOTTED;
             this.tBevel15.Location = new System.Drawing.Point(462, 8);
             this.tBevel15.Name = "tBevel15";
             this.tBevel15.Size = new System.Drawing.Size(1, 15);
@@ -454,9 +454,9 @@ namespace fentaNix
             // 
             this.tBevel8.DotLength = 1;
             this.tBevel8.DottedSeparation = 1;
-            this.tBevel8.LineAlign = fentaNix.TBevelLineAlign.Left;
+            this.tBevel8.LineAlign = fentaNix.TBevelLineAlign.LEFT;
             this.tBevel8.LineColor = System.Drawing.Color.Silver;
-            this.tBevel8.LineType = fentaNix.TBevelLineType.Dotted;
+            this.tBevel8.LineType = fentaNix.TBevelLineType.DOTTED;
             this.tBevel8.Location = new System.Drawing.Point(572, 8);
             this.tBevel8.Name = "tBevel8";
             this.tBevel8.Size = new System.Drawing.Size(1, 15);
@@ -468,9 +468,9 @@ namespace fentaNix
             // 
             this.tBevel1.DotLength = 1;
             this.tBevel1.DottedSeparation = 1;
-            this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.Left;
+            this.tBevel1.LineAlign = fentaNix.TBevelLineAlign.LEFT;
             this.tBevel1.LineColor = System.Drawing.Color.Silver;
-            this.tBevel1.LineType = fentaNix.TBevelLineType.Dotted;
+            this.tBevel1.LineType = fentaNix.TBevelLineType.DOTTED;
             this.tBevel1.Location = new System.Drawing.Point(377, 8);
             this.tBevel1.Name = "tBevel1";
             this.tBevel1.Size = new System.Drawing.Size(1, 15);
@@ -509,9 +509,9 @@ namespace fentaNix
             // 
             this.tBevel5.DotLength = 1;
             this.tBevel5.DottedSeparation = 1;
-            this.tBevel5.LineAlign = fentaNix.TBevelLineAlign.Left;
+            this.tBevel5.LineAlign = fentaNix.TBevelLineAlign.LEFT;
             this.tBevel5.LineColor = System.Drawing.Color.Silver;
-            this.tBevel5.LineType = fentaNix.TBevelLineType.Dotted;
+            this.tBevel5.LineType = fentaNix.TBevelLineType.DOTTED;
             this.tBevel5.Location = new System.Drawing.Point(623, 8);
             this.tBevel5.Name = "tBevel5";
             this.tBevel5.Size = new System.Drawing.Size(1, 15);
@@ -524,9 +524,9 @@ namespace fentaNix
             this.tBevel11.Dock = System.Windows.Forms.DockStyle.Top;
             this.tBevel11.DotLength = 1;
             this.tBevel11.DottedSeparation = 1;
-            this.tBevel11.LineAlign = fentaNix.TBevelLineAlign.Bottom;
+            this.tBevel11.LineAlign = fentaNix.TBevelLineAlign.BOTTOM;
             this.tBevel11.LineColor = System.Drawing.Color.Silver;
-            this.tBevel11.LineType = fentaNix.TBevelLineType.Dotted;
+            this.tBevel11.LineType = fentaNix.TBevelLineType.DOTTED;
             this.tBevel11.Location = new System.Drawing.Point(0, 0);
             this.tBevel11.Name = "tBevel11";
             this.tBevel11.Size = new System.Drawing.Size(1201, 1);
@@ -539,9 +539,9 @@ namespace fentaNix
             this.tBevel10.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.tBevel10.DotLength = 1;
             this.tBevel10.DottedSeparation = 1;
-            this.tBevel10.LineAlign = fentaNix.TBevelLineAlign.Bottom;
+            this.tBevel10.LineAlign = fentaNix.TBevelLineAlign.BOTTOM;
             this.tBevel10.LineColor = System.Drawing.Color.Silver;
-            this.tBevel10.LineType = fentaNix.TBevelLineType.Dotted;
+            this.tBevel10.LineType = fentaNix.TBevelLineType.DOTTED;
             this.tBevel10.Location = new System.Drawing.Point(0, 30);
             this.tBevel10.Name = "tBevel10";
             this.tBevel10.Size = new System.Drawing.Size(1201, 1);
@@ -608,9 +608,9 @@ namespace fentaNix
             // 
             this.tBevel3.DotLength = 1;
             this.tBevel3.DottedSeparation = 1;
-            this.tBevel3.LineAlign = fentaNix.TBevelLineAlign.Left;
+            this.tBevel3.LineAlign = fentaNix.TBevelLineAlign.LEFT;
             this.tBevel3.LineColor = System.Drawing.Color.Silver;
-            this.tBevel3.LineType = fentaNix.TBevelLineType.Dotted;
+            this.tBevel3.LineType = fentaNix.TBevelLineType.DOTTED;
             this.tBevel3.Location = new System.Drawing.Point(94, 8);
             this.tBevel3.Name = "tBevel3";
             this.tBevel3.Size = new System.Drawing.Size(1, 15);
@@ -622,9 +622,9 @@ namespace fentaNix
             // 
             this.tBevel9.DotLength = 1;
             this.tBevel9.DottedSeparation = 1;
-            this.tBevel9.LineAlign = fentaNix.TBevelLineAlign.Left;
+            this.tBevel9.LineAlign = fentaNix.TBevelLineAlign.LEFT;
             this.tBevel9.LineColor = System.Drawing.Color.Silver;
-            this.tBevel9.LineType = fentaNix.TBevelLineType.Dotted;
+            this.tBevel9.LineType = fentaNix.TBevelLineType.DOTTED;
             this.tBevel9.Location = new System.Drawing.Point(311, 8);
             this.tBevel9.Name = "tBevel9";
             this.tBevel9.Size = new System.Drawing.Size(1, 15);
@@ -636,9 +636,9 @@ namespace fentaNix
             // 
             this.tBevel6.DotLength = 1;
             this.tBevel6.DottedSeparation = 1;
-            this.tBevel6.LineAlign = fentaNix.TBevelLineAlign.Left;
+            this.tBevel6.LineAlign = fentaNix.TBevelLineAlign.LEFT;
             this.tBevel6.LineColor = System.Drawing.Color.Silver;
-            this.tBevel6.LineType = fentaNix.TBevelLineType.Dotted;
+            this.tBevel6.LineType = fentaNix.TBevelLineType.DOTTED;
             this.tBevel6.Location = new System.Drawing.Point(181, 8);
             this.tBevel6.Name = "tBevel6";
             this.tBevel6.Size = new System.Drawing.Size(1, 15);
@@ -764,9 +764,9 @@ namespace fentaNix
             // 
             this.tBevel12.DotLength = 1;
             this.tBevel12.DottedSeparation = 1;
-            this.tBevel12.LineAlign = fentaNix.TBevelLineAlign.Left;
+            this.tBevel12.LineAlign = fentaNix.TBevelLineAlign.LEFT;
             this.tBevel12.LineColor = System.Drawing.Color.Silver;
-            this.tBevel12.LineType = fentaNix.TBevelLineType.Dotted;
+            this.tBevel12.LineType = fentaNix.TBevelLineType.DOTTED;
             this.tBevel12.Location = new System.Drawing.Point(127, 7);
             this.tBevel12.Name = "tBevel12";
             this.tBevel12.Size = new System.Drawing.Size(1, 30);
@@ -789,9 +789,9 @@ namespace fentaNix
             // 
             this.tBevel4.DotLength = 1;
             this.tBevel4.DottedSeparation = 1;
-            this.tBevel4.LineAlign = fentaNix.TBevelLineAlign.Left;
+            this.tBevel4.LineAlign = fentaNix.TBevelLineAlign.LEFT;
             this.tBevel4.LineColor = System.Drawing.Color.Silver;
-            this.tBevel4.LineType = fentaNix.TBevelLineType.Dotted;
+            this.tBevel4.LineType = fentaNix.TBevelLineType.DOTTED;
             this.tBevel4.Location = new System.Drawing.Point(261, 22);
             this.tBevel4.Name = "tBevel4";
             this.tBevel4.Size = new System.Drawing.Size(1, 15);
@@ -841,9 +841,9 @@ namespace fentaNix
             this.tBevel2.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.tBevel2.DotLength = 1;
             this.tBevel2.DottedSeparation = 1;
-            this.tBevel2.LineAlign = fentaNix.TBevelLineAlign.Bottom;
+            this.tBevel2.LineAlign = fentaNix.TBevelLineAlign.BOTTOM;
             this.tBevel2.LineColor = System.Drawing.Color.Silver;
-            this.tBevel2.LineType = fentaNix.TBevelLineType.Dotted;
+            this.tBevel2.LineType = fentaNix.TBevelLineType.DOTTED;
             this.tBevel2.Location = new System.Drawing.Point(0, 43);
             this.tBevel2.Name = "tBevel2";
             this.tBevel2.Size = new System.Drawing.Size(1201, 1);
@@ -880,9 +880,9 @@ namespace fentaNix
             // 
             this.tBevel14.DotLength = 1;
             this.tBevel14.DottedSeparation = 1;
-            this.tBevel14.LineAlign = fentaNix.TBevelLineAlign.Left;
+            this.tBevel14.LineAlign = fentaNix.TBevelLineAlign.LEFT;
             this.tBevel14.LineColor = System.Drawing.Color.Silver;
-            this.tBevel14.LineType = fentaNix.TBevelLineType.Dotted;
+            this.tBevel14.LineType = fentaNix.TBevelLineType.DOTTED;
             this.tBevel14.Location = new System.Drawing.Point(116, 7);
             this.tBevel14.Name = "tBevel14";
             this.tBevel14.Size = new System.Drawing.Size(1, 30);
@@ -929,9 +929,9 @@ namespace fentaNix
             this.tBevel13.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.tBevel13.DotLength = 1;
             this.tBevel13.DottedSeparation = 1;
-            this.tBevel13.LineAlign = fentaNix.TBevelLineAlign.Bottom;
+            this.tBevel13.LineAlign = fentaNix.TBevelLineAlign.BOTTOM;
             this.tBevel13.LineColor = System.Drawing.Color.Silver;
-            this.tBevel13.LineType = fentaNix.TBevelLineType.Dotted;
+            this.tBevel13.LineType = fentaNix.TBevelLineType.DOTTED;
             this.tBevel13.Location = new System.Drawing.Point(0, 43);
             this.tBevel13.Name = "tBevel13";
             this.tBevel13.Size = new System.Drawing.Size(1201, 1);
@@ -1260,9 +1260,9 @@ namespace fentaNix
             this.tBevel7.Dock = System.Windows.Forms.DockStyle.Top;
             this.tBevel7.DotLength = 1;
             this.tBevel7.DottedSeparation = 1;
-            this.tBevel7.LineAlign = fentaNix.TBevelLineAlign.Bottom;
+            this.tBevel7.LineAlign = fentaNix.TBevelLineAlign.BOTTOM;
             this.tBevel7.LineColor = System.Drawing.Color.Silver;
-            this.tBevel7.LineType = fentaNix.TBevelLineType.Dotted;
+            this.tBevel7.LineType = fentaNix.TBevelLineType.DOTTED;
             this.tBevel7.Location = new System.Drawing.Point(0, 0);
             this.tBevel7.Name = "tBevel7";
             this.tBevel7.Size = new System.Drawing.Size(1201, 1);

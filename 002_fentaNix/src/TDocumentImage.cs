@@ -216,9 +216,9 @@ namespace fentaNix
             y += (bounds.Height - h) / 2;
             x += (bounds.Width - w) / 2;
 
-            RectangleF rectangle = new RectangleF(x, y, w, h);
+            XRect rectangle = new XRect(x, y, w, h);
 
-            Image.Document.GetXCanvas().DrawImage(Image.Bitmap, rectangle);
+            Image.Document.GetXCanvas().DrawImage(Image.Bitmap.ToXImage(), rectangle);
             Image.Bottom = (y + h).PointsToMilimeters();
             Image.Right = (x + w).PointsToMilimeters();
         }//Render()

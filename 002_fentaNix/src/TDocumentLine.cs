@@ -137,7 +137,7 @@ namespace fentaNix
             double y1 = Line.Y1.MilimetersToPoints();
             double x2 = Line.X2.MilimetersToPoints();
             double y2 = Line.Y2.MilimetersToPoints();
-            XPen pen = new XPen(Line.Color, Line.Thickness);
+            XPen pen = new XPen(XColor.FromArgb(Line.Color.ToArgb()), Line.Thickness);
             if (Line.Dotted)
             {
                 pen.DashPattern = new double[] { 1, Line.DotSeparation };

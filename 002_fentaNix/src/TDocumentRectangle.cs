@@ -126,7 +126,7 @@ namespace fentaNix
 			double top = Rectangle.Top.MilimetersToPoints();
 			double width = Rectangle.Width.MilimetersToPoints();
 			double height = Rectangle.Height.MilimetersToPoints();
-			XPen pen = new XPen(Rectangle.BorderColor);
+			XPen pen = new XPen(XColor.FromArgb(Rectangle.BorderColor.ToArgb()));
 			if (Rectangle.Dotted)
 			{
 				pen.DashPattern = new double[] { 1, 1 };

@@ -360,27 +360,27 @@ namespace fentaNix
 
 		private XFont GetFont()
 		{
-			XFontStyle fontStyle = XFontStyle.Regular;
+			XFontStyleEx fontStyle = XFontStyleEx.Regular;
 			switch (Text.Style)
 			{
 				case TDocumentTextStyle.Regular:
-					fontStyle = XFontStyle.Regular;
+					fontStyle = XFontStyleEx.Regular;
 					break;
 				case TDocumentTextStyle.Bold:
-					fontStyle = XFontStyle.Bold;
+					fontStyle = XFontStyleEx.Bold;
 					break;
 				case TDocumentTextStyle.Italic:
-					fontStyle = XFontStyle.Italic;
+					fontStyle = XFontStyleEx.Italic;
 					break;
 				case TDocumentTextStyle.BoldItalic:
-					fontStyle = XFontStyle.BoldItalic;
+					fontStyle = XFontStyleEx.BoldItalic;
 					break;
 			}
 			return new XFont(Text.FontName, Text.FontSize, fontStyle);
 		}
 		public XBrush GetBrush()
 		{
-			return new XSolidBrush(Text.ForeColor);
+			return new XSolidBrush(XColor.FromArgb(Text.ForeColor.ToArgb()));
 		}
 
         public void GenerateLines()

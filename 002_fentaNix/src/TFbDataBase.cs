@@ -325,7 +325,7 @@ namespace fentaNix
 
         public static void CreateDatabase(string connectionString)
         {
-            FirebirdSql.Data.FirebirdClient.FbConnection.CreateDatabase(connectionString, false);
+            FirebirdSql.Data.FirebirdClient.FbConnection.CreateDatabase(connectionString, 8192, false, false);
         }
     }
 }

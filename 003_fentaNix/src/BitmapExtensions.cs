@@ -1,5 +1,7 @@
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.IO;
+using PdfSharp.Drawing;
 
 namespace fentaNix
 {
@@ -37,6 +39,17 @@ namespace fentaNix
 			}
 
 			return result;
+		}
+
+		/// <summary>
+		/// The image as a PDFsharp image, passed through a PNG stream that the XImage keeps.
+		/// </summary>
+		public static XImage ToXImage(this Image image)
+		{
+			MemoryStream stream = new MemoryStream();
+			image.Save(stream, ImageFormat.Png);
+			stream.Position = 0;
+			return XImage.FromStream(stream);
 		}
 	}
 }

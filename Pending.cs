@@ -1,0 +1,428 @@
+// Pending.cs: the list of classes not written yet.
+// Each class below is used by the first commit's files and held by no file. It has only the
+// members its callers use, and every body throws NotImplementedException. Each later issue moves
+// its classes out of this file into real code; the file is deleted when it is empty.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using PdfSharp.Drawing;
+
+namespace fentaNix
+{
+    // ---- UI framework ----
+    internal class TEdit : Control
+    {
+        public enum TDataType { String, Text, STRING, Date, Texto, Decimal, dtString, Fecha, dtDate, Normal, _string, DateTime, Double, dtNumeric, tString, TEXT, dtText, dtInteger, vString, Monetary, tFloat, DtDouble, DtString, CURRENCY, DATE, dtDecimal, Integer, vDate, TextData, dtFloat, DT_UNICODE, DT_DECIMAL, dtDateTime, Value, vNumber, Numeric }
+        public Color BorderColor { get; set; }
+        public Color CommentColor { get; set; }
+        public Color FocusedBackColor { get; set; }
+        public string Comment { get; set; }
+        public bool CommentBold { get; set; }
+        public bool CommentItalic { get; set; }
+        public bool Multiline { get; set; }
+        public bool PermitirNegativos { get; set; }
+        public bool ReadOnly { get; set; }
+        public bool UseDecimalSeparator { get; set; }
+        public bool UseSystemPasswordChar { get; set; }
+        public int CommentWidth { get; set; }
+        public int Decimals { get; set; }
+        public int MaxLength { get; set; }
+        public CharacterCasing CharacterCasing { get; set; }
+        public HorizontalAlignment TextAlign { get; set; }
+        public TDataType DataType { get; set; }
+        public event Action OnControlReturnPressed;
+        public TEdit() { throw new NotImplementedException(); }
+        public int ToInt() { throw new NotImplementedException(); }
+        public decimal ToDecimal() { throw new NotImplementedException(); }
+        public DateTime ToDateTime() { throw new NotImplementedException(); }
+    }
+
+    internal class TLabel : Control
+    {
+        public Color DotColor { get; set; }
+        public TLabel() { throw new NotImplementedException(); }
+    }
+
+    internal class TLink : Control
+    {
+        public ContextMenuStrip Menu { get; set; }
+        public TLink() { throw new NotImplementedException(); }
+    }
+
+    internal class TListViewerColumn
+    {
+        public string Text { get; set; }
+        public HorizontalAlignment TextAlign { get; set; }
+        public int Width { get; set; }
+        public bool Resizable { get; set; }
+    }
+
+    internal class TListViewerItem
+    {
+        public object Tag { get; set; }
+        public void AddSubItem(string text) { throw new NotImplementedException(); }
+    }
+
+    internal class TListViewer : Control
+    {
+        public delegate void TOnSelectedIndexChanged();
+        public event TOnSelectedIndexChanged OnSelectedIndexChanged;
+        public bool AlternatePaint { get; set; }
+        public bool HeaderBold { get; set; }
+        public bool HeaderBottomBorderVisible { get; set; }
+        public bool HeaderTopBorderVisible { get; set; }
+        public bool HeaderVisible { get; set; }
+        public bool HorizontalLinesDotted { get; set; }
+        public bool HorizontalLinesVisibles { get; set; }
+        public bool VerticalLinesDotted { get; set; }
+        public bool VerticalLinesVisibles { get; set; }
+        public bool MultiSelect { get; set; }
+        public Color AlternateBackColor { get; set; }
+        public Color HeaderBackColor { get; set; }
+        public Color HeaderForeColor { get; set; }
+        public Color LinesColor { get; set; }
+        public Color SelectedBackColor { get; set; }
+        public Color SelectedForeColor { get; set; }
+        public Color UnfocusedSelecedBackColor { get; set; }
+        public Color UnfocusedSelectedForeColor { get; set; }
+        public int HeaderHeight { get; set; }
+        public int ItemHeight { get; set; }
+        public TListViewerColumn[] Columns { get; set; }
+        public ImageList Images { get; set; }
+        public TListViewer() { throw new NotImplementedException(); }
+        public void BeginUpdate() { throw new NotImplementedException(); }
+        public void EndUpdate() { throw new NotImplementedException(); }
+        public void ClearItems() { throw new NotImplementedException(); }
+        public TListViewerItem GetNewItem() { throw new NotImplementedException(); }
+        public int GetCountItems() { throw new NotImplementedException(); }
+        public TListViewerItem GetSelectedItem() { throw new NotImplementedException(); }
+        public object GetSelectedTag() { throw new NotImplementedException(); }
+    }
+
+    internal class TTab : Control
+    {
+        public Color DisabledForeColor { get; set; }
+        public Color TabBackColor { get; set; }
+        public Color TabBorderColor { get; set; }
+        public Color TabForeColor { get; set; }
+        public Padding TabMargins { get; set; }
+        public int TabMaxWidth { get; set; }
+        public int TabWidth { get; set; }
+        public string[] Tabs { get; set; }
+        public int SelectedIndex { get { throw new NotImplementedException(); } }
+        public event Action OnTabChanged;
+        public TTab() { throw new NotImplementedException(); }
+        public void SelectNextTab() { throw new NotImplementedException(); }
+        public void SelectPriorTab() { throw new NotImplementedException(); }
+    }
+
+    internal class TPanel : Panel
+    {
+        public int ZIndex { get; set; }
+        public event Action OnZIndexChanged;
+        public TPanel() { throw new NotImplementedException(); }
+    }
+
+    internal class TForm : Form
+    {
+        public TForm() { throw new NotImplementedException(); }
+        protected virtual void Actualizar() { throw new NotImplementedException(); }
+        public virtual void DispatchMessage(TMessage message) { throw new NotImplementedException(); }
+    }
+
+    internal class TEditorForm : Form
+    {
+        protected Panel BasePanel1;
+        protected Panel BasePanel2;
+        protected TButton BotonAceptar;
+        protected TButton BotonCancelar;
+        public TEditorForm() { throw new NotImplementedException(); }
+        protected virtual void Actualizar() { throw new NotImplementedException(); }
+        protected virtual void Aceptar() { throw new NotImplementedException(); }
+        public virtual void DispatchMessage(TMessage message) { throw new NotImplementedException(); }
+    }
+
+    internal class TBorrarForm : Form
+    {
+        protected Panel BasePanel1;
+        protected Panel BasePanel2;
+        protected TButton BotonAceptar;
+        protected TButton BotonCancelar;
+        protected Label label1;
+        protected Label label2;
+        protected Label label3;
+        public TBorrarForm() { throw new NotImplementedException(); }
+        protected virtual void Actualizar() { throw new NotImplementedException(); }
+        protected virtual void Aceptar() { throw new NotImplementedException(); }
+        protected void SetText(string text) { throw new NotImplementedException(); }
+    }
+
+    internal class TInfoControl : UserControl
+    {
+        public TInfoControl() { throw new NotImplementedException(); }
+        protected virtual void Actualizar() { throw new NotImplementedException(); }
+    }
+
+    internal class TPage : fentaNix.Pages.TBasePage
+    {
+        public TPage() { throw new NotImplementedException(); }
+        public virtual void DispatchMessage(TMessage message) { throw new NotImplementedException(); }
+        public void Close() { throw new NotImplementedException(); }
+    }
+
+    internal class TSelectPrinterInfo
+    {
+        public bool GetToPDF() { throw new NotImplementedException(); }
+        public string GetPrinterName() { throw new NotImplementedException(); }
+        public int GetCopies() { throw new NotImplementedException(); }
+    }
+
+    // ---- Dialogs and pages ----
+    internal class TBorrarAlbaranIn : Form { public TBorrarAlbaranIn(int id) { throw new NotImplementedException(); } }
+    internal class TBorrarAlbaranInLinea : Form { public TBorrarAlbaranInLinea(int id) { throw new NotImplementedException(); } }
+    internal class TBorrarAlbaranOut : Form { public TBorrarAlbaranOut(int id) { throw new NotImplementedException(); } }
+    internal class TBorrarAlbaranOutLinea : Form { public TBorrarAlbaranOutLinea(int id) { throw new NotImplementedException(); } }
+    internal class TBorrarArticulo : Form { public TBorrarArticulo(int id) { throw new NotImplementedException(); } }
+    internal class TBorrarCobro : Form { public TBorrarCobro(int id) { throw new NotImplementedException(); } }
+    internal class TBorrarFacturaIn : Form { public TBorrarFacturaIn(int id) { throw new NotImplementedException(); } }
+    internal class TBorrarFacturaInLinea : Form { public TBorrarFacturaInLinea(int id) { throw new NotImplementedException(); } }
+    internal class TBorrarFacturaOutLinea : Form { public TBorrarFacturaOutLinea(int id) { throw new NotImplementedException(); } }
+    internal class TBorrarPedidoIn : Form { public TBorrarPedidoIn(int id) { throw new NotImplementedException(); } }
+    internal class TBorrarPedidoInLinea : Form { public TBorrarPedidoInLinea(int id) { throw new NotImplementedException(); } }
+    internal class TBorrarPedidoOut : Form { public TBorrarPedidoOut(int id) { throw new NotImplementedException(); } }
+    internal class TBorrarPedidoOutLinea : Form { public TBorrarPedidoOutLinea(int id) { throw new NotImplementedException(); } }
+    internal class TBorrarPresupuestoOut : Form { public TBorrarPresupuestoOut(int id) { throw new NotImplementedException(); } }
+    internal class TBorrarPresupuestoOutLinea : Form { public TBorrarPresupuestoOutLinea(int id) { throw new NotImplementedException(); } }
+    internal class TBorrarProvision : Form { public TBorrarProvision(int id) { throw new NotImplementedException(); } }
+    internal class TBorrarUsuario : Form { public TBorrarUsuario(int id) { throw new NotImplementedException(); } }
+    internal class TBorrarBanco : Form { public TBorrarBanco(int id) { throw new NotImplementedException(); } }
+    internal class TBorrarCliente : Form { public TBorrarCliente(int id) { throw new NotImplementedException(); } }
+    internal class TBorrarContacto : Form { public TBorrarContacto(int id) { throw new NotImplementedException(); } }
+    internal class TBorrarCuentaBancaria : Form { public TBorrarCuentaBancaria(int id) { throw new NotImplementedException(); } }
+    internal class TBorrarGasto : Form { public TBorrarGasto(int id) { throw new NotImplementedException(); } }
+    internal class TBorrarNota : Form { public TBorrarNota(int id) { throw new NotImplementedException(); } }
+    internal class TBorrarPartidaGasto : Form { public TBorrarPartidaGasto(int id) { throw new NotImplementedException(); } }
+    internal class TEditorBanco : Form { public TEditorBanco(int id) { throw new NotImplementedException(); } }
+    internal class TEditorGasto : Form { public TEditorGasto(int id) { throw new NotImplementedException(); } }
+    internal class TCambiarNumeroFactura : Form { public TCambiarNumeroFactura(int id) { throw new NotImplementedException(); } }
+    internal class TEditorPedidoInLinea : Form { public TEditorPedidoInLinea(int id, bool nuevo) { throw new NotImplementedException(); } }
+    internal class TEditorApariencia : Form { public TEditorApariencia() { throw new NotImplementedException(); } }
+    internal class TEditorCodigoPersonalizacion : Form { public TEditorCodigoPersonalizacion() { throw new NotImplementedException(); } }
+    internal class TConfirmarEjecucionScript : Form { public TConfirmarEjecucionScript() { throw new NotImplementedException(); } }
+    internal class TConfirmarRecalcularStock : Form { public TConfirmarRecalcularStock() { throw new NotImplementedException(); } }
+    internal class TConfirmarRecalculoFacturasOut : Form { public TConfirmarRecalculoFacturasOut() { throw new NotImplementedException(); } }
+    internal class TConfirmarRecalculoSaldoProvisiones : Form { public TConfirmarRecalculoSaldoProvisiones() { throw new NotImplementedException(); } }
+    internal class TAlertAppUpdateNeeded : Form { public TAlertAppUpdateNeeded() { throw new NotImplementedException(); } }
+    internal class TAlertNoHayHojaDeCaja : Form { public TAlertNoHayHojaDeCaja() { throw new NotImplementedException(); } }
+    internal class TDownloader : Form { public TDownloader() { throw new NotImplementedException(); } }
+    internal class TVisorAcercaDe : Form { public TVisorAcercaDe() { throw new NotImplementedException(); } }
+    internal class TDispatcherRecalcularFacturas : Form { public TDispatcherRecalcularFacturas() { throw new NotImplementedException(); } public string Error { get { throw new NotImplementedException(); } } }
+    internal class TDispatcherRecalcularSaldoProvisiones : Form { public TDispatcherRecalcularSaldoProvisiones() { throw new NotImplementedException(); } public string Error { get { throw new NotImplementedException(); } } }
+    internal class TDispatcherRecalcularStock : Form { public TDispatcherRecalcularStock() { throw new NotImplementedException(); } public string Error { get { throw new NotImplementedException(); } } }
+    internal class TConfirma : Form { public TConfirma(string titulo, string texto) { throw new NotImplementedException(); } }
+    internal class TBuscarArticulo : Form { public TBuscarArticulo() { throw new NotImplementedException(); } public TArticulo GetSelectedItem() { throw new NotImplementedException(); } }
+    internal class TBuscarBanco : Form { public TBuscarBanco() { throw new NotImplementedException(); } public TBanco GetBanco() { throw new NotImplementedException(); } }
+    internal class TBuscarDestinatario : Form { public TBuscarDestinatario() { throw new NotImplementedException(); } public TDestinatario GetDestinatario() { throw new NotImplementedException(); } }
+    internal class TBuscarPartidaGasto : Form { public TBuscarPartidaGasto() { throw new NotImplementedException(); } public TPartidaGasto GetSelectedItem() { throw new NotImplementedException(); } }
+    internal class TBuscarPoblacion : Form { public TBuscarPoblacion() { throw new NotImplementedException(); } public string GetPoblacion() { throw new NotImplementedException(); } }
+    internal class TSelectorImpresora : Form { public TSelectorImpresora() { throw new NotImplementedException(); } public TSelectPrinterInfo GetSelectedPrinterResult() { throw new NotImplementedException(); } }
+    internal class TBuscarFormaPago : Form { public TBuscarFormaPago() { throw new NotImplementedException(); } public TFormaPago FormaPagoSeleccionada { get { throw new NotImplementedException(); } } }
+    internal class TTablaClientes : TPage { public TTablaClientes() { throw new NotImplementedException(); } }
+    internal class TTablaProveedores : TPage { public TTablaProveedores() { throw new NotImplementedException(); } }
+    internal class TTablaNotas : TPage { public TTablaNotas() { throw new NotImplementedException(); } }
+    internal class TTablaInformes : TPage { public TTablaInformes() { throw new NotImplementedException(); } }
+    internal class TTablaFormasPago : TPage { public TTablaFormasPago() { throw new NotImplementedException(); } }
+    internal class TMainPage : TPage { public TMainPage() { throw new NotImplementedException(); } }
+    internal class TInfoPage : TPage { public TInfoPage() { throw new NotImplementedException(); } }
+    internal class TTablaAlbaranesOut : TPage { public TTablaAlbaranesOut(TFiltro filtro) { throw new NotImplementedException(); } public void SetParams(TFiltro filtro) { throw new NotImplementedException(); } }
+    internal class TTablaFacturasOut : TPage { public TTablaFacturasOut(TFiltro filtro) { throw new NotImplementedException(); } public void SetParams(TFiltro filtro) { throw new NotImplementedException(); } }
+    internal class TTablaProvisionesCliente : TPage { public TTablaProvisionesCliente(int id) { throw new NotImplementedException(); } public void SetParams(int id) { throw new NotImplementedException(); } }
+    internal class TVisorHojaCaja : TPage { public TVisorHojaCaja(int id) { throw new NotImplementedException(); } public void SetParams(int id) { throw new NotImplementedException(); } }
+    internal class TVisorPedidoIn : TPage { public TVisorPedidoIn(int id) { throw new NotImplementedException(); } public void SetParams(int id) { throw new NotImplementedException(); } }
+    internal class TVisorPedidoOut : TPage { public TVisorPedidoOut(int id) { throw new NotImplementedException(); } public void SetParams(int id) { throw new NotImplementedException(); } }
+
+    // ---- Domain, data and service types ----
+    internal class TProveedor
+    {
+        public int ID { get; set; }
+        public string Codigo { get; set; }
+        public string Descripcion { get; set; }
+        public string Nombre { get; set; }
+        public string Direccion { get; set; }
+        public string Localidad { get; set; }
+        public string Provincia { get; set; }
+        public string CodigoPostal { get; set; }
+        public string NIF { get; set; }
+        public string Web { get; set; }
+        public string EMail1 { get; set; }
+        public string EMail2 { get; set; }
+        public string Telefono1 { get; set; }
+        public string Telefono2 { get; set; }
+        public string FAX1 { get; set; }
+        public string FAX2 { get; set; }
+        public string Banco { get; set; }
+        public string IBAN { get; set; }
+        public TFbDataBase Database { get { throw new NotImplementedException(); } }
+        public TProveedor() { throw new NotImplementedException(); }
+        public TProveedor(string codigo) { throw new NotImplementedException(); }
+        public TProveedor(TProveedor proveedor) { throw new NotImplementedException(); }
+        public void Init() { throw new NotImplementedException(); }
+        public void Select(int id) { throw new NotImplementedException(); }
+        public void Save() { throw new NotImplementedException(); }
+        public void Insert() { throw new NotImplementedException(); }
+        public void Delete() { throw new NotImplementedException(); }
+        public void LoadFrom(TProveedor proveedor) { throw new NotImplementedException(); }
+        public bool Contains(string text) { throw new NotImplementedException(); }
+        public string AsString() { throw new NotImplementedException(); }
+        public string GetStringForFiltro() { throw new NotImplementedException(); }
+    }
+
+    internal class TProveedorList : List<TProveedor>
+    {
+        public void SelectAll() { throw new NotImplementedException(); }
+    }
+
+    internal class TPartidaGasto
+    {
+        public int ID { get; set; }
+        public string Codigo { get; set; }
+        public string Descripcion { get; set; }
+        public TFbDataBase Database { get { throw new NotImplementedException(); } }
+        public void Init() { throw new NotImplementedException(); }
+        public void Select(int id) { throw new NotImplementedException(); }
+        public void Save() { throw new NotImplementedException(); }
+        public void LoadFrom(TPartidaGasto partida) { throw new NotImplementedException(); }
+        public bool Contains(string text) { throw new NotImplementedException(); }
+        public string GetStringForFiltro() { throw new NotImplementedException(); }
+    }
+
+    internal class TPartidaGastoList : List<TPartidaGasto>
+    {
+        public void Select() { throw new NotImplementedException(); }
+    }
+
+    internal class TGasto
+    {
+        public int ID { get; set; }
+        public DateTime Fecha { get; set; }
+        public string Descripcion { get; set; }
+        public decimal Cantidad { get; set; }
+        public TPartidaGasto Partida { get; set; }
+        public bool Contains(string text) { throw new NotImplementedException(); }
+    }
+
+    internal class TGastoList : List<TGasto>
+    {
+        public void Select() { throw new NotImplementedException(); }
+    }
+
+    internal class TBanco
+    {
+        public int ID { get; set; }
+        public string Nombre { get; set; }
+        public string BIC { get; set; }
+        public string GetEntidadString() { throw new NotImplementedException(); }
+        public bool Contains(string text) { throw new NotImplementedException(); }
+        public void Save() { throw new NotImplementedException(); }
+        public void Delete() { throw new NotImplementedException(); }
+    }
+
+    internal class TBancoList : List<TBanco>
+    {
+        public void Select() { throw new NotImplementedException(); }
+    }
+
+    internal class TCuentaBancaria
+    {
+        public int ID { get; set; }
+        public string IBAN { get; set; }
+        public TBanco Banco { get; set; }
+        public int BancoID { set { throw new NotImplementedException(); } }
+        public string GetIBANString() { throw new NotImplementedException(); }
+        public bool Contains(string text) { throw new NotImplementedException(); }
+        public void Init() { throw new NotImplementedException(); }
+        public void Select(int id) { throw new NotImplementedException(); }
+        public void Save() { throw new NotImplementedException(); }
+        public void Delete() { throw new NotImplementedException(); }
+    }
+
+    internal class TCuentaBancariaList : List<TCuentaBancaria>
+    {
+        public void Select() { throw new NotImplementedException(); }
+    }
+
+    internal class TDestinatario
+    {
+        public string EMail { get { throw new NotImplementedException(); } }
+    }
+
+    internal class TValoracionLinea
+    {
+        public decimal Cantidad { get; set; }
+        public decimal Precio { get; set; }
+        public decimal PorcentajeDescuento { get; set; }
+        public decimal PorcentajeIva { get; set; }
+        public decimal PorcentajeRecargo { get; set; }
+        public decimal ImporteDescuento1 { get; set; }
+        public decimal ImporteDescuento2 { get; set; }
+        public decimal BaseImponible1 { get; set; }
+        public decimal BaseImponible2 { get; set; }
+        public decimal ImporteIva1 { get; set; }
+        public decimal ImporteIva2 { get; set; }
+        public decimal ImporteRecargo1 { get; set; }
+        public decimal ImporteRecargo2 { get; set; }
+        public decimal ImporteTotal1 { get; set; }
+        public decimal ImporteTotal2 { get; set; }
+        public void Inicializar() { throw new NotImplementedException(); }
+    }
+
+    internal class TLicencia
+    {
+        public TLicencia(string serial) { throw new NotImplementedException(); }
+        public TLicenciaInfo GetInfo() { throw new NotImplementedException(); }
+        public static string InstallFromFile(string path) { throw new NotImplementedException(); }
+    }
+
+    internal class TVerificadorDeLicencia
+    {
+        public bool Pass() { throw new NotImplementedException(); }
+    }
+
+    internal class TUpdateSearcher
+    {
+        public bool UpdateExists { get { throw new NotImplementedException(); } }
+        public string SiteVersion { get { throw new NotImplementedException(); } }
+        public void Search() { throw new NotImplementedException(); }
+    }
+
+    internal class TInforme5 : TDocument
+    {
+        public TInforme5(TFiltro filtro) { throw new NotImplementedException(); }
+    }
+
+    internal class TPDFText : TPDFObject
+    {
+        public string Text { get; set; }
+        public int FontSize { get; set; }
+        public XFontStyleEx FontStyle { get; set; }
+        public XStringAlignment Alignment { get; set; }
+        public TPDFText(XGraphics g) : base(g) { throw new NotImplementedException(); }
+        public override void Print() { throw new NotImplementedException(); }
+    }
+
+    internal static class TMonedaManager
+    {
+        public static string AsMonedaString(decimal value) { throw new NotImplementedException(); }
+    }
+
+    internal static class TPorcentajeManager
+    {
+        public static string AsPorcentajeString(decimal value) { throw new NotImplementedException(); }
+    }
+
+    internal static class TStringManager
+    {
+        public static string SeMuestran(int mostrados, int total) { throw new NotImplementedException(); }
+    }
+}
