@@ -197,7 +197,7 @@ namespace fentaNix
             this.EditFile.CommentItalic = false;
             this.EditFile.CommentWidth = 0;
             this.EditFile.Cursor = Cursors.IBeam;
-            this.EditFile.DataType = TEdit.TDataType.TextData;
+            this.EditFile.DataType = TEdit.TDataType.String;
             this.EditFile.Decimals = 0;
             this.EditFile.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditFile.ForeColor = System.Drawing.Color.Black;

@@ -265,7 +265,7 @@ namespace fentaNix
             this.EditFiltro.CommentItalic = false;
             this.EditFiltro.CommentWidth = 0;
             this.EditFiltro.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditFiltro.DataType = fentaNix.TEdit.TDataType.Text;
+            this.EditFiltro.DataType = fentaNix.TEdit.TDataType.String;
             this.EditFiltro.Decimals = 0;
             this.EditFiltro.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditFiltro.Font = new System.Drawing.Font("Segoe UI", 9F);

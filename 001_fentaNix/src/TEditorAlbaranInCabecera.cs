@@ -317,7 +317,7 @@ namespace fentaNix
             this.editCodigo.CommentItalic = false;
             this.editCodigo.CommentWidth = 0;
             this.editCodigo.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.editCodigo.DataType = TEdit.TDataType.Text;
+            this.editCodigo.DataType = TEdit.TDataType.String;
             this.editCodigo.Decimals = 2;
             this.editCodigo.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.editCodigo.Font = new System.Drawing.Font("Segoe UI", 9F);
@@ -345,7 +345,7 @@ namespace fentaNix
             this.EditNumero.CommentItalic = false;
             this.EditNumero.CommentWidth = 0;
             this.EditNumero.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditNumero.DataType = TEdit.TDataType.Text;
+            this.EditNumero.DataType = TEdit.TDataType.String;
             this.EditNumero.Decimals = 2;
             this.EditNumero.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditNumero.Font = new System.Drawing.Font("Segoe UI", 9F);
@@ -372,7 +372,7 @@ namespace fentaNix
             this.EditFecha.CommentItalic = false;
             this.EditFecha.CommentWidth = 0;
             this.EditFecha.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditFecha.DataType = TEdit.TDataType.Fecha;
+            this.EditFecha.DataType = TEdit.TDataType.Date;
             this.EditFecha.Decimals = 2;
             this.EditFecha.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditFecha.Font = new System.Drawing.Font("Segoe UI", 9F);
@@ -425,7 +425,7 @@ namespace fentaNix
             this.EditReferencia.CommentItalic = false;
             this.EditReferencia.CommentWidth = 0;
             this.EditReferencia.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditReferencia.DataType = TEdit.TDataType.Text;
+            this.EditReferencia.DataType = TEdit.TDataType.String;
             this.EditReferencia.Decimals = 2;
             this.EditReferencia.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditReferencia.Font = new System.Drawing.Font("Segoe UI", 9F);
@@ -460,7 +460,7 @@ namespace fentaNix
             this.EditDescuento.CommentItalic = false;
             this.EditDescuento.CommentWidth = 0;
             this.EditDescuento.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditDescuento.DataType = TEdit.TDataType.Double;
+            this.EditDescuento.DataType = TEdit.TDataType.Decimal;
             this.EditDescuento.Decimals = 2;
             this.EditDescuento.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditDescuento.Font = new System.Drawing.Font("Segoe UI", 9F);

@@ -255,7 +255,7 @@ namespace fentaNix {
 			this.EditCodigo.CommentItalic = false;
 			this.EditCodigo.CommentWidth = 0;
 			this.EditCodigo.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditCodigo.DataType = fentaNix.TEdit.TDataType.dtString;
+			this.EditCodigo.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditCodigo.Decimals = 2;
 			this.EditCodigo.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditCodigo.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -285,7 +285,7 @@ namespace fentaNix {
 			this.EditFecha.CommentItalic = false;
 			this.EditFecha.CommentWidth = 0;
 			this.EditFecha.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditFecha.DataType = fentaNix.TEdit.TDataType.dtDate;
+			this.EditFecha.DataType = fentaNix.TEdit.TDataType.Date;
 			this.EditFecha.Decimals = 2;
 			this.EditFecha.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditFecha.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -344,7 +344,7 @@ namespace fentaNix {
 			this.EditDescuento.CommentItalic = false;
 			this.EditDescuento.CommentWidth = 0;
 			this.EditDescuento.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditDescuento.DataType = fentaNix.TEdit.TDataType.dtFloat;
+			this.EditDescuento.DataType = fentaNix.TEdit.TDataType.Decimal;
 			this.EditDescuento.Decimals = 2;
 			this.EditDescuento.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditDescuento.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -413,7 +413,7 @@ namespace fentaNix {
 			this.EditReferencia.CommentItalic = false;
 			this.EditReferencia.CommentWidth = 0;
 			this.EditReferencia.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditReferencia.DataType = fentaNix.TEdit.TDataType.dtString;
+			this.EditReferencia.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditReferencia.Decimals = 2;
 			this.EditReferencia.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditReferencia.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

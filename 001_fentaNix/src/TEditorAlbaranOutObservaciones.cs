@@ -109,7 +109,7 @@ namespace fentaNix
 			this.EditObservaciones.CommentItalic = false;
 			this.EditObservaciones.CommentWidth = 0;
 			this.EditObservaciones.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditObservaciones.DataType = fentaNix.TEdit.TDataType.Normal;
+			this.EditObservaciones.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditObservaciones.Decimals = 0;
 			this.EditObservaciones.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditObservaciones.ForeColor = System.Drawing.Color.Black;

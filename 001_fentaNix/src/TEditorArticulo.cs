@@ -213,7 +213,7 @@ namespace fentaNix
 			this.EditPrecio.CommentItalic = false;
 			this.EditPrecio.CommentWidth = 0;
 			this.EditPrecio.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditPrecio.DataType = fentaNix.TEdit.TDataType.DtDouble;
+			this.EditPrecio.DataType = fentaNix.TEdit.TDataType.Decimal;
 			this.EditPrecio.Decimals = 2;
 			this.EditPrecio.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditPrecio.ForeColor = System.Drawing.Color.Black;
@@ -241,7 +241,7 @@ namespace fentaNix
 			this.EditDescripcion.CommentItalic = false;
 			this.EditDescripcion.CommentWidth = 0;
 			this.EditDescripcion.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditDescripcion.DataType = fentaNix.TEdit.TDataType.DtString;
+			this.EditDescripcion.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditDescripcion.Decimals = 0;
 			this.EditDescripcion.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditDescripcion.ForeColor = System.Drawing.Color.Black;
@@ -293,7 +293,7 @@ namespace fentaNix
 			this.EditStockMinimo.CommentItalic = false;
 			this.EditStockMinimo.CommentWidth = 0;
 			this.EditStockMinimo.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditStockMinimo.DataType = fentaNix.TEdit.TDataType.DtDouble;
+			this.EditStockMinimo.DataType = fentaNix.TEdit.TDataType.Decimal;
 			this.EditStockMinimo.Decimals = 2;
 			this.EditStockMinimo.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditStockMinimo.ForeColor = System.Drawing.Color.Black;
@@ -321,7 +321,7 @@ namespace fentaNix
 			this.EditCodigo.CommentItalic = false;
 			this.EditCodigo.CommentWidth = 0;
 			this.EditCodigo.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditCodigo.DataType = fentaNix.TEdit.TDataType.DtString;
+			this.EditCodigo.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditCodigo.Decimals = 0;
 			this.EditCodigo.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditCodigo.ForeColor = System.Drawing.Color.Black;

@@ -184,7 +184,7 @@ namespace fentaNix
             this.EditImporte.CommentItalic = false;
             this.EditImporte.CommentWidth = 0;
             this.EditImporte.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditImporte.DataType = fentaNix.TEdit.TDataType.CURRENCY;
+            this.EditImporte.DataType = fentaNix.TEdit.TDataType.Decimal;
             this.EditImporte.Decimals = 2;
             this.EditImporte.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditImporte.ForeColor = System.Drawing.Color.Black;
@@ -212,7 +212,7 @@ namespace fentaNix
             this.EditFecha.CommentItalic = false;
             this.EditFecha.CommentWidth = 0;
             this.EditFecha.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditFecha.DataType = fentaNix.TEdit.TDataType.DATE;
+            this.EditFecha.DataType = fentaNix.TEdit.TDataType.Date;
             this.EditFecha.Decimals = 2;
             this.EditFecha.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditFecha.ForeColor = System.Drawing.Color.Black;
@@ -240,7 +240,7 @@ namespace fentaNix
             this.EditComentario.CommentItalic = false;
             this.EditComentario.CommentWidth = 0;
             this.EditComentario.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditComentario.DataType = fentaNix.TEdit.TDataType.TEXT;
+            this.EditComentario.DataType = fentaNix.TEdit.TDataType.String;
             this.EditComentario.Decimals = 0;
             this.EditComentario.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditComentario.ForeColor = System.Drawing.Color.Black;

@@ -98,7 +98,7 @@ namespace fentaNix
             this.EditTexto.CommentItalic = false;
             this.EditTexto.CommentWidth = 0;
             this.EditTexto.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditTexto.DataType = TEdit.TDataType.Text;
+            this.EditTexto.DataType = TEdit.TDataType.String;
             this.EditTexto.Decimals = 0;
             this.EditTexto.FocusedBackColor = System.Drawing.Color.FromArgb(255, 255, 200);
             this.EditTexto.ForeColor = System.Drawing.Color.Black;

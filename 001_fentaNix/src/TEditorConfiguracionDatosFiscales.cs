@@ -316,7 +316,7 @@ namespace fentaNix
             this.EditWeb.CommentItalic = false;
             this.EditWeb.CommentWidth = 0;
             this.EditWeb.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditWeb.DataType = TEdit.TDataType.Texto;
+            this.EditWeb.DataType = TEdit.TDataType.String;
             this.EditWeb.Decimals = 0;
             this.EditWeb.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(180)))));
             this.EditWeb.ForeColor = System.Drawing.Color.Black;
@@ -345,7 +345,7 @@ namespace fentaNix
             this.EditEMail.CommentItalic = false;
             this.EditEMail.CommentWidth = 0;
             this.EditEMail.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditEMail.DataType = TEdit.TDataType.Texto;
+            this.EditEMail.DataType = TEdit.TDataType.String;
             this.EditEMail.Decimals = 0;
             this.EditEMail.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(180)))));
             this.EditEMail.ForeColor = System.Drawing.Color.Black;
@@ -374,7 +374,7 @@ namespace fentaNix
             this.EditFAX.CommentItalic = false;
             this.EditFAX.CommentWidth = 0;
             this.EditFAX.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditFAX.DataType = TEdit.TDataType.Texto;
+            this.EditFAX.DataType = TEdit.TDataType.String;
             this.EditFAX.Decimals = 0;
             this.EditFAX.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(180)))));
             this.EditFAX.ForeColor = System.Drawing.Color.Black;
@@ -403,7 +403,7 @@ namespace fentaNix
             this.EditTelefono.CommentItalic = false;
             this.EditTelefono.CommentWidth = 0;
             this.EditTelefono.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditTelefono.DataType = TEdit.TDataType.Texto;
+            this.EditTelefono.DataType = TEdit.TDataType.String;
             this.EditTelefono.Decimals = 0;
             this.EditTelefono.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(180)))));
             this.EditTelefono.ForeColor = System.Drawing.Color.Black;
@@ -432,7 +432,7 @@ namespace fentaNix
             this.EditCodigoPostal.CommentItalic = false;
             this.EditCodigoPostal.CommentWidth = 0;
             this.EditCodigoPostal.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditCodigoPostal.DataType = TEdit.TDataType.Texto;
+            this.EditCodigoPostal.DataType = TEdit.TDataType.String;
             this.EditCodigoPostal.Decimals = 0;
             this.EditCodigoPostal.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(180)))));
             this.EditCodigoPostal.ForeColor = System.Drawing.Color.Black;
@@ -461,7 +461,7 @@ namespace fentaNix
             this.EditProvincia.CommentItalic = false;
             this.EditProvincia.CommentWidth = 0;
             this.EditProvincia.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditProvincia.DataType = TEdit.TDataType.Texto;
+            this.EditProvincia.DataType = TEdit.TDataType.String;
             this.EditProvincia.Decimals = 0;
             this.EditProvincia.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(180)))));
             this.EditProvincia.ForeColor = System.Drawing.Color.Black;
@@ -490,7 +490,7 @@ namespace fentaNix
             this.EditLocalidad.CommentItalic = false;
             this.EditLocalidad.CommentWidth = 0;
             this.EditLocalidad.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditLocalidad.DataType = TEdit.TDataType.Texto;
+            this.EditLocalidad.DataType = TEdit.TDataType.String;
             this.EditLocalidad.Decimals = 0;
             this.EditLocalidad.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(180)))));
             this.EditLocalidad.ForeColor = System.Drawing.Color.Black;
@@ -519,7 +519,7 @@ namespace fentaNix
             this.EditDireccion.CommentItalic = false;
             this.EditDireccion.CommentWidth = 0;
             this.EditDireccion.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditDireccion.DataType = TEdit.TDataType.Texto;
+            this.EditDireccion.DataType = TEdit.TDataType.String;
             this.EditDireccion.Decimals = 0;
             this.EditDireccion.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(180)))));
             this.EditDireccion.ForeColor = System.Drawing.Color.Black;
@@ -548,7 +548,7 @@ namespace fentaNix
             this.EditNombre.CommentItalic = false;
             this.EditNombre.CommentWidth = 0;
             this.EditNombre.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditNombre.DataType = TEdit.TDataType.Texto;
+            this.EditNombre.DataType = TEdit.TDataType.String;
             this.EditNombre.Decimals = 0;
             this.EditNombre.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(180)))));
             this.EditNombre.ForeColor = System.Drawing.Color.Black;
@@ -577,7 +577,7 @@ namespace fentaNix
             this.EditNIF.CommentItalic = false;
             this.EditNIF.CommentWidth = 0;
             this.EditNIF.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditNIF.DataType = TEdit.TDataType.Texto;
+            this.EditNIF.DataType = TEdit.TDataType.String;
             this.EditNIF.Decimals = 0;
             this.EditNIF.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(180)))));
             this.EditNIF.ForeColor = System.Drawing.Color.Black;

@@ -119,7 +119,7 @@ namespace fentaNix
             this.EditNombreComercial.CommentItalic = false;
             this.EditNombreComercial.CommentWidth = 0;
             this.EditNombreComercial.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditNombreComercial.DataType = fentaNix.TEdit.TDataType.DT_UNICODE;
+            this.EditNombreComercial.DataType = fentaNix.TEdit.TDataType.String;
             this.EditNombreComercial.Decimals = 0;
             this.EditNombreComercial.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(180)))));
             this.EditNombreComercial.ForeColor = System.Drawing.Color.Black;

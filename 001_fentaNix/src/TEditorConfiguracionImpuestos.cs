@@ -210,7 +210,7 @@ namespace fentaNix
             this.EditRetencion.CommentItalic = false;
             this.EditRetencion.CommentWidth = 0;
             this.EditRetencion.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditRetencion.DataType = fentaNix.TEdit.TDataType.DT_DECIMAL;
+            this.EditRetencion.DataType = fentaNix.TEdit.TDataType.Decimal;
             this.EditRetencion.Decimals = 2;
             this.EditRetencion.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(180)))));
             this.EditRetencion.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

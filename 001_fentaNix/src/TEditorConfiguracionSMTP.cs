@@ -196,7 +196,7 @@ namespace fentaNix {
             this.EditRemitente.CommentItalic = false;
             this.EditRemitente.CommentWidth = 0;
             this.EditRemitente.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditRemitente.DataType = TEdit.TDataType._string;
+            this.EditRemitente.DataType = TEdit.TDataType.String;
             this.EditRemitente.Decimals = 0;
             this.EditRemitente.FocusedBackColor = System.Drawing.Color.FromArgb(255, 255, 180);
             this.EditRemitente.ForeColor = System.Drawing.Color.Black;
@@ -233,7 +233,7 @@ namespace fentaNix {
             this.EditDireccion.CommentItalic = false;
             this.EditDireccion.CommentWidth = 0;
             this.EditDireccion.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditDireccion.DataType = TEdit.TDataType._string;
+            this.EditDireccion.DataType = TEdit.TDataType.String;
             this.EditDireccion.Decimals = 0;
             this.EditDireccion.FocusedBackColor = System.Drawing.Color.FromArgb(255, 255, 180);
             this.EditDireccion.ForeColor = System.Drawing.Color.Black;
@@ -270,7 +270,7 @@ namespace fentaNix {
             this.EditContraseña.CommentItalic = false;
             this.EditContraseña.CommentWidth = 0;
             this.EditContraseña.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditContraseña.DataType = TEdit.TDataType._string;
+            this.EditContraseña.DataType = TEdit.TDataType.String;
             this.EditContraseña.Decimals = 0;
             this.EditContraseña.FocusedBackColor = System.Drawing.Color.FromArgb(255, 255, 180);
             this.EditContraseña.ForeColor = System.Drawing.Color.Black;
@@ -307,7 +307,7 @@ namespace fentaNix {
             this.EditUsuario.CommentItalic = false;
             this.EditUsuario.CommentWidth = 0;
             this.EditUsuario.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditUsuario.DataType = TEdit.TDataType._string;
+            this.EditUsuario.DataType = TEdit.TDataType.String;
             this.EditUsuario.Decimals = 0;
             this.EditUsuario.FocusedBackColor = System.Drawing.Color.FromArgb(255, 255, 180);
             this.EditUsuario.ForeColor = System.Drawing.Color.Black;
@@ -363,7 +363,7 @@ namespace fentaNix {
             this.EditPuerto.CommentItalic = false;
             this.EditPuerto.CommentWidth = 0;
             this.EditPuerto.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditPuerto.DataType = TEdit.TDataType._string;
+            this.EditPuerto.DataType = TEdit.TDataType.String;
             this.EditPuerto.Decimals = 0;
             this.EditPuerto.FocusedBackColor = System.Drawing.Color.FromArgb(255, 255, 180);
             this.EditPuerto.ForeColor = System.Drawing.Color.Black;
@@ -400,7 +400,7 @@ namespace fentaNix {
             this.EditServidor.CommentItalic = false;
             this.EditServidor.CommentWidth = 0;
             this.EditServidor.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditServidor.DataType = TEdit.TDataType._string;
+            this.EditServidor.DataType = TEdit.TDataType.String;
             this.EditServidor.Decimals = 0;
             this.EditServidor.FocusedBackColor = System.Drawing.Color.FromArgb(255, 255, 180);
             this.EditServidor.ForeColor = System.Drawing.Color.Black;

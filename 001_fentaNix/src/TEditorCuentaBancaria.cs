@@ -225,7 +225,7 @@ namespace fentaNix
             this.EditIBAN.CommentItalic = false;
             this.EditIBAN.CommentWidth = 0;
             this.EditIBAN.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditIBAN.DataType = TEdit.TDataType.Text;
+            this.EditIBAN.DataType = TEdit.TDataType.String;
             this.EditIBAN.Decimals = 2;
             this.EditIBAN.FocusedBackColor = System.Drawing.Color.FromArgb(255, 255, 200);
             this.EditIBAN.ForeColor = System.Drawing.Color.Black;

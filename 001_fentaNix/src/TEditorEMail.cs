@@ -290,7 +290,7 @@ namespace fentaNix
             this.EditAsunto.CommentItalic = false;
             this.EditAsunto.CommentWidth = 0;
             this.EditAsunto.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditAsunto.DataType = fentaNix.TEdit.TDataType.Normal;
+            this.EditAsunto.DataType = fentaNix.TEdit.TDataType.String;
             this.EditAsunto.Decimals = 0;
             this.EditAsunto.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditAsunto.ForeColor = System.Drawing.Color.Black;
@@ -328,7 +328,7 @@ namespace fentaNix
             this.EditCCO.CommentItalic = false;
             this.EditCCO.CommentWidth = 0;
             this.EditCCO.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditCCO.DataType = fentaNix.TEdit.TDataType.Normal;
+            this.EditCCO.DataType = fentaNix.TEdit.TDataType.String;
             this.EditCCO.Decimals = 0;
             this.EditCCO.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditCCO.ForeColor = System.Drawing.Color.Black;
@@ -366,7 +366,7 @@ namespace fentaNix
             this.EditCC.CommentItalic = false;
             this.EditCC.CommentWidth = 0;
             this.EditCC.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditCC.DataType = fentaNix.TEdit.TDataType.Normal;
+            this.EditCC.DataType = fentaNix.TEdit.TDataType.String;
             this.EditCC.Decimals = 0;
             this.EditCC.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditCC.ForeColor = System.Drawing.Color.Black;
@@ -404,7 +404,7 @@ namespace fentaNix
             this.EditPara.CommentItalic = false;
             this.EditPara.CommentWidth = 0;
             this.EditPara.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditPara.DataType = fentaNix.TEdit.TDataType.Normal;
+            this.EditPara.DataType = fentaNix.TEdit.TDataType.String;
             this.EditPara.Decimals = 0;
             this.EditPara.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditPara.ForeColor = System.Drawing.Color.Black;
@@ -462,7 +462,7 @@ namespace fentaNix
             this.EditTexto.CommentItalic = false;
             this.EditTexto.CommentWidth = 0;
             this.EditTexto.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditTexto.DataType = fentaNix.TEdit.TDataType.Normal;
+            this.EditTexto.DataType = fentaNix.TEdit.TDataType.String;
             this.EditTexto.Decimals = 0;
             this.EditTexto.Dock = System.Windows.Forms.DockStyle.Fill;
             this.EditTexto.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));

@@ -163,7 +163,7 @@ namespace fentaNix
             this.EditCodigoProveedor.CommentItalic = false;
             this.EditCodigoProveedor.CommentWidth = 0;
             this.EditCodigoProveedor.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditCodigoProveedor.DataType = fentaNix.TEdit.TDataType.dtString;
+            this.EditCodigoProveedor.DataType = fentaNix.TEdit.TDataType.String;
             this.EditCodigoProveedor.Decimals = 2;
             this.EditCodigoProveedor.FocusedBackColor = System.Drawing.Color.FromArgb(255, 255, 200);
             this.EditCodigoProveedor.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -193,7 +193,7 @@ namespace fentaNix
             this.EditNumero.CommentItalic = false;
             this.EditNumero.CommentWidth = 0;
             this.EditNumero.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditNumero.DataType = fentaNix.TEdit.TDataType.dtString;
+            this.EditNumero.DataType = fentaNix.TEdit.TDataType.String;
             this.EditNumero.Decimals = 2;
             this.EditNumero.FocusedBackColor = System.Drawing.Color.FromArgb(255, 255, 200);
             this.EditNumero.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -222,7 +222,7 @@ namespace fentaNix
             this.EditFecha.CommentItalic = false;
             this.EditFecha.CommentWidth = 0;
             this.EditFecha.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditFecha.DataType = fentaNix.TEdit.TDataType.dtDate;
+            this.EditFecha.DataType = fentaNix.TEdit.TDataType.Date;
             this.EditFecha.Decimals = 2;
             this.EditFecha.FocusedBackColor = System.Drawing.Color.FromArgb(255, 255, 200);
             this.EditFecha.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -281,7 +281,7 @@ namespace fentaNix
             this.EditDescuento.CommentItalic = false;
             this.EditDescuento.CommentWidth = 0;
             this.EditDescuento.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditDescuento.DataType = fentaNix.TEdit.TDataType.dtNumeric;
+            this.EditDescuento.DataType = fentaNix.TEdit.TDataType.Decimal;
             this.EditDescuento.Decimals = 2;
             this.EditDescuento.FocusedBackColor = System.Drawing.Color.FromArgb(255, 255, 200);
             this.EditDescuento.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -320,7 +320,7 @@ namespace fentaNix
             this.EditReferencia.CommentItalic = false;
             this.EditReferencia.CommentWidth = 0;
             this.EditReferencia.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditReferencia.DataType = fentaNix.TEdit.TDataType.dtString;
+            this.EditReferencia.DataType = fentaNix.TEdit.TDataType.String;
             this.EditReferencia.Decimals = 2;
             this.EditReferencia.FocusedBackColor = System.Drawing.Color.FromArgb(255, 255, 200);
             this.EditReferencia.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

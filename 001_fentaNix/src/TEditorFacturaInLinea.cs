@@ -530,7 +530,7 @@ namespace fentaNix
             this.EditDescuento.CommentItalic = false;
             this.EditDescuento.CommentWidth = 0;
             this.EditDescuento.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditDescuento.DataType = TEdit.TDataType.dtNumeric;
+            this.EditDescuento.DataType = TEdit.TDataType.Decimal;
             this.EditDescuento.Decimals = 2;
             this.EditDescuento.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditDescuento.ForeColor = System.Drawing.Color.Black;
@@ -577,7 +577,7 @@ namespace fentaNix
             this.EditPrecio.CommentItalic = false;
             this.EditPrecio.CommentWidth = 0;
             this.EditPrecio.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditPrecio.DataType = TEdit.TDataType.dtNumeric;
+            this.EditPrecio.DataType = TEdit.TDataType.Decimal;
             this.EditPrecio.Decimals = 2;
             this.EditPrecio.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditPrecio.ForeColor = System.Drawing.Color.Black;
@@ -606,7 +606,7 @@ namespace fentaNix
             this.EditCantidad.CommentItalic = false;
             this.EditCantidad.CommentWidth = 0;
             this.EditCantidad.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditCantidad.DataType = TEdit.TDataType.dtNumeric;
+            this.EditCantidad.DataType = TEdit.TDataType.Decimal;
             this.EditCantidad.Decimals = 2;
             this.EditCantidad.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditCantidad.ForeColor = System.Drawing.Color.Black;
@@ -635,7 +635,7 @@ namespace fentaNix
             this.EditDescripcion.CommentItalic = false;
             this.EditDescripcion.CommentWidth = 0;
             this.EditDescripcion.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditDescripcion.DataType = TEdit.TDataType.dtText;
+            this.EditDescripcion.DataType = TEdit.TDataType.String;
             this.EditDescripcion.Decimals = 0;
             this.EditDescripcion.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditDescripcion.ForeColor = System.Drawing.Color.Black;
@@ -663,7 +663,7 @@ namespace fentaNix
             this.EditCodigo.CommentItalic = false;
             this.EditCodigo.CommentWidth = 0;
             this.EditCodigo.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditCodigo.DataType = TEdit.TDataType.dtText;
+            this.EditCodigo.DataType = TEdit.TDataType.String;
             this.EditCodigo.Decimals = 0;
             this.EditCodigo.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditCodigo.ForeColor = System.Drawing.Color.Black;

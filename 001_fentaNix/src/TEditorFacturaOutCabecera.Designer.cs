@@ -135,7 +135,7 @@ namespace fentaNix
 			this.EditFecha.CommentItalic = false;
 			this.EditFecha.CommentWidth = 0;
 			this.EditFecha.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditFecha.DataType = fentaNix.TEdit.TDataType.dtDateTime;
+			this.EditFecha.DataType = fentaNix.TEdit.TDataType.Date;
 			this.EditFecha.Decimals = 2;
 			this.EditFecha.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditFecha.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -184,7 +184,7 @@ namespace fentaNix
 			this.EditPorcentajeIRPF.CommentItalic = false;
 			this.EditPorcentajeIRPF.CommentWidth = 0;
 			this.EditPorcentajeIRPF.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditPorcentajeIRPF.DataType = fentaNix.TEdit.TDataType.dtDecimal;
+			this.EditPorcentajeIRPF.DataType = fentaNix.TEdit.TDataType.Decimal;
 			this.EditPorcentajeIRPF.Decimals = 2;
 			this.EditPorcentajeIRPF.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditPorcentajeIRPF.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -213,7 +213,7 @@ namespace fentaNix
 			this.EditCodigoCliente.CommentItalic = false;
 			this.EditCodigoCliente.CommentWidth = 0;
 			this.EditCodigoCliente.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditCodigoCliente.DataType = fentaNix.TEdit.TDataType.dtString;
+			this.EditCodigoCliente.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditCodigoCliente.Decimals = 2;
 			this.EditCodigoCliente.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditCodigoCliente.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -347,7 +347,7 @@ namespace fentaNix
             this.EditReferencia.CommentItalic = false;
             this.EditReferencia.CommentWidth = 0;
             this.EditReferencia.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditReferencia.DataType = fentaNix.TEdit.TDataType.dtString;
+            this.EditReferencia.DataType = fentaNix.TEdit.TDataType.String;
             this.EditReferencia.Decimals = 2;
             this.EditReferencia.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditReferencia.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -376,7 +376,7 @@ namespace fentaNix
             this.EditDescuento.CommentItalic = false;
             this.EditDescuento.CommentWidth = 0;
             this.EditDescuento.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditDescuento.DataType = fentaNix.TEdit.TDataType.dtDecimal;
+            this.EditDescuento.DataType = fentaNix.TEdit.TDataType.Decimal;
             this.EditDescuento.Decimals = 2;
             this.EditDescuento.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditDescuento.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -443,7 +443,7 @@ namespace fentaNix
             this.EditDescuento.CommentItalic = false;
             this.EditDescuento.CommentWidth = 0;
             this.EditDescuento.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditDescuento.DataType = fentaNix.TEdit.TDataType.Double;
+            this.EditDescuento.DataType = fentaNix.TEdit.TDataType.Decimal;
             this.EditDescuento.Decimals = 2;
             this.EditDescuento.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditDescuento.ForeColor = System.Drawing.Color.Black;
@@ -472,7 +472,7 @@ namespace fentaNix
             this.EditCantidad.CommentItalic = false;
             this.EditCantidad.CommentWidth = 0;
             this.EditCantidad.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditCantidad.DataType = fentaNix.TEdit.TDataType.Double;
+            this.EditCantidad.DataType = fentaNix.TEdit.TDataType.Decimal;
             this.EditCantidad.Decimals = 2;
             this.EditCantidad.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditCantidad.ForeColor = System.Drawing.Color.Black;
@@ -501,7 +501,7 @@ namespace fentaNix
             this.EditPrecio.CommentItalic = false;
             this.EditPrecio.CommentWidth = 0;
             this.EditPrecio.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditPrecio.DataType = fentaNix.TEdit.TDataType.Double;
+            this.EditPrecio.DataType = fentaNix.TEdit.TDataType.Decimal;
             this.EditPrecio.Decimals = 2;
             this.EditPrecio.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditPrecio.ForeColor = System.Drawing.Color.Black;

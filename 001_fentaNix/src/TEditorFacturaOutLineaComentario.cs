@@ -165,7 +165,7 @@ namespace fentaNix
             this.EditDescripcion.CommentItalic = false;
             this.EditDescripcion.CommentWidth = 0;
             this.EditDescripcion.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditDescripcion.DataType = fentaNix.TEdit.TDataType.TEXT;
+            this.EditDescripcion.DataType = fentaNix.TEdit.TDataType.String;
             this.EditDescripcion.Decimals = 0;
             this.EditDescripcion.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditDescripcion.ForeColor = System.Drawing.Color.Black;

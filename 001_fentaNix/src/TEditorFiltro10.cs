@@ -244,7 +244,7 @@ namespace fentaNix
             this.EditHastaFecha.CommentItalic = false;
             this.EditHastaFecha.CommentWidth = 0;
             this.EditHastaFecha.Cursor = Cursors.IBeam;
-            this.EditHastaFecha.DataType = TEdit.TDataType.Fecha;
+            this.EditHastaFecha.DataType = TEdit.TDataType.Date;
             this.EditHastaFecha.Decimals = 2;
             this.EditHastaFecha.FocusedBackColor = Color.FromArgb(255, 255, 200);
             this.EditHastaFecha.ForeColor = Color.Black;
@@ -272,7 +272,7 @@ namespace fentaNix
             this.EditDesdeFecha.CommentItalic = false;
             this.EditDesdeFecha.CommentWidth = 0;
             this.EditDesdeFecha.Cursor = Cursors.IBeam;
-            this.EditDesdeFecha.DataType = TEdit.TDataType.Fecha;
+            this.EditDesdeFecha.DataType = TEdit.TDataType.Date;
             this.EditDesdeFecha.Decimals = 2;
             this.EditDesdeFecha.FocusedBackColor = Color.FromArgb(255, 255, 200);
             this.EditDesdeFecha.ForeColor = Color.Black;

@@ -211,7 +211,7 @@ namespace fentaNix
             this.EditHastaFecha.CommentItalic = false;
             this.EditHastaFecha.CommentWidth = 0;
             this.EditHastaFecha.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditHastaFecha.DataType = fentaNix.TEdit.TDataType.DateTime;
+            this.EditHastaFecha.DataType = fentaNix.TEdit.TDataType.Date;
             this.EditHastaFecha.Decimals = 2;
             this.EditHastaFecha.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditHastaFecha.ForeColor = System.Drawing.Color.Black;
@@ -239,7 +239,7 @@ namespace fentaNix
             this.EditDesdeFecha.CommentItalic = false;
             this.EditDesdeFecha.CommentWidth = 0;
             this.EditDesdeFecha.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditDesdeFecha.DataType = fentaNix.TEdit.TDataType.DateTime;
+            this.EditDesdeFecha.DataType = fentaNix.TEdit.TDataType.Date;
             this.EditDesdeFecha.Decimals = 2;
             this.EditDesdeFecha.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditDesdeFecha.ForeColor = System.Drawing.Color.Black;

@@ -196,7 +196,7 @@ namespace fentaNix
             this.EditDescripcion.CommentItalic = false;
             this.EditDescripcion.CommentWidth = 0;
             this.EditDescripcion.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditDescripcion.DataType = fentaNix.TEdit.TDataType.dtString;
+            this.EditDescripcion.DataType = fentaNix.TEdit.TDataType.String;
             this.EditDescripcion.Decimals = 0;
             this.EditDescripcion.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditDescripcion.ForeColor = System.Drawing.Color.Black;
@@ -224,7 +224,7 @@ namespace fentaNix
             this.EditVencimientos.CommentItalic = false;
             this.EditVencimientos.CommentWidth = 0;
             this.EditVencimientos.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditVencimientos.DataType = fentaNix.TEdit.TDataType.dtInteger;
+            this.EditVencimientos.DataType = fentaNix.TEdit.TDataType.Integer;
             this.EditVencimientos.Decimals = 0;
             this.EditVencimientos.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditVencimientos.ForeColor = System.Drawing.Color.Black;
@@ -252,7 +252,7 @@ namespace fentaNix
             this.EditIntervalo.CommentItalic = false;
             this.EditIntervalo.CommentWidth = 0;
             this.EditIntervalo.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditIntervalo.DataType = fentaNix.TEdit.TDataType.dtInteger;
+            this.EditIntervalo.DataType = fentaNix.TEdit.TDataType.Integer;
             this.EditIntervalo.Decimals = 0;
             this.EditIntervalo.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditIntervalo.ForeColor = System.Drawing.Color.Black;
@@ -280,7 +280,7 @@ namespace fentaNix
             this.EditInicio.CommentItalic = false;
             this.EditInicio.CommentWidth = 0;
             this.EditInicio.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditInicio.DataType = fentaNix.TEdit.TDataType.dtInteger;
+            this.EditInicio.DataType = fentaNix.TEdit.TDataType.Integer;
             this.EditInicio.Decimals = 0;
             this.EditInicio.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditInicio.ForeColor = System.Drawing.Color.Black;

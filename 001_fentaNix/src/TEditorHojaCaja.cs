@@ -221,7 +221,7 @@ namespace fentaNix
             this.EditSaldoInicial.CommentItalic = false;
             this.EditSaldoInicial.CommentWidth = 0;
             this.EditSaldoInicial.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditSaldoInicial.DataType = TEdit.TDataType.Value;
+            this.EditSaldoInicial.DataType = TEdit.TDataType.Decimal;
             this.EditSaldoInicial.Decimals = 2;
             this.EditSaldoInicial.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditSaldoInicial.ForeColor = System.Drawing.Color.Black;

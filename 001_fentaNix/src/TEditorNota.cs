@@ -179,7 +179,7 @@ namespace fentaNix
       this.EditAsunto.CommentItalic = false;
       this.EditAsunto.CommentWidth = 0;
       this.EditAsunto.Cursor = Cursors.IBeam;
-      this.EditAsunto.DataType = TEdit.TDataType.Text;
+      this.EditAsunto.DataType = TEdit.TDataType.String;
       this.EditAsunto.Decimals = 2;
       this.EditAsunto.FocusedBackColor = Color.FromArgb(255, 255, 200);
       this.EditAsunto.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -266,7 +266,7 @@ namespace fentaNix
       this.EditTexto.CommentItalic = false;
       this.EditTexto.CommentWidth = 0;
       this.EditTexto.Cursor = Cursors.IBeam;
-      this.EditTexto.DataType = TEdit.TDataType.Text;
+      this.EditTexto.DataType = TEdit.TDataType.String;
       this.EditTexto.Decimals = 0;
       this.EditTexto.FocusedBackColor = Color.FromArgb(255, 255, 200);
       this.EditTexto.ForeColor = Color.Black;

@@ -184,7 +184,7 @@ namespace fentaNix
             this.EditCodigo.CommentItalic = false;
             this.EditCodigo.CommentWidth = 0;
             this.EditCodigo.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditCodigo.DataType = TEdit.TDataType.Text;
+            this.EditCodigo.DataType = TEdit.TDataType.String;
             this.EditCodigo.Decimals = 0;
             this.EditCodigo.FocusedBackColor = System.Drawing.Color.FromArgb(255, 255, 200);
             this.EditCodigo.ForeColor = System.Drawing.Color.Black;
@@ -212,7 +212,7 @@ namespace fentaNix
             this.EditDescripcion.CommentItalic = false;
             this.EditDescripcion.CommentWidth = 0;
             this.EditDescripcion.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditDescripcion.DataType = TEdit.TDataType.Text;
+            this.EditDescripcion.DataType = TEdit.TDataType.String;
             this.EditDescripcion.Decimals = 0;
             this.EditDescripcion.FocusedBackColor = System.Drawing.Color.FromArgb(255, 255, 200);
             this.EditDescripcion.ForeColor = System.Drawing.Color.Black;

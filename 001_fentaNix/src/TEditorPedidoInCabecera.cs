@@ -352,7 +352,7 @@ namespace fentaNix
             this.EditCodigoProveedor.CommentItalic = false;
             this.EditCodigoProveedor.CommentWidth = 0;
             this.EditCodigoProveedor.Cursor = Cursors.IBeam;
-            this.EditCodigoProveedor.DataType = TEdit.TDataType.Text;
+            this.EditCodigoProveedor.DataType = TEdit.TDataType.String;
             this.EditCodigoProveedor.Decimals = 2;
             this.EditCodigoProveedor.FocusedBackColor = Color.FromArgb(255, 255, 200);
             this.EditCodigoProveedor.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -382,7 +382,7 @@ namespace fentaNix
             this.EditReferencia.CommentItalic = false;
             this.EditReferencia.CommentWidth = 0;
             this.EditReferencia.Cursor = Cursors.IBeam;
-            this.EditReferencia.DataType = TEdit.TDataType.Text;
+            this.EditReferencia.DataType = TEdit.TDataType.String;
             this.EditReferencia.Decimals = 2;
             this.EditReferencia.FocusedBackColor = Color.FromArgb(255, 255, 200);
             this.EditReferencia.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);

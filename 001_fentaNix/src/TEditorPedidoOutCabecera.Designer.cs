@@ -133,7 +133,7 @@ namespace fentaNix
             this.EditFechaPrevista.CommentItalic = false;
             this.EditFechaPrevista.CommentWidth = 0;
             this.EditFechaPrevista.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditFechaPrevista.DataType = fentaNix.TEdit.TDataType.vDate;
+            this.EditFechaPrevista.DataType = fentaNix.TEdit.TDataType.Date;
             this.EditFechaPrevista.Decimals = 2;
             this.EditFechaPrevista.FocusedBackColor = System.Drawing.Color.FromArgb(((int) (((byte) (255)))), ((int) (((byte) (255)))), ((int) (((byte) (200)))));
             this.EditFechaPrevista.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
@@ -203,7 +203,7 @@ namespace fentaNix
             this.EditCodigo.CommentItalic = false;
             this.EditCodigo.CommentWidth = 0;
             this.EditCodigo.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditCodigo.DataType = fentaNix.TEdit.TDataType.vString;
+            this.EditCodigo.DataType = fentaNix.TEdit.TDataType.String;
             this.EditCodigo.Decimals = 2;
             this.EditCodigo.FocusedBackColor = System.Drawing.Color.FromArgb(((int) (((byte) (255)))), ((int) (((byte) (255)))), ((int) (((byte) (200)))));
             this.EditCodigo.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
@@ -233,7 +233,7 @@ namespace fentaNix
             this.EditReferencia.CommentItalic = false;
             this.EditReferencia.CommentWidth = 0;
             this.EditReferencia.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditReferencia.DataType = fentaNix.TEdit.TDataType.vString;
+            this.EditReferencia.DataType = fentaNix.TEdit.TDataType.String;
             this.EditReferencia.Decimals = 2;
             this.EditReferencia.FocusedBackColor = System.Drawing.Color.FromArgb(((int) (((byte) (255)))), ((int) (((byte) (255)))), ((int) (((byte) (200)))));
             this.EditReferencia.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
@@ -262,7 +262,7 @@ namespace fentaNix
             this.EditFecha.CommentItalic = false;
             this.EditFecha.CommentWidth = 0;
             this.EditFecha.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditFecha.DataType = fentaNix.TEdit.TDataType.vDate;
+            this.EditFecha.DataType = fentaNix.TEdit.TDataType.Date;
             this.EditFecha.Decimals = 2;
             this.EditFecha.FocusedBackColor = System.Drawing.Color.FromArgb(((int) (((byte) (255)))), ((int) (((byte) (255)))), ((int) (((byte) (200)))));
             this.EditFecha.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
@@ -321,7 +321,7 @@ namespace fentaNix
             this.EditDescuento.CommentItalic = false;
             this.EditDescuento.CommentWidth = 0;
             this.EditDescuento.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditDescuento.DataType = fentaNix.TEdit.TDataType.vNumber;
+            this.EditDescuento.DataType = fentaNix.TEdit.TDataType.Decimal;
             this.EditDescuento.Decimals = 2;
             this.EditDescuento.FocusedBackColor = System.Drawing.Color.FromArgb(((int) (((byte) (255)))), ((int) (((byte) (255)))), ((int) (((byte) (200)))));
             this.EditDescuento.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));

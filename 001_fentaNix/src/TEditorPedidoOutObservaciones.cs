@@ -108,7 +108,7 @@ namespace fentaNix
       this.EditObservaciones.CommentItalic = false;
       this.EditObservaciones.CommentWidth = 0;
       this.EditObservaciones.Cursor = Cursors.IBeam;
-      this.EditObservaciones.DataType = TEdit.TDataType.Text;
+      this.EditObservaciones.DataType = TEdit.TDataType.String;
       this.EditObservaciones.Decimals = 0;
       this.EditObservaciones.FocusedBackColor = Color.FromArgb(255, 255, 200);
       this.EditObservaciones.ForeColor = Color.Black;

@@ -340,7 +340,7 @@ namespace fentaNix
 			this.EditCodigo.CommentItalic = false;
 			this.EditCodigo.CommentWidth = 0;
 			this.EditCodigo.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditCodigo.DataType = fentaNix.TEdit.TDataType.Text;
+			this.EditCodigo.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditCodigo.Decimals = 2;
 			this.EditCodigo.FocusedBackColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(200)));
 			this.EditCodigo.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
@@ -468,7 +468,7 @@ namespace fentaNix
 			this.EditReferencia.CommentItalic = false;
 			this.EditReferencia.CommentWidth = 0;
 			this.EditReferencia.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditReferencia.DataType = fentaNix.TEdit.TDataType.Text;
+			this.EditReferencia.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditReferencia.Decimals = 2;
 			this.EditReferencia.FocusedBackColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(200)));
 			this.EditReferencia.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
@@ -507,7 +507,7 @@ namespace fentaNix
 			this.EditDescuento.CommentItalic = false;
 			this.EditDescuento.CommentWidth = 0;
 			this.EditDescuento.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditDescuento.DataType = fentaNix.TEdit.TDataType.Numeric;
+			this.EditDescuento.DataType = fentaNix.TEdit.TDataType.Decimal;
 			this.EditDescuento.Decimals = 2;
 			this.EditDescuento.FocusedBackColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(200)));
 			this.EditDescuento.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));

@@ -510,7 +510,7 @@ namespace fentaNix
             this.EditDescuento.CommentItalic = false;
             this.EditDescuento.CommentWidth = ((ushort)(0));
             this.EditDescuento.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditDescuento.DataType = fentaNix.TEdit.TDataType.tFloat;
+            this.EditDescuento.DataType = fentaNix.TEdit.TDataType.Decimal;
             this.EditDescuento.Decimals = ((short)(2));
             this.EditDescuento.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditDescuento.ForeColor = System.Drawing.Color.Black;
@@ -567,7 +567,7 @@ namespace fentaNix
             this.EditPrecio.CommentItalic = false;
             this.EditPrecio.CommentWidth = ((ushort)(0));
             this.EditPrecio.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditPrecio.DataType = fentaNix.TEdit.TDataType.tFloat;
+            this.EditPrecio.DataType = fentaNix.TEdit.TDataType.Decimal;
             this.EditPrecio.Decimals = ((short)(2));
             this.EditPrecio.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditPrecio.ForeColor = System.Drawing.Color.Black;
@@ -606,7 +606,7 @@ namespace fentaNix
             this.EditCantidad.CommentItalic = false;
             this.EditCantidad.CommentWidth = ((ushort)(0));
             this.EditCantidad.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditCantidad.DataType = fentaNix.TEdit.TDataType.tFloat;
+            this.EditCantidad.DataType = fentaNix.TEdit.TDataType.Decimal;
             this.EditCantidad.Decimals = ((short)(2));
             this.EditCantidad.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditCantidad.ForeColor = System.Drawing.Color.Black;
@@ -635,7 +635,7 @@ namespace fentaNix
             this.EditDescripcion.CommentItalic = false;
             this.EditDescripcion.CommentWidth = ((ushort)(0));
             this.EditDescripcion.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditDescripcion.DataType = fentaNix.TEdit.TDataType.tString;
+            this.EditDescripcion.DataType = fentaNix.TEdit.TDataType.String;
             this.EditDescripcion.Decimals = ((short)(0));
             this.EditDescripcion.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditDescripcion.ForeColor = System.Drawing.Color.Black;
@@ -663,7 +663,7 @@ namespace fentaNix
             this.EditCodigo.CommentItalic = false;
             this.EditCodigo.CommentWidth = ((ushort)(0));
             this.EditCodigo.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditCodigo.DataType = fentaNix.TEdit.TDataType.tString;
+            this.EditCodigo.DataType = fentaNix.TEdit.TDataType.String;
             this.EditCodigo.Decimals = ((short)(0));
             this.EditCodigo.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditCodigo.ForeColor = System.Drawing.Color.Black;

@@ -427,7 +427,7 @@ namespace fentaNix
 			this.EditCodigo.CommentItalic = false;
 			this.EditCodigo.CommentWidth = 0;
 			this.EditCodigo.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditCodigo.DataType = fentaNix.TEdit.TDataType.STRING;
+			this.EditCodigo.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditCodigo.Decimals = 0;
 			this.EditCodigo.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditCodigo.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -457,7 +457,7 @@ namespace fentaNix
 			this.EditIBAN.CommentItalic = false;
 			this.EditIBAN.CommentWidth = 0;
 			this.EditIBAN.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditIBAN.DataType = fentaNix.TEdit.TDataType.STRING;
+			this.EditIBAN.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditIBAN.Decimals = 0;
 			this.EditIBAN.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditIBAN.ForeColor = System.Drawing.Color.Black;
@@ -486,7 +486,7 @@ namespace fentaNix
 			this.EditBanco.CommentItalic = false;
 			this.EditBanco.CommentWidth = 0;
 			this.EditBanco.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditBanco.DataType = fentaNix.TEdit.TDataType.STRING;
+			this.EditBanco.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditBanco.Decimals = 0;
 			this.EditBanco.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditBanco.ForeColor = System.Drawing.Color.Black;
@@ -515,7 +515,7 @@ namespace fentaNix
 			this.EditFAX2.CommentItalic = false;
 			this.EditFAX2.CommentWidth = 0;
 			this.EditFAX2.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditFAX2.DataType = fentaNix.TEdit.TDataType.STRING;
+			this.EditFAX2.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditFAX2.Decimals = 0;
 			this.EditFAX2.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditFAX2.ForeColor = System.Drawing.Color.Black;
@@ -544,7 +544,7 @@ namespace fentaNix
 			this.EditFAX1.CommentItalic = false;
 			this.EditFAX1.CommentWidth = 0;
 			this.EditFAX1.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditFAX1.DataType = fentaNix.TEdit.TDataType.STRING;
+			this.EditFAX1.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditFAX1.Decimals = 0;
 			this.EditFAX1.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditFAX1.ForeColor = System.Drawing.Color.Black;
@@ -573,7 +573,7 @@ namespace fentaNix
 			this.EditTelefono2.CommentItalic = false;
 			this.EditTelefono2.CommentWidth = 0;
 			this.EditTelefono2.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditTelefono2.DataType = fentaNix.TEdit.TDataType.STRING;
+			this.EditTelefono2.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditTelefono2.Decimals = 0;
 			this.EditTelefono2.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditTelefono2.ForeColor = System.Drawing.Color.Black;
@@ -602,7 +602,7 @@ namespace fentaNix
 			this.EditTelefono1.CommentItalic = false;
 			this.EditTelefono1.CommentWidth = 0;
 			this.EditTelefono1.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditTelefono1.DataType = fentaNix.TEdit.TDataType.STRING;
+			this.EditTelefono1.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditTelefono1.Decimals = 0;
 			this.EditTelefono1.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditTelefono1.ForeColor = System.Drawing.Color.Black;
@@ -631,7 +631,7 @@ namespace fentaNix
 			this.EditEMail2.CommentItalic = false;
 			this.EditEMail2.CommentWidth = 0;
 			this.EditEMail2.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditEMail2.DataType = fentaNix.TEdit.TDataType.STRING;
+			this.EditEMail2.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditEMail2.Decimals = 0;
 			this.EditEMail2.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditEMail2.ForeColor = System.Drawing.Color.Black;
@@ -660,7 +660,7 @@ namespace fentaNix
 			this.EditEMail1.CommentItalic = false;
 			this.EditEMail1.CommentWidth = 0;
 			this.EditEMail1.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditEMail1.DataType = fentaNix.TEdit.TDataType.STRING;
+			this.EditEMail1.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditEMail1.Decimals = 0;
 			this.EditEMail1.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditEMail1.ForeColor = System.Drawing.Color.Black;
@@ -689,7 +689,7 @@ namespace fentaNix
 			this.EditWeb.CommentItalic = false;
 			this.EditWeb.CommentWidth = 0;
 			this.EditWeb.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditWeb.DataType = fentaNix.TEdit.TDataType.STRING;
+			this.EditWeb.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditWeb.Decimals = 0;
 			this.EditWeb.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditWeb.ForeColor = System.Drawing.Color.Black;
@@ -718,7 +718,7 @@ namespace fentaNix
 			this.EditCodigoPostal.CommentItalic = false;
 			this.EditCodigoPostal.CommentWidth = 0;
 			this.EditCodigoPostal.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditCodigoPostal.DataType = fentaNix.TEdit.TDataType.STRING;
+			this.EditCodigoPostal.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditCodigoPostal.Decimals = 0;
 			this.EditCodigoPostal.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditCodigoPostal.ForeColor = System.Drawing.Color.Black;
@@ -747,7 +747,7 @@ namespace fentaNix
 			this.EditProvincia.CommentItalic = false;
 			this.EditProvincia.CommentWidth = 0;
 			this.EditProvincia.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditProvincia.DataType = fentaNix.TEdit.TDataType.STRING;
+			this.EditProvincia.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditProvincia.Decimals = 0;
 			this.EditProvincia.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditProvincia.ForeColor = System.Drawing.Color.Black;
@@ -776,7 +776,7 @@ namespace fentaNix
 			this.EditLocalidad.CommentItalic = false;
 			this.EditLocalidad.CommentWidth = 0;
 			this.EditLocalidad.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditLocalidad.DataType = fentaNix.TEdit.TDataType.STRING;
+			this.EditLocalidad.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditLocalidad.Decimals = 0;
 			this.EditLocalidad.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditLocalidad.ForeColor = System.Drawing.Color.Black;
@@ -805,7 +805,7 @@ namespace fentaNix
 			this.EditDireccion.CommentItalic = false;
 			this.EditDireccion.CommentWidth = 0;
 			this.EditDireccion.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditDireccion.DataType = fentaNix.TEdit.TDataType.STRING;
+			this.EditDireccion.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditDireccion.Decimals = 0;
 			this.EditDireccion.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditDireccion.ForeColor = System.Drawing.Color.Black;
@@ -834,7 +834,7 @@ namespace fentaNix
 			this.EditNombre.CommentItalic = false;
 			this.EditNombre.CommentWidth = 0;
 			this.EditNombre.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditNombre.DataType = fentaNix.TEdit.TDataType.STRING;
+			this.EditNombre.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditNombre.Decimals = 0;
 			this.EditNombre.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditNombre.ForeColor = System.Drawing.Color.Black;
@@ -863,7 +863,7 @@ namespace fentaNix
 			this.EditDescripcion.CommentItalic = false;
 			this.EditDescripcion.CommentWidth = 0;
 			this.EditDescripcion.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditDescripcion.DataType = fentaNix.TEdit.TDataType.STRING;
+			this.EditDescripcion.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditDescripcion.Decimals = 0;
 			this.EditDescripcion.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditDescripcion.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -893,7 +893,7 @@ namespace fentaNix
 			this.EditNIF.CommentItalic = false;
 			this.EditNIF.CommentWidth = 0;
 			this.EditNIF.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditNIF.DataType = fentaNix.TEdit.TDataType.STRING;
+			this.EditNIF.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditNIF.Decimals = 0;
 			this.EditNIF.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.EditNIF.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

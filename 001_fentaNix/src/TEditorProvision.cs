@@ -194,7 +194,7 @@ namespace fentaNix
             this.EditCantidad.CommentItalic = false;
             this.EditCantidad.CommentWidth = 0;
             this.EditCantidad.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditCantidad.DataType = fentaNix.TEdit.TDataType.CURRENCY;
+            this.EditCantidad.DataType = fentaNix.TEdit.TDataType.Decimal;
             this.EditCantidad.Decimals = 2;
             this.EditCantidad.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditCantidad.ForeColor = System.Drawing.Color.Black;
@@ -222,7 +222,7 @@ namespace fentaNix
             this.EditFecha.CommentItalic = false;
             this.EditFecha.CommentWidth = 0;
             this.EditFecha.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditFecha.DataType = fentaNix.TEdit.TDataType.DATE;
+            this.EditFecha.DataType = fentaNix.TEdit.TDataType.Date;
             this.EditFecha.Decimals = 2;
             this.EditFecha.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditFecha.ForeColor = System.Drawing.Color.Black;
@@ -250,7 +250,7 @@ namespace fentaNix
             this.EditComentario.CommentItalic = false;
             this.EditComentario.CommentWidth = 0;
             this.EditComentario.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditComentario.DataType = fentaNix.TEdit.TDataType.TEXT;
+            this.EditComentario.DataType = fentaNix.TEdit.TDataType.String;
             this.EditComentario.Decimals = 2;
             this.EditComentario.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditComentario.ForeColor = System.Drawing.Color.Black;

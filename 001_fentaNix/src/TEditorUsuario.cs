@@ -230,7 +230,7 @@ namespace fentaNix
             this.EditDescripcion.CommentItalic = false;
             this.EditDescripcion.CommentWidth = 0;
             this.EditDescripcion.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditDescripcion.DataType = fentaNix.TEdit.TDataType.Text;
+            this.EditDescripcion.DataType = fentaNix.TEdit.TDataType.String;
             this.EditDescripcion.Decimals = 0;
             this.EditDescripcion.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditDescripcion.ForeColor = System.Drawing.Color.Black;
@@ -258,7 +258,7 @@ namespace fentaNix
             this.EditNombre.CommentItalic = false;
             this.EditNombre.CommentWidth = 0;
             this.EditNombre.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditNombre.DataType = fentaNix.TEdit.TDataType.Text;
+            this.EditNombre.DataType = fentaNix.TEdit.TDataType.String;
             this.EditNombre.Decimals = 0;
             this.EditNombre.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditNombre.ForeColor = System.Drawing.Color.Black;
@@ -286,7 +286,7 @@ namespace fentaNix
             this.EditClave1.CommentItalic = false;
             this.EditClave1.CommentWidth = 0;
             this.EditClave1.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditClave1.DataType = fentaNix.TEdit.TDataType.Text;
+            this.EditClave1.DataType = fentaNix.TEdit.TDataType.String;
             this.EditClave1.Decimals = 0;
             this.EditClave1.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditClave1.ForeColor = System.Drawing.Color.Black;
@@ -314,7 +314,7 @@ namespace fentaNix
             this.EditClave2.CommentItalic = false;
             this.EditClave2.CommentWidth = 0;
             this.EditClave2.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditClave2.DataType = fentaNix.TEdit.TDataType.Text;
+            this.EditClave2.DataType = fentaNix.TEdit.TDataType.String;
             this.EditClave2.Decimals = 0;
             this.EditClave2.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditClave2.ForeColor = System.Drawing.Color.Black;

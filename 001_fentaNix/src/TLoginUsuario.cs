@@ -136,7 +136,7 @@ namespace fentaNix
       this.EditNombre.CommentItalic = false;
       this.EditNombre.CommentWidth = 0;
       this.EditNombre.Cursor = System.Windows.Forms.Cursors.IBeam;
-      this.EditNombre.DataType = fentaNix.TEdit.TDataType.tString;
+      this.EditNombre.DataType = fentaNix.TEdit.TDataType.String;
       this.EditNombre.Decimals = 0;
       this.EditNombre.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
       this.EditNombre.ForeColor = System.Drawing.Color.Black;
@@ -164,7 +164,7 @@ namespace fentaNix
       this.EditClave.CommentItalic = false;
       this.EditClave.CommentWidth = 0;
       this.EditClave.Cursor = System.Windows.Forms.Cursors.IBeam;
-      this.EditClave.DataType = fentaNix.TEdit.TDataType.tString;
+      this.EditClave.DataType = fentaNix.TEdit.TDataType.String;
       this.EditClave.Decimals = 0;
       this.EditClave.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
       this.EditClave.ForeColor = System.Drawing.Color.Black;

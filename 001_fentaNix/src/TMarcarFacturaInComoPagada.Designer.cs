@@ -85,7 +85,7 @@ namespace fentaNix {
             this.EditFecha.CommentItalic = false;
             this.EditFecha.CommentWidth = 0;
             this.EditFecha.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditFecha.DataType = fentaNix.TEdit.TDataType.Fecha;
+            this.EditFecha.DataType = fentaNix.TEdit.TDataType.Date;
             this.EditFecha.Decimals = 2;
             this.EditFecha.FocusedBackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))) );
             this.EditFecha.Font = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)) );

@@ -78,7 +78,7 @@ namespace fentaNix
       EditFecha.CommentItalic = false;
       EditFecha.CommentWidth = 0;
       EditFecha.Cursor = System.Windows.Forms.Cursors.IBeam;
-      EditFecha.DataType = TEdit.TDataType.dtDate;
+      EditFecha.DataType = TEdit.TDataType.Date;
       EditFecha.Decimals = 2;
       EditFecha.FocusedBackColor = System.Drawing.Color.FromArgb(255, 255, 200);
       EditFecha.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);

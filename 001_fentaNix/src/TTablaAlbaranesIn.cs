@@ -20,7 +20,7 @@ namespace fentaNix
         private ToolStripSeparator toolStripMenuItem2;
         private ToolStripMenuItem actualizarF5ToolStripMenuItem;
         private Panel PanelIzquierdo;
-        private TListViewer ListView1;
+        private TListView ListView1;
         private Panel PanelFiltro;
         private TBevel tBevel1;
         protected TLink tLink5;
@@ -70,7 +70,7 @@ namespace fentaNix
         {
             // This overrides the designer value of true, and it runs again when an
             // AparienciaChanged message arrives, so the list follows the current settings.
-            this.ListView1.AlternatePaint = TApp.PCSettings.MostrarColoresAlternos;
+            this.ListView1.Alternate = TApp.PCSettings.MostrarColoresAlternos;
         }
 
         public void setParams(TFiltro filtro)
@@ -114,7 +114,7 @@ namespace fentaNix
             this.ListView1.ClearItems();
             foreach (TAlbaranInCabecera c in this.albaranes)
             {
-                TListViewerItem item = this.ListView1.GetNewItem();
+                TListViewItem item = this.ListView1.GetNewItem();
                 item.AddSubItem(TApp.AsString(c.Fecha));
                 item.AddSubItem(c.Numero);
                 item.AddSubItem(c.ProveedorNombre);
@@ -141,7 +141,7 @@ namespace fentaNix
         {
             // The list allows only one selected row. The view and delete actions are enabled only
             // while a row is selected.
-            bool visible = this.ListView1.GetSelectedItem() != null;
+            bool visible = this.ListView1.SelectedItem != null;
             this.LinkVer.Enabled = visible;
             this.LinkBorrar.Enabled = visible;
             this.MenuVer.Enabled = visible;
@@ -208,7 +208,7 @@ namespace fentaNix
 
         private void Ver()
         {
-            TAlbaranInCabecera tag = this.ListView1.GetSelectedTag() as TAlbaranInCabecera;
+            TAlbaranInCabecera tag = this.ListView1.SelectedTag<TAlbaranInCabecera>();
             if (tag != null)
             {
                 TCommands.ViewAlbaranIn(tag.ID);
@@ -222,7 +222,7 @@ namespace fentaNix
 
         private void Borrar()
         {
-            TAlbaranInCabecera tag = this.ListView1.GetSelectedTag() as TAlbaranInCabecera;
+            TAlbaranInCabecera tag = this.ListView1.SelectedTag<TAlbaranInCabecera>();
             if (tag != null)
             {
                 // Only the ID is passed on. The list refreshes only when a refresh message comes
@@ -281,43 +281,43 @@ namespace fentaNix
             this.toolStripMenuItem2 = new ToolStripSeparator();
             this.actualizarF5ToolStripMenuItem = new ToolStripMenuItem();
             this.PanelIzquierdo = new Panel();
-            this.ListView1 = new TListViewer();
-            TListViewerColumn col1 = new TListViewerColumn();
+            this.ListView1 = new TListView();
+            TListViewColumn col1 = new TListViewColumn();
             col1.Resizable = true;
             col1.Text = "Fecha";
             col1.TextAlign = HorizontalAlignment.Left;
             col1.Width = 120;
-            TListViewerColumn col2 = new TListViewerColumn();
+            TListViewColumn col2 = new TListViewColumn();
             col2.Resizable = true;
             col2.Text = "Número";
             col2.TextAlign = HorizontalAlignment.Left;
             col2.Width = 120;
-            TListViewerColumn col3 = new TListViewerColumn();
+            TListViewColumn col3 = new TListViewColumn();
             col3.Resizable = true;
             col3.Text = "Proveedor";
             col3.TextAlign = HorizontalAlignment.Left;
             col3.Width = 350;
-            TListViewerColumn col4 = new TListViewerColumn();
+            TListViewColumn col4 = new TListViewColumn();
             col4.Resizable = true;
             col4.Text = "Referencia";
             col4.TextAlign = HorizontalAlignment.Left;
             col4.Width = 180;
-            TListViewerColumn col5 = new TListViewerColumn();
+            TListViewColumn col5 = new TListViewColumn();
             col5.Resizable = true;
             col5.Text = "Base imponible";
             col5.TextAlign = HorizontalAlignment.Right;
             col5.Width = 120;
-            TListViewerColumn col6 = new TListViewerColumn();
+            TListViewColumn col6 = new TListViewColumn();
             col6.Resizable = true;
             col6.Text = "Total";
             col6.TextAlign = HorizontalAlignment.Right;
             col6.Width = 120;
-            TListViewerColumn col8 = new TListViewerColumn();
+            TListViewColumn col8 = new TListViewColumn();
             col8.Resizable = true;
             col8.Text = "Estado";
             col8.TextAlign = HorizontalAlignment.Left;
             col8.Width = 120;
-            this.ListView1.Columns = new TListViewerColumn[] { col1, col2, col3, col4, col5, col6, col8 };
+            this.ListView1.Columns = new TListViewColumn[] { col1, col2, col3, col4, col5, col6, col8 };
             this.PanelFiltro = new Panel();
             this.tBevel1 = new TBevel();
             this.tLink5 = new TLink();
@@ -396,22 +396,22 @@ namespace fentaNix
             this.PanelIzquierdo.Size = new Size(0x432, 0x1c7);
             this.PanelIzquierdo.TabIndex = 240;
             this.ListView1.AlternateBackColor = Color.FromArgb(0xf5, 0xf5, 0xff);
-            this.ListView1.AlternatePaint = true;
+            this.ListView1.Alternate = true;
             this.ListView1.BackColor = Color.White;
             this.ListView1.ContextMenuStrip = this.contextMenuStrip1;
             this.ListView1.Dock = DockStyle.Fill;
             this.ListView1.HeaderBackColor = Color.FromArgb(240, 0xf0, 240);
-            this.ListView1.HeaderBold = true;
-            this.ListView1.HeaderBottomBorderVisible = true;
+            this.ListView1.HeaderFontBold = true;
+            this.ListView1.HeaderBottomLine = true;
             this.ListView1.HeaderForeColor = Color.Black;
             this.ListView1.HeaderHeight = 0x17;
-            this.ListView1.HeaderTopBorderVisible = false;
+            this.ListView1.HeaderTopLine = false;
             this.ListView1.HeaderVisible = true;
             this.ListView1.HorizontalLinesDotted = true;
-            this.ListView1.HorizontalLinesVisibles = true;
+            this.ListView1.ShowHorizontalLines = true;
             this.ListView1.Images = null;
-            this.ListView1.ItemHeight = 0x19;
-            this.ListView1.LinesColor = Color.Silver;
+            this.ListView1.RowHeight = 0x19;
+            this.ListView1.HeaderColorLine = Color.Silver;
             this.ListView1.Location = new Point(0, 0x36);
             this.ListView1.MultiSelect = false;
             this.ListView1.Name = "ListView1";
@@ -420,11 +420,11 @@ namespace fentaNix
             this.ListView1.Size = new Size(0x432, 0x15e);
             this.ListView1.TabIndex = 0xfe;
             this.ListView1.Text = "tListViewer1";
-            this.ListView1.UnfocusedSelecedBackColor = Color.Gray;
-            this.ListView1.UnfocusedSelectedForeColor = Color.White;
+            this.ListView1.UnfocusedBackColor = Color.Gray;
+            this.ListView1.UnfocusedForeColor = Color.White;
             this.ListView1.VerticalLinesDotted = true;
-            this.ListView1.VerticalLinesVisibles = true;
-            this.ListView1.OnSelectedIndexChanged += new TListViewer.TOnSelectedIndexChanged(this.mostrarDetalles);
+            this.ListView1.ShowVerticalLines = true;
+            this.ListView1.OnSelectedIndexChanged += new System.Action(this.mostrarDetalles);
             this.ListView1.DoubleClick += new EventHandler(this.Ver_Click);
             this.PanelFiltro.BackColor = Color.FromArgb(0xff, 0xff, 0xe1);
             this.PanelFiltro.Controls.Add(this.tBevel1);

@@ -20,10 +20,10 @@ namespace fentaNix
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TTablaArticulos));
-            fentaNix.TListViewerColumn tListViewerColumn1 = new fentaNix.TListViewerColumn();
-            fentaNix.TListViewerColumn tListViewerColumn2 = new fentaNix.TListViewerColumn();
-            fentaNix.TListViewerColumn tListViewerColumn3 = new fentaNix.TListViewerColumn();
-            fentaNix.TListViewerColumn tListViewerColumn4 = new fentaNix.TListViewerColumn();
+            fentaNix.TListViewColumn tListViewerColumn1 = new fentaNix.TListViewColumn();
+            fentaNix.TListViewColumn tListViewerColumn2 = new fentaNix.TListViewColumn();
+            fentaNix.TListViewColumn tListViewerColumn3 = new fentaNix.TListViewColumn();
+            fentaNix.TListViewColumn tListViewerColumn4 = new fentaNix.TListViewColumn();
             this.PanelTitulo = new System.Windows.Forms.Panel();
             this.tBevel1 = new fentaNix.TBevel();
             this.tLink4 = new fentaNix.TLink();
@@ -43,7 +43,7 @@ namespace fentaNix
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.tBevel13 = new fentaNix.TBevel();
             this.LabelTitulo = new System.Windows.Forms.Label();
-            this.ListView1 = new fentaNix.TListViewer();
+            this.ListView1 = new fentaNix.TListView();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.nuevoInsertToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
@@ -330,7 +330,7 @@ namespace fentaNix
             // ListView1
             // 
             this.ListView1.AlternateBackColor = System.Drawing.Color.FromArgb(245, 245, 255);
-            this.ListView1.AlternatePaint = true;
+            this.ListView1.Alternate = true;
             this.ListView1.BackColor = System.Drawing.Color.White;
             tListViewerColumn1.Resizable = true;
             tListViewerColumn1.Text = "Código";
@@ -348,7 +348,7 @@ namespace fentaNix
             tListViewerColumn4.Text = "Stock";
             tListViewerColumn4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             tListViewerColumn4.Width = 120;
-            this.ListView1.Columns = new fentaNix.TListViewerColumn[] {
+            this.ListView1.Columns = new fentaNix.TListViewColumn[] {
         tListViewerColumn1,
         tListViewerColumn2,
         tListViewerColumn3,
@@ -356,17 +356,17 @@ namespace fentaNix
             this.ListView1.ContextMenuStrip = this.contextMenuStrip1;
             this.ListView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ListView1.HeaderBackColor = System.Drawing.Color.FromArgb(240, 240, 240);
-            this.ListView1.HeaderBold = true;
-            this.ListView1.HeaderBottomBorderVisible = true;
+            this.ListView1.HeaderFontBold = true;
+            this.ListView1.HeaderBottomLine = true;
             this.ListView1.HeaderForeColor = System.Drawing.Color.Black;
             this.ListView1.HeaderHeight = 23;
-            this.ListView1.HeaderTopBorderVisible = false;
+            this.ListView1.HeaderTopLine = false;
             this.ListView1.HeaderVisible = true;
             this.ListView1.HorizontalLinesDotted = true;
-            this.ListView1.HorizontalLinesVisibles = true;
+            this.ListView1.ShowHorizontalLines = true;
             this.ListView1.Images = null;
-            this.ListView1.ItemHeight = 25;
-            this.ListView1.LinesColor = System.Drawing.Color.Silver;
+            this.ListView1.RowHeight = 25;
+            this.ListView1.HeaderColorLine = System.Drawing.Color.Silver;
             this.ListView1.Location = new System.Drawing.Point(0, 91);
             this.ListView1.MultiSelect = false;
             this.ListView1.Name = "ListView1";
@@ -375,11 +375,11 @@ namespace fentaNix
             this.ListView1.Size = new System.Drawing.Size(913, 377);
             this.ListView1.TabIndex = 270;
             this.ListView1.Text = "tListViewer1";
-            this.ListView1.UnfocusedSelecedBackColor = System.Drawing.Color.Gray;
-            this.ListView1.UnfocusedSelectedForeColor = System.Drawing.Color.White;
+            this.ListView1.UnfocusedBackColor = System.Drawing.Color.Gray;
+            this.ListView1.UnfocusedForeColor = System.Drawing.Color.White;
             this.ListView1.VerticalLinesDotted = true;
-            this.ListView1.VerticalLinesVisibles = true;
-            this.ListView1.OnSelectedIndexChanged += new fentaNix.TListViewer.TOnSelectedIndexChanged(this.ListView1SelectedIndexChanged);
+            this.ListView1.ShowVerticalLines = true;
+            this.ListView1.OnSelectedIndexChanged += new System.Action(this.ListView1SelectedIndexChanged);
             this.ListView1.DoubleClick += new System.EventHandler(this.ModificarClick);
             // 
             // contextMenuStrip1
@@ -486,7 +486,7 @@ namespace fentaNix
         protected TEdit EditFiltro;
         protected TLink tLink1;
         protected TLink tLink2;
-        protected TListViewer ListView1;
+        protected TListView ListView1;
         protected System.Windows.Forms.Label LabelTotales;
         protected TLink tLink4;
         private TBevel tBevel1;

@@ -31,7 +31,7 @@ namespace fentaNix
         {
             // Applied again on AparienciaChanged, so changing the setting does not require
             // reopening the page.
-            ListView1.AlternatePaint = TApp.PCSettings.MostrarColoresAlternos;            
+            ListView1.Alternate = TApp.PCSettings.MostrarColoresAlternos;            
         }
 
         public override void Actualizar()
@@ -59,7 +59,7 @@ namespace fentaNix
                 // Simulamos un Where Text='XXX'
                 if (fac.Contains(filtro))
                 {
-                    TListViewerItem item = ListView1.GetNewItem();
+                    TListViewItem item = ListView1.GetNewItem();
                     // Add
                     item.AddSubItem(fac.Codigo);
                     item.AddSubItem(fac.Descripcion);
@@ -76,7 +76,7 @@ namespace fentaNix
             // The label reports shown rows against all loaded articles, so filtering changes the
             // first number but never the second; lc counts the whole loaded list, not the filtered
             // one.
-            int lm = ListView1.GetCountItems();
+            int lm = ListView1.CountItems;
             LabelTotales.Text = TStringManager.SeMuestran(lm, lc);
             // Clearing and refilling the list can change or drop the selection, so the delete and
             // modify actions are re-enabled or disabled only after the rows are in place.
@@ -86,7 +86,7 @@ namespace fentaNix
 
         private void MostrarDetalles()
         {
-            bool existesel = (ListView1.GetSelectedTag() != null);
+            bool existesel = (ListView1.SelectedTag<object>() != null);
             LinkBorrar.Enabled = existesel;
             LinkModificar.Enabled = existesel;
             MenuBorrar.Enabled = existesel;
@@ -163,7 +163,7 @@ namespace fentaNix
             TApp.SetWaitCursor();
             // The row's Tag holds the article itself, so a row without one, or no selection,
             // leaves the command uncalled.
-            TArticulo obj = ListView1.GetSelectedTag() as TArticulo;
+            TArticulo obj = ListView1.SelectedTag<TArticulo>();
             if (obj!=null) TCommands.EditArticulo(obj.ID);
             TApp.RestoreCursor();
         }
@@ -202,7 +202,7 @@ namespace fentaNix
         private void Borrar()
         {
             TApp.SetWaitCursor();
-            TArticulo obj = ListView1.GetSelectedTag() as TArticulo;
+            TArticulo obj = ListView1.SelectedTag<TArticulo>();
             if (obj!=null) TCommands.DeleteArticulo(obj.ID);
             TApp.RestoreCursor();
         }

@@ -24,7 +24,7 @@ namespace fentaNix
 		private TBevel tBevel10;
 		protected TEdit EditFiltro;
 		protected TLink tLink1;
-		protected fentaNix.TListViewer ListView1;
+		protected fentaNix.TListView ListView1;
 		private System.Windows.Forms.Panel panel2;
 		private TBevel tBevel3;
 		protected System.Windows.Forms.Label LabelTotales;
@@ -75,7 +75,7 @@ namespace fentaNix
 
 		private void SetApariencia()
 		{
-            ListView1.AlternatePaint = TApp.PCSettings.MostrarColoresAlternos;
+            ListView1.Alternate = TApp.PCSettings.MostrarColoresAlternos;
 		}
 		#endregion
 		
@@ -110,7 +110,7 @@ namespace fentaNix
 			{
 				if( Item.Contains( Texto ) )
 				{
-					TListViewerItem item = ListView1.GetNewItem();
+					TListViewItem item = ListView1.GetNewItem();
 				
 					item.AddSubItem( Item.GetEntidadString() );
 					item.AddSubItem( Item.Nombre );
@@ -124,7 +124,7 @@ namespace fentaNix
 
 			ListView1.EndUpdate();
 
-			int TotalCount = ListView1.GetCountItems();
+			int TotalCount = ListView1.CountItems;
 			int TotalReg = Bancos.Count;
 
 			// Shown count comes from the list after filtering, total from the loaded collection,
@@ -141,7 +141,7 @@ namespace fentaNix
 		private void MostrarDetalles()
 		{
 			// A null or non-bank tag disables the actions that need a selected bank.
-			bool Bool = ListView1.GetSelectedTag() is TBanco;
+			bool Bool = ListView1.SelectedTag<TBanco>() != null;
 
             LinkBorrar.Enabled = Bool;
             LinkModificar.Enabled = Bool;
@@ -224,7 +224,7 @@ namespace fentaNix
 
 		private void Modificar()
 		{
-			TBanco fp = ListView1.GetSelectedTag() as TBanco;
+			TBanco fp = ListView1.SelectedTag<TBanco>();
 			
 			if( fp != null )
 			{
@@ -239,7 +239,7 @@ namespace fentaNix
 
 		private void Borrar()
 		{
-			TBanco fp = ListView1.GetSelectedTag() as TBanco;
+			TBanco fp = ListView1.SelectedTag<TBanco>();
 			
 			if( fp != null )
 			{
@@ -257,9 +257,9 @@ namespace fentaNix
 		{
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TTablaBancos));
-			fentaNix.TListViewerColumn Col1 = new fentaNix.TListViewerColumn();
-			fentaNix.TListViewerColumn Col2 = new fentaNix.TListViewerColumn();
-			fentaNix.TListViewerColumn Col3 = new fentaNix.TListViewerColumn();
+			fentaNix.TListViewColumn Col1 = new fentaNix.TListViewColumn();
+			fentaNix.TListViewColumn Col2 = new fentaNix.TListViewColumn();
+			fentaNix.TListViewColumn Col3 = new fentaNix.TListViewColumn();
 			this.PanelTitulo = new System.Windows.Forms.Panel();
 			this.tLink3 = new fentaNix.TLink();
 			this.tBevel14 = new fentaNix.TBevel();
@@ -272,7 +272,7 @@ namespace fentaNix
 			this.pictureBox1 = new System.Windows.Forms.PictureBox();
 			this.tBevel13 = new fentaNix.TBevel();
 			this.LabelTitulo = new System.Windows.Forms.Label();
-			this.ListView1 = new fentaNix.TListViewer();
+			this.ListView1 = new fentaNix.TListView();
 			this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip( this.components );
 			this.MenuNuevo = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
@@ -405,7 +405,7 @@ namespace fentaNix
 			this.EditFiltro.CommentItalic = false;
 			this.EditFiltro.CommentWidth = 0;
 			this.EditFiltro.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditFiltro.DataType = fentaNix.TEdit.TDataType.Text;
+			this.EditFiltro.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditFiltro.Decimals = 0;
 			this.EditFiltro.FocusedBackColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(200)));
 			this.EditFiltro.ForeColor = System.Drawing.Color.Black;
@@ -476,7 +476,7 @@ namespace fentaNix
 			// ListView1
 			// 
 			this.ListView1.AlternateBackColor = System.Drawing.Color.FromArgb(((System.Byte)(245)), ((System.Byte)(245)), ((System.Byte)(255)));
-			this.ListView1.AlternatePaint = true;
+			this.ListView1.Alternate = true;
 			this.ListView1.BackColor = System.Drawing.Color.White;
 			Col1.Resizable = true;
 			Col1.Text = "Entidad";
@@ -490,24 +490,24 @@ namespace fentaNix
 			Col3.Text = "BIC/SWIFT";
 			Col3.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
 			Col3.Width = 180;
-			this.ListView1.Columns = new fentaNix.TListViewerColumn[] {
+			this.ListView1.Columns = new fentaNix.TListViewColumn[] {
         Col1,
         Col2,
         Col3};
 			this.ListView1.ContextMenuStrip = this.contextMenuStrip1;
 			this.ListView1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.ListView1.HeaderBackColor = System.Drawing.Color.FromArgb(((System.Byte)(240)), ((System.Byte)(240)), ((System.Byte)(240)));
-			this.ListView1.HeaderBold = true;
-			this.ListView1.HeaderBottomBorderVisible = true;
+			this.ListView1.HeaderFontBold = true;
+			this.ListView1.HeaderBottomLine = true;
 			this.ListView1.HeaderForeColor = System.Drawing.Color.Black;
 			this.ListView1.HeaderHeight = 23;
-			this.ListView1.HeaderTopBorderVisible = false;
+			this.ListView1.HeaderTopLine = false;
 			this.ListView1.HeaderVisible = true;
 			this.ListView1.HorizontalLinesDotted = true;
-			this.ListView1.HorizontalLinesVisibles = true;
+			this.ListView1.ShowHorizontalLines = true;
 			this.ListView1.Images = null;
-			this.ListView1.ItemHeight = 25;
-			this.ListView1.LinesColor = System.Drawing.Color.Silver;
+			this.ListView1.RowHeight = 25;
+			this.ListView1.HeaderColorLine = System.Drawing.Color.Silver;
 			this.ListView1.Location = new System.Drawing.Point( 0, 84 );
 			this.ListView1.MultiSelect = false;
 			this.ListView1.Name = "ListView1";
@@ -516,11 +516,11 @@ namespace fentaNix
 			this.ListView1.Size = new System.Drawing.Size( 948, 496 );
 			this.ListView1.TabIndex = 270;
 			this.ListView1.Text = "tListViewer1";
-			this.ListView1.UnfocusedSelecedBackColor = System.Drawing.Color.Gray;
-			this.ListView1.UnfocusedSelectedForeColor = System.Drawing.Color.White;
+			this.ListView1.UnfocusedBackColor = System.Drawing.Color.Gray;
+			this.ListView1.UnfocusedForeColor = System.Drawing.Color.White;
 			this.ListView1.VerticalLinesDotted = true;
-			this.ListView1.VerticalLinesVisibles = true;
-			this.ListView1.OnSelectedIndexChanged += new fentaNix.TListViewer.TOnSelectedIndexChanged( this.MostrarDetalles );
+			this.ListView1.ShowVerticalLines = true;
+			this.ListView1.OnSelectedIndexChanged += new System.Action( this.MostrarDetalles );
 			this.ListView1.DoubleClick += new System.EventHandler( this.ModificarClick );
 			// 
 			// contextMenuStrip1

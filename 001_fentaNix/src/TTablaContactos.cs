@@ -59,7 +59,7 @@ namespace fentaNix
 				// in Tag so the selection handlers can recover it.
 				if (c.Contains(filtro))
 				{
-					TListViewerItem item = ListView1.GetNewItem();
+					TListViewItem item = ListView1.GetNewItem();
 					item.AddSubItem(c.Nombre);
 					item.AddSubItem(c.Empresa);
 					item.AddSubItem(c.Cargo);
@@ -72,7 +72,7 @@ namespace fentaNix
 			ListView1.EndUpdate();
 			// The label compares rows shown with rows loaded, e.g. 3 shown out of 10 loaded when
 			// the filter matches three contacts.
-			int EnLista = ListView1.GetCountItems();
+			int EnLista = ListView1.CountItems;
 			int EnTablas = Contactos.Count;
 			LabelTotales.Text = TStringManager.SeMuestran(EnLista, EnTablas);
 			// Rebuilding the list can drop the selection, so the links, menu items and detail card
@@ -82,7 +82,7 @@ namespace fentaNix
 		}
 		private void MostrarDetalles() 
 		{
-			TContacto c = ListView1.GetSelectedTag() as TContacto;
+			TContacto c = ListView1.SelectedTag<TContacto>();
 			bool Activari = (c != null);
 			LinkBorrar.Enabled = Activari;
 			LinkModificar.Enabled = Activari;
@@ -105,7 +105,7 @@ namespace fentaNix
 
 		private void Borrar()
 		{
-			TContacto c = ListView1.GetSelectedTag() as TContacto;
+			TContacto c = ListView1.SelectedTag<TContacto>();
 			if (c != null)
 			{
 				// The list is not rebuilt here; it is rebuilt when a ContactoDeleted message
@@ -116,7 +116,7 @@ namespace fentaNix
 
 		private void Modificar()
 		{
-			TContacto c = ListView1.GetSelectedTag() as TContacto;
+			TContacto c = ListView1.SelectedTag<TContacto>();
 			if (c != null)
 			{
 				TApp.EditContacto(c.ID);
@@ -141,7 +141,7 @@ namespace fentaNix
 
 		private void SetAparaiencia()
 		{
-			ListView1.AlternatePaint = TApp.PCSettings.MostrarColoresAlternos;
+			ListView1.Alternate = TApp.PCSettings.MostrarColoresAlternos;
 			// Card visibility depends on PCSettings, so appearance changes re-run it.
 			MostrarDetalles();
 		}
@@ -222,7 +222,7 @@ namespace fentaNix
 		protected System.Windows.Forms.PictureBox pictureBox1;
 		private fentaNix.TBevel tBevel2;
 		protected System.Windows.Forms.Label LabelTitulo;
-		protected fentaNix.TListViewer ListView1;
+		protected fentaNix.TListView ListView1;
 		private System.Windows.Forms.Panel panel2;
 		private fentaNix.TBevel tBevel3;
 		protected System.Windows.Forms.Label LabelTotales;
@@ -246,12 +246,12 @@ namespace fentaNix
 		{
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TTablaContactos));
-			fentaNix.TListViewerColumn tListViewerColumn1 = new fentaNix.TListViewerColumn();
-			fentaNix.TListViewerColumn tListViewerColumn2 = new fentaNix.TListViewerColumn();
-			fentaNix.TListViewerColumn tListViewerColumn3 = new fentaNix.TListViewerColumn();
-			fentaNix.TListViewerColumn tListViewerColumn4 = new fentaNix.TListViewerColumn();
-			fentaNix.TListViewerColumn tListViewerColumn5 = new fentaNix.TListViewerColumn();
-			fentaNix.TListViewerColumn tListViewerColumn6 = new fentaNix.TListViewerColumn();
+			fentaNix.TListViewColumn tListViewerColumn1 = new fentaNix.TListViewColumn();
+			fentaNix.TListViewColumn tListViewerColumn2 = new fentaNix.TListViewColumn();
+			fentaNix.TListViewColumn tListViewerColumn3 = new fentaNix.TListViewColumn();
+			fentaNix.TListViewColumn tListViewerColumn4 = new fentaNix.TListViewColumn();
+			fentaNix.TListViewColumn tListViewerColumn5 = new fentaNix.TListViewColumn();
+			fentaNix.TListViewColumn tListViewerColumn6 = new fentaNix.TListViewColumn();
 			this.tBevel8 = new fentaNix.TBevel();
 			this.tBevel1 = new fentaNix.TBevel();
 			this.tBevel5 = new fentaNix.TBevel();
@@ -266,7 +266,7 @@ namespace fentaNix
 			this.pictureBox1 = new System.Windows.Forms.PictureBox();
 			this.tBevel2 = new fentaNix.TBevel();
 			this.LabelTitulo = new System.Windows.Forms.Label();
-			this.ListView1 = new fentaNix.TListViewer();
+			this.ListView1 = new fentaNix.TListView();
 			this.panel2 = new System.Windows.Forms.Panel();
 			this.tBevel3 = new fentaNix.TBevel();
 			this.LabelTotales = new System.Windows.Forms.Label();
@@ -435,7 +435,7 @@ namespace fentaNix
 			// ListView1
 			// 
 			this.ListView1.AlternateBackColor = System.Drawing.Color.FromArgb(245, 245, 255);
-			this.ListView1.AlternatePaint = true;
+			this.ListView1.Alternate = true;
 			this.ListView1.BackColor = System.Drawing.Color.White;
 			tListViewerColumn1.Resizable = true;
 			tListViewerColumn1.Text = "Nombre";
@@ -461,7 +461,7 @@ namespace fentaNix
 			tListViewerColumn6.Text = "E-Mail";
 			tListViewerColumn6.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
 			tListViewerColumn6.Width = 200;
-			this.ListView1.Columns = new fentaNix.TListViewerColumn[] {
+			this.ListView1.Columns = new fentaNix.TListViewColumn[] {
         tListViewerColumn1,
         tListViewerColumn2,
         tListViewerColumn3,
@@ -471,17 +471,17 @@ namespace fentaNix
 			this.ListView1.ContextMenuStrip = this.contextMenuStrip1;
 			this.ListView1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.ListView1.HeaderBackColor = System.Drawing.Color.FromArgb(240, 240, 240);
-			this.ListView1.HeaderBold = true;
-			this.ListView1.HeaderBottomBorderVisible = true;
+			this.ListView1.HeaderFontBold = true;
+			this.ListView1.HeaderBottomLine = true;
 			this.ListView1.HeaderForeColor = System.Drawing.Color.Black;
 			this.ListView1.HeaderHeight = 23;
-			this.ListView1.HeaderTopBorderVisible = false;
+			this.ListView1.HeaderTopLine = false;
 			this.ListView1.HeaderVisible = true;
 			this.ListView1.HorizontalLinesDotted = true;
-			this.ListView1.HorizontalLinesVisibles = true;
+			this.ListView1.ShowHorizontalLines = true;
 			this.ListView1.Images = null;
-			this.ListView1.ItemHeight = 25;
-			this.ListView1.LinesColor = System.Drawing.Color.Silver;
+			this.ListView1.RowHeight = 25;
+			this.ListView1.HeaderColorLine = System.Drawing.Color.Silver;
 			this.ListView1.Location = new System.Drawing.Point(0, 67);
 			this.ListView1.MultiSelect = false;
 			this.ListView1.Name = "ListView1";
@@ -490,11 +490,11 @@ namespace fentaNix
 			this.ListView1.Size = new System.Drawing.Size(559, 426);
 			this.ListView1.TabIndex = 260;
 			this.ListView1.Text = "tListViewer1";
-			this.ListView1.UnfocusedSelecedBackColor = System.Drawing.Color.Gray;
-			this.ListView1.UnfocusedSelectedForeColor = System.Drawing.Color.White;
+			this.ListView1.UnfocusedBackColor = System.Drawing.Color.Gray;
+			this.ListView1.UnfocusedForeColor = System.Drawing.Color.White;
 			this.ListView1.VerticalLinesDotted = true;
-			this.ListView1.VerticalLinesVisibles = true;
-			this.ListView1.OnSelectedIndexChanged += new fentaNix.TListViewer.TOnSelectedIndexChanged(this.MostrarDetalles);
+			this.ListView1.ShowVerticalLines = true;
+			this.ListView1.OnSelectedIndexChanged += new System.Action(this.MostrarDetalles);
 			this.ListView1.DoubleClick += new System.EventHandler(this.Modificar_Click);
 			// 
 			// panel2
@@ -632,7 +632,7 @@ namespace fentaNix
 			this.EditFiltro.CommentItalic = false;
 			this.EditFiltro.CommentWidth = 0;
 			this.EditFiltro.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditFiltro.DataType = fentaNix.TEdit.TDataType.dtString;
+			this.EditFiltro.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditFiltro.Decimals = 0;
 			this.EditFiltro.FocusedBackColor = System.Drawing.Color.FromArgb(255, 255, 200);
 			this.EditFiltro.ForeColor = System.Drawing.Color.Black;

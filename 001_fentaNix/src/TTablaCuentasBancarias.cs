@@ -8,7 +8,7 @@ namespace fentaNix
 	internal class TTablaCuentasBancarias : fentaNix.TPage
 	{
 		private System.ComponentModel.IContainer components;
-		protected fentaNix.TListViewer ListView1;
+		protected fentaNix.TListView ListView1;
 		private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
 		private System.Windows.Forms.ToolStripMenuItem MenuNuevo;
 		private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
@@ -59,7 +59,7 @@ namespace fentaNix
         /// </summary>
         private void SetApariencia()
         {
-            this.ListView1.AlternatePaint = fentaNix.TApp.PCSettings.MostrarColoresAlternos;
+            this.ListView1.Alternate = fentaNix.TApp.PCSettings.MostrarColoresAlternos;
         }
 
 		/// <summary>
@@ -99,7 +99,7 @@ namespace fentaNix
 				{
 				if (item.Contains(filtro))
 					{
-					fentaNix.TListViewerItem li = ListView1.GetNewItem();
+					fentaNix.TListViewItem li = ListView1.GetNewItem();
 					li.AddSubItem(item.Banco.Nombre);
 					li.AddSubItem(item.GetIBANString());
 					li.Tag = item;
@@ -107,7 +107,7 @@ namespace fentaNix
 				}
 			ListView1.EndUpdate();
 
-			Int32 count = ListView1.GetCountItems();
+			Int32 count = ListView1.CountItems;
 			Int32 total = Cuentas.Count;
 			// Count is the visible rows after filtering and total is every loaded account, e.g. 3
 			// of 10 when the filter matches three.
@@ -126,7 +126,7 @@ namespace fentaNix
 		private void MostrarDetalles()
 			{
 			// "is" is false on null, so with no selection Borrar and Modificar stay disabled.
-			bool hayitem = ListView1.GetSelectedTag() is fentaNix.TCuentaBancaria;
+			bool hayitem = ListView1.SelectedTag<fentaNix.TCuentaBancaria>() != null;
 			LinkBorrar.Enabled = hayitem;
 			LinkModificar.Enabled = hayitem;
 			MenuBorrar.Enabled = hayitem;
@@ -208,7 +208,7 @@ namespace fentaNix
 
 		private void Modificar()
 			{
-			fentaNix.TCuentaBancaria item = ListView1.GetSelectedTag() as fentaNix.TCuentaBancaria;
+			fentaNix.TCuentaBancaria item = ListView1.SelectedTag<fentaNix.TCuentaBancaria>();
 			// Keys reach here even when nothing is selected, so a missing selection must do
 			// nothing.
 			if (item != null)
@@ -228,7 +228,7 @@ namespace fentaNix
 
 		private void Borrar()
 			{
-			fentaNix.TCuentaBancaria item = ListView1.GetSelectedTag() as fentaNix.TCuentaBancaria;
+			fentaNix.TCuentaBancaria item = ListView1.SelectedTag<fentaNix.TCuentaBancaria>();
 			if (item != null)
 				{
 				fentaNix.TApp.DeleteCuentaBancaria(item.ID);
@@ -257,10 +257,10 @@ namespace fentaNix
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			TListViewerColumn Columna1 = new TListViewerColumn();
-			TListViewerColumn Columna2 = new TListViewerColumn();
+			TListViewColumn Columna1 = new TListViewColumn();
+			TListViewColumn Columna2 = new TListViewColumn();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TTablaCuentasBancarias));
-			this.ListView1 = new fentaNix.TListViewer();
+			this.ListView1 = new fentaNix.TListView();
 			this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.MenuNuevo = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
@@ -292,7 +292,7 @@ namespace fentaNix
 			// ListView1
 			// 
 			this.ListView1.AlternateBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(255)))));
-			this.ListView1.AlternatePaint = true;
+			this.ListView1.Alternate = true;
 			this.ListView1.BackColor = System.Drawing.Color.White;
 			Columna1.Resizable = true;
 			Columna1.Text = "Banco";
@@ -302,23 +302,23 @@ namespace fentaNix
 			Columna2.Text = "Cuenta";
 			Columna2.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
 			Columna2.Width = 300;
-			this.ListView1.Columns = new fentaNix.TListViewerColumn[] {
+			this.ListView1.Columns = new fentaNix.TListViewColumn[] {
         Columna1,
         Columna2};
 			this.ListView1.ContextMenuStrip = this.contextMenuStrip1;
 			this.ListView1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.ListView1.HeaderBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
-			this.ListView1.HeaderBold = true;
-			this.ListView1.HeaderBottomBorderVisible = true;
+			this.ListView1.HeaderFontBold = true;
+			this.ListView1.HeaderBottomLine = true;
 			this.ListView1.HeaderForeColor = System.Drawing.Color.Black;
 			this.ListView1.HeaderHeight = 23;
-			this.ListView1.HeaderTopBorderVisible = false;
+			this.ListView1.HeaderTopLine = false;
 			this.ListView1.HeaderVisible = true;
 			this.ListView1.HorizontalLinesDotted = true;
-			this.ListView1.HorizontalLinesVisibles = true;
+			this.ListView1.ShowHorizontalLines = true;
 			this.ListView1.Images = null;
-			this.ListView1.ItemHeight = 25;
-			this.ListView1.LinesColor = System.Drawing.Color.Silver;
+			this.ListView1.RowHeight = 25;
+			this.ListView1.HeaderColorLine = System.Drawing.Color.Silver;
 			this.ListView1.Location = new System.Drawing.Point(0, 84);
 			this.ListView1.MultiSelect = false;
 			this.ListView1.Name = "ListView1";
@@ -327,11 +327,11 @@ namespace fentaNix
 			this.ListView1.Size = new System.Drawing.Size(1098, 564);
 			this.ListView1.TabIndex = 273;
 			this.ListView1.Text = "tListViewer1";
-			this.ListView1.UnfocusedSelecedBackColor = System.Drawing.Color.Gray;
-			this.ListView1.UnfocusedSelectedForeColor = System.Drawing.Color.White;
+			this.ListView1.UnfocusedBackColor = System.Drawing.Color.Gray;
+			this.ListView1.UnfocusedForeColor = System.Drawing.Color.White;
 			this.ListView1.VerticalLinesDotted = true;
-			this.ListView1.VerticalLinesVisibles = true;
-			this.ListView1.OnSelectedIndexChanged += new fentaNix.TListViewer.TOnSelectedIndexChanged(this.MostrarDetalles);
+			this.ListView1.ShowVerticalLines = true;
+			this.ListView1.OnSelectedIndexChanged += new System.Action(this.MostrarDetalles);
 			this.ListView1.DoubleClick += new System.EventHandler(this.ModificarClick);
 			// 
 			// contextMenuStrip1

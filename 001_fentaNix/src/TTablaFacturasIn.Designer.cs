@@ -31,13 +31,13 @@ namespace fentaNix
 		{
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TTablaFacturasIn));
-			TListViewerColumn tListViewerColumn1 = new TListViewerColumn();
-			TListViewerColumn tListViewerColumn2 = new TListViewerColumn();
-			TListViewerColumn tListViewerColumn3 = new TListViewerColumn();
-			TListViewerColumn tListViewerColumn4 = new TListViewerColumn();
-			TListViewerColumn tListViewerColumn5 = new TListViewerColumn();
-			TListViewerColumn tListViewerColumn6 = new TListViewerColumn();
-			TListViewerColumn tListViewerColumn7 = new TListViewerColumn();
+			TListViewColumn tListViewerColumn1 = new TListViewColumn();
+			TListViewColumn tListViewerColumn2 = new TListViewColumn();
+			TListViewColumn tListViewerColumn3 = new TListViewColumn();
+			TListViewColumn tListViewerColumn4 = new TListViewColumn();
+			TListViewColumn tListViewerColumn5 = new TListViewColumn();
+			TListViewColumn tListViewerColumn6 = new TListViewColumn();
+			TListViewColumn tListViewerColumn7 = new TListViewColumn();
 			this.panel1 = new System.Windows.Forms.Panel();
 			this.tLink3 = new fentaNix.TLink();
 			this.tBevel2 = new fentaNix.TBevel();
@@ -54,7 +54,7 @@ namespace fentaNix
 			this.pictureBox1 = new System.Windows.Forms.PictureBox();
 			this.LabelTitulo = new System.Windows.Forms.Label();
 			this.PanelIzquierdo = new System.Windows.Forms.Panel();
-			this.ListView1 = new fentaNix.TListViewer();
+			this.ListView1 = new fentaNix.TListView();
 			this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.nuevoinsertToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
@@ -310,7 +310,7 @@ namespace fentaNix
 			// ListView1
 			// 
 			this.ListView1.AlternateBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(255)))));
-			this.ListView1.AlternatePaint = true;
+			this.ListView1.Alternate = true;
 			this.ListView1.BackColor = System.Drawing.Color.White;
 			tListViewerColumn1.Resizable = true;
 			tListViewerColumn1.Text = "Fecha";
@@ -340,7 +340,7 @@ namespace fentaNix
 			tListViewerColumn7.Text = "Estado";
 			tListViewerColumn7.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
 			tListViewerColumn7.Width = 120;
-			this.ListView1.Columns = new fentaNix.TListViewerColumn[] {
+			this.ListView1.Columns = new fentaNix.TListViewColumn[] {
         tListViewerColumn1,
         tListViewerColumn2,
         tListViewerColumn3,
@@ -351,17 +351,17 @@ namespace fentaNix
 			this.ListView1.ContextMenuStrip = this.contextMenuStrip1;
 			this.ListView1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.ListView1.HeaderBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
-			this.ListView1.HeaderBold = true;
-			this.ListView1.HeaderBottomBorderVisible = true;
+			this.ListView1.HeaderFontBold = true;
+			this.ListView1.HeaderBottomLine = true;
 			this.ListView1.HeaderForeColor = System.Drawing.Color.Black;
 			this.ListView1.HeaderHeight = 23;
-			this.ListView1.HeaderTopBorderVisible = false;
+			this.ListView1.HeaderTopLine = false;
 			this.ListView1.HeaderVisible = true;
 			this.ListView1.HorizontalLinesDotted = true;
-			this.ListView1.HorizontalLinesVisibles = true;
+			this.ListView1.ShowHorizontalLines = true;
 			this.ListView1.Images = null;
-			this.ListView1.ItemHeight = 25;
-			this.ListView1.LinesColor = System.Drawing.Color.Silver;
+			this.ListView1.RowHeight = 25;
+			this.ListView1.HeaderColorLine = System.Drawing.Color.Silver;
 			this.ListView1.Location = new System.Drawing.Point(0, 54);
 			this.ListView1.MultiSelect = false;
 			this.ListView1.Name = "ListView1";
@@ -370,11 +370,11 @@ namespace fentaNix
 			this.ListView1.Size = new System.Drawing.Size(1074, 563);
 			this.ListView1.TabIndex = 256;
 			this.ListView1.Text = "tListViewer1";
-			this.ListView1.UnfocusedSelecedBackColor = System.Drawing.Color.Gray;
-			this.ListView1.UnfocusedSelectedForeColor = System.Drawing.Color.White;
+			this.ListView1.UnfocusedBackColor = System.Drawing.Color.Gray;
+			this.ListView1.UnfocusedForeColor = System.Drawing.Color.White;
 			this.ListView1.VerticalLinesDotted = true;
-			this.ListView1.VerticalLinesVisibles = true;
-			this.ListView1.OnSelectedIndexChanged += new fentaNix.TListViewer.TOnSelectedIndexChanged(this.MostrarDetalles);
+			this.ListView1.ShowVerticalLines = true;
+			this.ListView1.OnSelectedIndexChanged += new System.Action(this.MostrarDetalles);
 			this.ListView1.DoubleClick += new System.EventHandler(this.VerClick);
 			// 
 			// contextMenuStrip1
@@ -684,6 +684,6 @@ namespace fentaNix
 		private Label label3;
 		private Label label2;
 		private Label label1;
-		private TListViewer ListView1;
+		private TListView ListView1;
 	}
 }

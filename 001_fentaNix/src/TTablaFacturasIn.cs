@@ -31,7 +31,7 @@ namespace fentaNix
 
 		private void SetApariencia()
 		{
-			this.ListView1.AlternatePaint = TApp.PCSettings.MostrarColoresAlternos;
+			this.ListView1.Alternate = TApp.PCSettings.MostrarColoresAlternos;
 		}
 
 		public void SetParams(TFiltro filtro)
@@ -77,7 +77,7 @@ namespace fentaNix
 
 				foreach (TFacturaInCabecera cab in Cabeceras)
 				{
-					TListViewerItem item = this.ListView1.GetNewItem();
+					TListViewItem item = this.ListView1.GetNewItem();
 
 					item.AddSubItem(TApp.AsString(cab.Fecha));
 					item.AddSubItem(cab.Numero);
@@ -116,7 +116,7 @@ namespace fentaNix
 		{
 			// Only one row can be selected (MultiSelect is false), so these actions are on exactly
 			// when a row is selected.
-			bool on = this.ListView1.GetSelectedItem() != null;
+			bool on = this.ListView1.SelectedItem != null;
 
 			this.LinkBorrar.Enabled = on;
 			this.LinkVer.Enabled = on;
@@ -177,7 +177,7 @@ namespace fentaNix
 
 		private void Borrar()
 		{
-			TFacturaInCabecera cab = this.ListView1.GetSelectedTag() as TFacturaInCabecera;
+			TFacturaInCabecera cab = this.ListView1.SelectedTag<TFacturaInCabecera>();
 
 			if (cab != null)
 				TCommands.DeleteFacturaIn(cab.ID);
@@ -226,7 +226,7 @@ namespace fentaNix
 
 		private void Ver()
 		{
-			TFacturaInCabecera cab = this.ListView1.GetSelectedTag() as TFacturaInCabecera;
+			TFacturaInCabecera cab = this.ListView1.SelectedTag<TFacturaInCabecera>();
 
 			if (cab != null)
 				TCommands.ViewFacturaIn(cab.ID);

@@ -15,7 +15,7 @@ namespace fentaNix
 		 private System.Windows.Forms.ToolStripSeparator toolStripMenuItem3;
 		 private System.Windows.Forms.ToolStripMenuItem actualizarF5ToolStripMenuItem;
 		 private System.Windows.Forms.ToolStripMenuItem cerrarEscToolStripMenuItem;
-		 protected TListViewer ListView1;
+		 protected TListView ListView1;
 		 protected System.Windows.Forms.Panel PanelTitulo;
 		 private TBevel tBevel1;
 		 protected TLink tLink4;
@@ -47,7 +47,7 @@ namespace fentaNix
 		}
 		private void SetApariencia()
 		{
-			ListView1.AlternatePaint=TApp.PCSettings.MostrarColoresAlternos;
+			ListView1.Alternate=TApp.PCSettings.MostrarColoresAlternos;
 		}
 
 		public override void Actualizar()
@@ -75,7 +75,7 @@ namespace fentaNix
 				// mean nothing matched, not that nothing was loaded.
 				if (Gasto.Contains(filtro))
 				{
-					TListViewerItem item = ListView1.GetNewItem();
+					TListViewItem item = ListView1.GetNewItem();
 					item.AddSubItem(TApp.AsString(Gasto.Fecha));
 					item.AddSubItem(Gasto.Partida.Descripcion);
 					item.AddSubItem(Gasto.Descripcion);
@@ -87,7 +87,7 @@ namespace fentaNix
 
 			// The visible count is the rows the filter kept and the total is every loaded expense,
 			// so 40 loaded with 3 matching gives 3 and 40.
-			int VisibleCount = ListView1.GetCountItems();
+			int VisibleCount = ListView1.CountItems;
 			int TotalCount = Gastos.Count;
 			LabelTotales.Text = TStringManager.SeMuestran(VisibleCount, TotalCount);
 
@@ -98,7 +98,7 @@ namespace fentaNix
 		}
 		private void MostrarDetalles()
 		{
-			bool segundos = ListView1.GetSelectedItem()!=null;
+			bool segundos = ListView1.SelectedItem!=null;
 			LinkBorrar.Enabled = segundos;
 			LinkModificar.Enabled = segundos;
 			MenuBorrar.Enabled = segundos;
@@ -185,7 +185,7 @@ namespace fentaNix
 			TApp.SetWaitCursor();
 			// With no row selected the tag is null and nothing is edited, so these keys are
 			// harmless on an empty list.
-			TGasto Gasto = ListView1.GetSelectedTag() as TGasto;
+			TGasto Gasto = ListView1.SelectedTag<TGasto>();
 			if (Gasto!=null)
 			{
 				TApp.EditGasto(Gasto.ID);
@@ -206,7 +206,7 @@ namespace fentaNix
 		{
 			TApp.SetWaitCursor();
 			// The expense is taken from the row's tag, which was set when the row was built.
-			TGasto Gasto = ListView1.GetSelectedTag() as TGasto;
+			TGasto Gasto = ListView1.SelectedTag<TGasto>();
 			if (Gasto!=null)
 			{
 				TApp.DeleteGasto(Gasto.ID);
@@ -237,10 +237,10 @@ namespace fentaNix
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			fentaNix.TListViewerColumn tListViewerColumn1 = new fentaNix.TListViewerColumn();
-			fentaNix.TListViewerColumn tListViewerColumn2 = new fentaNix.TListViewerColumn();
-			fentaNix.TListViewerColumn tListViewerColumn3 = new fentaNix.TListViewerColumn();
-			fentaNix.TListViewerColumn tListViewerColumn4 = new fentaNix.TListViewerColumn();
+			fentaNix.TListViewColumn tListViewerColumn1 = new fentaNix.TListViewColumn();
+			fentaNix.TListViewColumn tListViewerColumn2 = new fentaNix.TListViewColumn();
+			fentaNix.TListViewColumn tListViewerColumn3 = new fentaNix.TListViewColumn();
+			fentaNix.TListViewColumn tListViewerColumn4 = new fentaNix.TListViewColumn();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TTablaGastos));
 			this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.nuevoInsertToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -250,7 +250,7 @@ namespace fentaNix
 			this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripSeparator();
 			this.actualizarF5ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.cerrarEscToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.ListView1 = new fentaNix.TListViewer();
+			this.ListView1 = new fentaNix.TListView();
 			this.PanelTitulo = new System.Windows.Forms.Panel();
 			this.tBevel1 = new fentaNix.TBevel();
 			this.tLink4 = new fentaNix.TLink();
@@ -332,7 +332,7 @@ namespace fentaNix
 			// ListView1
 			// 
 			this.ListView1.AlternateBackColor = System.Drawing.Color.FromArgb(((System.Byte)(245)), ((System.Byte)(245)), ((System.Byte)(255)));
-			this.ListView1.AlternatePaint = true;
+			this.ListView1.Alternate = true;
 			this.ListView1.BackColor = System.Drawing.Color.White;
 			tListViewerColumn1.Resizable = true;
 			tListViewerColumn1.Text = "Fecha";
@@ -350,7 +350,7 @@ namespace fentaNix
 			tListViewerColumn4.Text = "Cantidad";
 			tListViewerColumn4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			tListViewerColumn4.Width = 120;
-			this.ListView1.Columns = new fentaNix.TListViewerColumn[] {
+			this.ListView1.Columns = new fentaNix.TListViewColumn[] {
 			tListViewerColumn1,
 			tListViewerColumn2,
 			tListViewerColumn3,
@@ -358,17 +358,17 @@ namespace fentaNix
 			this.ListView1.ContextMenuStrip = this.contextMenuStrip1;
 			this.ListView1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.ListView1.HeaderBackColor = System.Drawing.Color.FromArgb(((System.Byte)(240)), ((System.Byte)(240)), ((System.Byte)(240)));
-			this.ListView1.HeaderBold = true;
-			this.ListView1.HeaderBottomBorderVisible = true;
+			this.ListView1.HeaderFontBold = true;
+			this.ListView1.HeaderBottomLine = true;
 			this.ListView1.HeaderForeColor = System.Drawing.Color.Black;
 			this.ListView1.HeaderHeight = 23;
-			this.ListView1.HeaderTopBorderVisible = false;
+			this.ListView1.HeaderTopLine = false;
 			this.ListView1.HeaderVisible = true;
 			this.ListView1.HorizontalLinesDotted = true;
-			this.ListView1.HorizontalLinesVisibles = true;
+			this.ListView1.ShowHorizontalLines = true;
 			this.ListView1.Images = null;
-			this.ListView1.ItemHeight = 25;
-			this.ListView1.LinesColor = System.Drawing.Color.Silver;
+			this.ListView1.RowHeight = 25;
+			this.ListView1.HeaderColorLine = System.Drawing.Color.Silver;
 			this.ListView1.Location = new System.Drawing.Point(0, 91);
 			this.ListView1.MultiSelect = false;
 			this.ListView1.Name = "ListView1";
@@ -377,11 +377,11 @@ namespace fentaNix
 			this.ListView1.Size = new System.Drawing.Size(889, 380);
 			this.ListView1.TabIndex = 274;
 			this.ListView1.Text = "tListViewer1";
-			this.ListView1.UnfocusedSelecedBackColor = System.Drawing.Color.Gray;
-			this.ListView1.UnfocusedSelectedForeColor = System.Drawing.Color.White;
+			this.ListView1.UnfocusedBackColor = System.Drawing.Color.Gray;
+			this.ListView1.UnfocusedForeColor = System.Drawing.Color.White;
 			this.ListView1.VerticalLinesDotted = true;
-			this.ListView1.VerticalLinesVisibles = true;
-			this.ListView1.OnSelectedIndexChanged += new fentaNix.TListViewer.TOnSelectedIndexChanged(this.ListView1SelectdIndexChanged);
+			this.ListView1.ShowVerticalLines = true;
+			this.ListView1.OnSelectedIndexChanged += new System.Action(this.ListView1SelectdIndexChanged);
 			this.ListView1.DoubleClick += new System.EventHandler(this.ListViewDoubleClick);
 			// 
 			// PanelTitulo
@@ -540,7 +540,7 @@ namespace fentaNix
 			this.EditFiltro.CommentItalic = false;
 			this.EditFiltro.CommentWidth = 0;
 			this.EditFiltro.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.EditFiltro.DataType = fentaNix.TEdit.TDataType.Texto;
+			this.EditFiltro.DataType = fentaNix.TEdit.TDataType.String;
 			this.EditFiltro.Decimals = ((System.Byte)(0));
 			this.EditFiltro.FocusedBackColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(200)));
 			this.EditFiltro.ForeColor = System.Drawing.Color.Black;

@@ -24,7 +24,7 @@ namespace fentaNix
         private ToolStripMenuItem MenuBorrar;
         private ToolStripSeparator toolStripMenuItem1;
         private ToolStripMenuItem actualizarF5ToolStripMenuItem;
-        private TListViewer ListView1;
+        private TListView ListView1;
         protected TLink tLink3;
         private TBevel tBevel4;
         protected TLink LinkBorrar;
@@ -58,7 +58,7 @@ namespace fentaNix
         // Apariencia
         private void SetApariencia()
         {
-            ListView1.AlternatePaint = TApp.PCSettings.MostrarColoresAlternos;
+            ListView1.Alternate = TApp.PCSettings.MostrarColoresAlternos;
         }
         #endregion
 
@@ -88,7 +88,7 @@ namespace fentaNix
 
             foreach (THojaCaja hoja in Hojas)
             {
-                TListViewerItem item = ListView1.GetNewItem();
+                TListViewItem item = ListView1.GetNewItem();
                 item.AddSubItem(TApp.AsString(hoja.Fecha));
                 item.AddSubItem(TMonedaManager.AsMonedaString(hoja.SaldoInicial));
                 item.AddSubItem(TMonedaManager.AsMonedaString(hoja.TotalEntradas));
@@ -109,7 +109,7 @@ namespace fentaNix
         // Muestra los detalles
         private void MostrarDetalles()
         {
-            THojaCaja selected = ListView1.GetSelectedTag() as THojaCaja;
+            THojaCaja selected = ListView1.SelectedTag<THojaCaja>();
             bool enabled = (selected != null);
             LinkVer.Enabled = enabled;
             // Deletion is offered only for the sheet whose ID matches the last one read by
@@ -123,14 +123,14 @@ namespace fentaNix
         // Ver
         private void Ver()
         {
-            THojaCaja selected = ListView1.GetSelectedTag() as THojaCaja;
+            THojaCaja selected = ListView1.SelectedTag<THojaCaja>();
             if (selected != null)
                 TCommands.ViewHojaCaja(selected.ID);
         }
         // Borrar
         private void Borrar()
         {
-            THojaCaja selected = ListView1.GetSelectedTag() as THojaCaja;
+            THojaCaja selected = ListView1.SelectedTag<THojaCaja>();
             // Only the ID is passed on; the list is reloaded when the HojaCajaBorrada message
             // arrives, not here.
             if (selected != null)
@@ -225,11 +225,11 @@ namespace fentaNix
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TTablaHojasCaja));
-            TListViewerColumn columnFecha = new TListViewerColumn();
-            TListViewerColumn columnSaldoInicial = new TListViewerColumn();
-            TListViewerColumn columnEntradas = new TListViewerColumn();
-            TListViewerColumn columnSalidas = new TListViewerColumn();
-            TListViewerColumn columnSaldoFinal = new TListViewerColumn();
+            TListViewColumn columnFecha = new TListViewColumn();
+            TListViewColumn columnSaldoInicial = new TListViewColumn();
+            TListViewColumn columnEntradas = new TListViewColumn();
+            TListViewColumn columnSalidas = new TListViewColumn();
+            TListViewColumn columnSaldoFinal = new TListViewColumn();
             this.contextMenuStrip1 = new ContextMenuStrip(this.components);
             this.MenuVer = new ToolStripMenuItem();
             this.MenuBorrar = new ToolStripMenuItem();
@@ -241,7 +241,7 @@ namespace fentaNix
             this.PanelTitulo = new Panel();
             this.LabelFechaHoja = new Label();
             this.pictureBox1 = new PictureBox();
-            this.ListView1 = new TListViewer();
+            this.ListView1 = new TListView();
             this.tLink3 = new TLink();
             this.tBevel4 = new TBevel();
             this.LinkBorrar = new TLink();
@@ -371,7 +371,7 @@ namespace fentaNix
             // ListView1
             // 
             this.ListView1.AlternateBackColor = Color.FromArgb(245, 245, 255);
-            this.ListView1.AlternatePaint = true;
+            this.ListView1.Alternate = true;
             this.ListView1.BackColor = Color.White;
             columnFecha.Resizable = true;
             columnFecha.Text = "Fecha";
@@ -393,7 +393,7 @@ namespace fentaNix
             columnSaldoFinal.Text = "Saldo final";
             columnSaldoFinal.TextAlign = HorizontalAlignment.Right;
             columnSaldoFinal.Width = 120;
-            this.ListView1.Columns = new TListViewerColumn[] {
+            this.ListView1.Columns = new TListViewColumn[] {
                 columnFecha,
                 columnSaldoInicial,
                 columnEntradas,
@@ -402,17 +402,17 @@ namespace fentaNix
             this.ListView1.ContextMenuStrip = this.contextMenuStrip1;
             this.ListView1.Dock = DockStyle.Fill;
             this.ListView1.HeaderBackColor = Color.FromArgb(240, 240, 240);
-            this.ListView1.HeaderBold = true;
-            this.ListView1.HeaderBottomBorderVisible = true;
+            this.ListView1.HeaderFontBold = true;
+            this.ListView1.HeaderBottomLine = true;
             this.ListView1.HeaderForeColor = Color.Black;
             this.ListView1.HeaderHeight = 23;
-            this.ListView1.HeaderTopBorderVisible = false;
+            this.ListView1.HeaderTopLine = false;
             this.ListView1.HeaderVisible = true;
             this.ListView1.HorizontalLinesDotted = true;
-            this.ListView1.HorizontalLinesVisibles = true;
+            this.ListView1.ShowHorizontalLines = true;
             this.ListView1.Images = null;
-            this.ListView1.ItemHeight = 25;
-            this.ListView1.LinesColor = Color.Silver;
+            this.ListView1.RowHeight = 25;
+            this.ListView1.HeaderColorLine = Color.Silver;
             this.ListView1.Location = new Point(0, 66);
             this.ListView1.Name = "ListView1";
             this.ListView1.SelectedBackColor = Color.SteelBlue;
@@ -421,8 +421,8 @@ namespace fentaNix
             this.ListView1.TabIndex = 253;
             this.ListView1.Text = "tListViewer1";
             this.ListView1.VerticalLinesDotted = true;
-            this.ListView1.VerticalLinesVisibles = true;
-            this.ListView1.OnSelectedIndexChanged += new TListViewer.TOnSelectedIndexChanged(this.MostrarDetalles);
+            this.ListView1.ShowVerticalLines = true;
+            this.ListView1.OnSelectedIndexChanged += new System.Action(this.MostrarDetalles);
             this.ListView1.DoubleClick += new EventHandler(this.Ver_Click);
             // 
             // tLink3

@@ -35,7 +35,7 @@ namespace fentaNix
             this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripSeparator();
             this.actualizarF5ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.cerrarEscToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.ListView1 = new fentaNix.TListViewer();
+            this.ListView1 = new fentaNix.TListView();
             this.PanelTitulo = new System.Windows.Forms.Panel();
             this.tBevel1 = new fentaNix.TBevel();
             this.tLink4 = new fentaNix.TLink();
@@ -117,25 +117,25 @@ namespace fentaNix
             // ListView1
             // 
             this.ListView1.AlternateBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(255)))));
-            this.ListView1.AlternatePaint = true;
+            this.ListView1.Alternate = true;
             this.ListView1.BackColor = System.Drawing.Color.White;
-            this.ListView1.Columns = new fentaNix.TListViewerColumn[] {
-        new fentaNix.TListViewerColumn { Resizable = true, Text = "Código", TextAlign = System.Windows.Forms.HorizontalAlignment.Left, Width = 100 },
-        new fentaNix.TListViewerColumn { Resizable = true, Text = "Descripción", TextAlign = System.Windows.Forms.HorizontalAlignment.Left, Width = 350 }};
+            this.ListView1.Columns = new fentaNix.TListViewColumn[] {
+        new fentaNix.TListViewColumn { Resizable = true, Text = "Código", TextAlign = System.Windows.Forms.HorizontalAlignment.Left, Width = 100 },
+        new fentaNix.TListViewColumn { Resizable = true, Text = "Descripción", TextAlign = System.Windows.Forms.HorizontalAlignment.Left, Width = 350 }};
             this.ListView1.ContextMenuStrip = this.contextMenuStrip1;
             this.ListView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ListView1.HeaderBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
-            this.ListView1.HeaderBold = true;
-            this.ListView1.HeaderBottomBorderVisible = true;
+            this.ListView1.HeaderFontBold = true;
+            this.ListView1.HeaderBottomLine = true;
             this.ListView1.HeaderForeColor = System.Drawing.Color.Black;
             this.ListView1.HeaderHeight = 23;
-            this.ListView1.HeaderTopBorderVisible = false;
+            this.ListView1.HeaderTopLine = false;
             this.ListView1.HeaderVisible = true;
             this.ListView1.HorizontalLinesDotted = true;
-            this.ListView1.HorizontalLinesVisibles = true;
+            this.ListView1.ShowHorizontalLines = true;
             this.ListView1.Images = null;
-            this.ListView1.ItemHeight = 25;
-            this.ListView1.LinesColor = System.Drawing.Color.Silver;
+            this.ListView1.RowHeight = 25;
+            this.ListView1.HeaderColorLine = System.Drawing.Color.Silver;
             this.ListView1.Location = new System.Drawing.Point(0, 91);
             this.ListView1.MultiSelect = false;
             this.ListView1.Name = "ListView1";
@@ -144,11 +144,11 @@ namespace fentaNix
             this.ListView1.Size = new System.Drawing.Size(843, 333);
             this.ListView1.TabIndex = 272;
             this.ListView1.Text = "tListViewer1";
-            this.ListView1.UnfocusedSelecedBackColor = System.Drawing.Color.Gray;
-            this.ListView1.UnfocusedSelectedForeColor = System.Drawing.Color.White;
+            this.ListView1.UnfocusedBackColor = System.Drawing.Color.Gray;
+            this.ListView1.UnfocusedForeColor = System.Drawing.Color.White;
             this.ListView1.VerticalLinesDotted = true;
-            this.ListView1.VerticalLinesVisibles = true;
-            this.ListView1.OnSelectedIndexChanged += new fentaNix.TListViewer.TOnSelectedIndexChanged(this.ListView1SelectedIndexChanged);
+            this.ListView1.ShowVerticalLines = true;
+            this.ListView1.OnSelectedIndexChanged += new System.Action(this.ListView1SelectedIndexChanged);
             this.ListView1.DoubleClick += new System.EventHandler(this.ListView1DoubleClick);
             // 
             // PanelTitulo
@@ -307,7 +307,7 @@ namespace fentaNix
             this.EditFiltro.CommentItalic = false;
             this.EditFiltro.CommentWidth = 0;
             this.EditFiltro.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditFiltro.DataType = fentaNix.TEdit.TDataType.dtText;
+            this.EditFiltro.DataType = fentaNix.TEdit.TDataType.String;
             this.EditFiltro.Decimals = 0;
             this.EditFiltro.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.EditFiltro.ForeColor = System.Drawing.Color.Black;
@@ -401,7 +401,7 @@ namespace fentaNix
         private System.Windows.Forms.ToolStripMenuItem actualizarF5ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem cerrarEscToolStripMenuItem;
 
-        protected TListViewer ListView1;
+        protected TListView ListView1;
         protected System.Windows.Forms.Panel PanelTitulo;
         private TBevel tBevel1;
         protected TLink tLink4;

@@ -26,7 +26,7 @@ namespace fentaNix
 
         private void SetApariencia()
         {
-            ListView1.AlternatePaint = TApp.PCSettings.MostrarColoresAlternos;
+            ListView1.Alternate = TApp.PCSettings.MostrarColoresAlternos;
         }
 
         public override void Actualizar()
@@ -50,7 +50,7 @@ namespace fentaNix
             {
                 if (Partida.Contains(Filtro))
                 {
-                    TListViewerItem Item = ListView1.GetNewItem();
+                    TListViewItem Item = ListView1.GetNewItem();
                     Item.AddSubItem(Partida.Codigo);
                     Item.AddSubItem(Partida.Descripcion);
                     // The tag carries the category itself so Modificar and Borrar can read its ID
@@ -62,7 +62,7 @@ namespace fentaNix
 
             // Shown count comes from the rebuilt list, total from the full list; e.g. filter
             // matches 3 of 40 gives "3 of 40" style text.
-            int Mostrados = ListView1.GetCountItems();
+            int Mostrados = ListView1.CountItems;
             int Total = Partidas.Count;
             LabelTotales.Text = TStringManager.SeMuestran(Mostrados, Total);
             // Clearing the items can drop the selection, so the edit and delete actions are
@@ -73,7 +73,7 @@ namespace fentaNix
 
         private void MostrarDetalles()
         {
-            bool Selected = ListView1.GetSelectedItem() != null;
+            bool Selected = ListView1.SelectedItem != null;
             LinkBorrar.Enabled = Selected;
             LinkModificar.Enabled = Selected;
             MenuBorrar.Enabled = Selected;
@@ -164,7 +164,7 @@ namespace fentaNix
             TApp.SetWaitCursor();
             // With nothing selected, or a tag that is not a category, the action does nothing, so
             // keys work even when the links are disabled.
-            if (ListView1.GetSelectedTag() is TPartidaGasto Partida)
+            if (ListView1.SelectedTag<object>() is TPartidaGasto Partida)
             {
                 TApp.EditPartidaGasto(Partida.ID);
             }
@@ -184,7 +184,7 @@ namespace fentaNix
         private void Borrar()
         {
             TApp.SetWaitCursor();
-            if (ListView1.GetSelectedTag() is TPartidaGasto Partida)
+            if (ListView1.SelectedTag<object>() is TPartidaGasto Partida)
             {
                 TApp.DeletePartidaGasto(Partida.ID);
             }

@@ -34,7 +34,7 @@ namespace fentaNix{
 			SetApariencia();
 		}
 		private void SetApariencia(){
-			ListView1.AlternatePaint = TApp.PCSettings.MostrarColoresAlternos;
+			ListView1.Alternate = TApp.PCSettings.MostrarColoresAlternos;
 		}
 		
 		# endregion //Constructor
@@ -76,7 +76,7 @@ namespace fentaNix{
 			ListView1.BeginUpdate();
 			ListView1.ClearItems();
 			foreach(TPedidoInCabecera r in Pedidos){
-				TListViewerItem item = ListView1.GetNewItem();
+				TListViewItem item = ListView1.GetNewItem();
 				item.AddSubItem(TApp.AsString(r.Fecha));
 				item.AddSubItem(r.GetNumeroString());
 				item.AddSubItem(r.ProveedorNombre);
@@ -106,7 +106,7 @@ namespace fentaNix{
 		/// only while a row is selected.
 		/// </summary>
 		private void MostrarDetalles(){
-			bool sel = ListView1.GetSelectedItem() != null;
+			bool sel = ListView1.SelectedItem != null;
 			LinkVer.Enabled = sel;
 			LinkBorrar.Enabled = sel;
 			MenuVer.Enabled = sel;
@@ -127,7 +127,7 @@ namespace fentaNix{
 		}
 
 		private void Ver(){
-			TPedidoInCabecera r = ListView1.GetSelectedTag() as TPedidoInCabecera;
+			TPedidoInCabecera r = ListView1.SelectedTag<TPedidoInCabecera>();
 			if (r != null){
 				TCommands.ViewPedidoIn(r.ID);
 			}
@@ -170,7 +170,7 @@ namespace fentaNix{
 		}
 		
 		private void Borrar(){
-			TPedidoInCabecera r = ListView1.GetSelectedTag() as TPedidoInCabecera;
+			TPedidoInCabecera r = ListView1.SelectedTag<TPedidoInCabecera>();
 			if (r != null){
 				TCommands.DeletePedidoIn(r.ID);
 			}
@@ -268,17 +268,17 @@ namespace fentaNix{
 		private Label label3;
 		private Label label2;
 		private TBevel tBevel11;
-		private TListViewer ListView1;
+		private TListView ListView1;
 
 		private void InitializeComponent(){
 			this.components = new System.ComponentModel.Container();
-			fentaNix.TListViewerColumn tListViewerColumn1 = new fentaNix.TListViewerColumn();
-			fentaNix.TListViewerColumn tListViewerColumn2 = new fentaNix.TListViewerColumn();
-			fentaNix.TListViewerColumn tListViewerColumn3 = new fentaNix.TListViewerColumn();
-			fentaNix.TListViewerColumn tListViewerColumn4 = new fentaNix.TListViewerColumn();
-			fentaNix.TListViewerColumn tListViewerColumn5 = new fentaNix.TListViewerColumn();
-			fentaNix.TListViewerColumn tListViewerColumn6 = new fentaNix.TListViewerColumn();
-			fentaNix.TListViewerColumn tListViewerColumn7 = new fentaNix.TListViewerColumn();
+			fentaNix.TListViewColumn tListViewerColumn1 = new fentaNix.TListViewColumn();
+			fentaNix.TListViewColumn tListViewerColumn2 = new fentaNix.TListViewColumn();
+			fentaNix.TListViewColumn tListViewerColumn3 = new fentaNix.TListViewColumn();
+			fentaNix.TListViewColumn tListViewerColumn4 = new fentaNix.TListViewColumn();
+			fentaNix.TListViewColumn tListViewerColumn5 = new fentaNix.TListViewColumn();
+			fentaNix.TListViewColumn tListViewerColumn6 = new fentaNix.TListViewColumn();
+			fentaNix.TListViewColumn tListViewerColumn7 = new fentaNix.TListViewColumn();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(fentaNix.TTablaPedidosIn));
 			this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.nuevoinsertToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -291,7 +291,7 @@ namespace fentaNix{
 			this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripSeparator();
 			this.actualizarF5ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.PanelIzquierdo = new System.Windows.Forms.Panel();
-			this.ListView1 = new TListViewer();
+			this.ListView1 = new TListView();
 			this.PanelFiltro = new System.Windows.Forms.Panel();
 			this.tBevel1 = new TBevel();
 			this.tLink5 = new TLink();
@@ -415,7 +415,7 @@ namespace fentaNix{
 			// ListView1
 			// 
 			this.ListView1.AlternateBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(255)))));
-			this.ListView1.AlternatePaint = true;
+			this.ListView1.Alternate = true;
 			this.ListView1.BackColor = System.Drawing.Color.White;
 			tListViewerColumn1.Resizable = true;
 			tListViewerColumn1.Text = "Fecha";
@@ -445,7 +445,7 @@ namespace fentaNix{
 			tListViewerColumn7.Text = "Estado";
 			tListViewerColumn7.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
 			tListViewerColumn7.Width = 120;
-			this.ListView1.Columns = new fentaNix.TListViewerColumn[] {
+			this.ListView1.Columns = new fentaNix.TListViewColumn[] {
         tListViewerColumn1,
         tListViewerColumn2,
         tListViewerColumn3,
@@ -456,17 +456,17 @@ namespace fentaNix{
 			this.ListView1.ContextMenuStrip = this.contextMenuStrip1;
 			this.ListView1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.ListView1.HeaderBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
-			this.ListView1.HeaderBold = true;
-			this.ListView1.HeaderBottomBorderVisible = true;
+			this.ListView1.HeaderFontBold = true;
+			this.ListView1.HeaderBottomLine = true;
 			this.ListView1.HeaderForeColor = System.Drawing.Color.Black;
 			this.ListView1.HeaderHeight = 23;
-			this.ListView1.HeaderTopBorderVisible = false;
+			this.ListView1.HeaderTopLine = false;
 			this.ListView1.HeaderVisible = true;
 			this.ListView1.HorizontalLinesDotted = true;
-			this.ListView1.HorizontalLinesVisibles = true;
+			this.ListView1.ShowHorizontalLines = true;
 			this.ListView1.Images = null;
-			this.ListView1.ItemHeight = 25;
-			this.ListView1.LinesColor = System.Drawing.Color.Silver;
+			this.ListView1.RowHeight = 25;
+			this.ListView1.HeaderColorLine = System.Drawing.Color.Silver;
 			this.ListView1.Location = new System.Drawing.Point(0, 54);
 			this.ListView1.MultiSelect = false;
 			this.ListView1.Name = "ListView1";
@@ -475,11 +475,11 @@ namespace fentaNix{
 			this.ListView1.Size = new System.Drawing.Size(1080, 383);
 			this.ListView1.TabIndex = 255;
 			this.ListView1.Text = "tListViewer1";
-			this.ListView1.UnfocusedSelecedBackColor = System.Drawing.Color.Gray;
-			this.ListView1.UnfocusedSelectedForeColor = System.Drawing.Color.White;
+			this.ListView1.UnfocusedBackColor = System.Drawing.Color.Gray;
+			this.ListView1.UnfocusedForeColor = System.Drawing.Color.White;
 			this.ListView1.VerticalLinesDotted = true;
-			this.ListView1.VerticalLinesVisibles = true;
-			this.ListView1.OnSelectedIndexChanged += new fentaNix.TListViewer.TOnSelectedIndexChanged(this.MostrarDetalles);
+			this.ListView1.ShowVerticalLines = true;
+			this.ListView1.OnSelectedIndexChanged += new System.Action(this.MostrarDetalles);
 			this.ListView1.DoubleClick += new System.EventHandler(this.Ver_Click);
 			// 
 			// PanelFiltro

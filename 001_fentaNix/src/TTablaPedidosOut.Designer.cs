@@ -39,7 +39,7 @@ namespace fentaNix
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem4;
 		private System.Windows.Forms.ToolStripSeparator toolStripMenuItem2;
 		private System.Windows.Forms.ToolStripMenuItem actualizarF5ToolStripMenuItem;
-		private TListViewer ListView1;
+		private TListView ListView1;
 		private System.Windows.Forms.Label label3;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.Label label1;
@@ -60,12 +60,12 @@ namespace fentaNix
 		{
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TTablaPedidosOut));
-			TListViewerColumn columnFecha = new TListViewerColumn();
-			TListViewerColumn columnNumero = new TListViewerColumn();
-			TListViewerColumn columnCliente = new TListViewerColumn();
-			TListViewerColumn columnBaseImponible = new TListViewerColumn();
-			TListViewerColumn columnTotal = new TListViewerColumn();
-			TListViewerColumn columnEstado = new TListViewerColumn();
+			TListViewColumn columnFecha = new TListViewColumn();
+			TListViewColumn columnNumero = new TListViewColumn();
+			TListViewColumn columnCliente = new TListViewColumn();
+			TListViewColumn columnBaseImponible = new TListViewColumn();
+			TListViewColumn columnTotal = new TListViewColumn();
+			TListViewColumn columnEstado = new TListViewColumn();
 			this.panel1 = new System.Windows.Forms.Panel();
 			this.tLink3 = new TLink();
 			this.tBevel2 = new TBevel();
@@ -82,7 +82,7 @@ namespace fentaNix
 			this.pictureBox1 = new System.Windows.Forms.PictureBox();
 			this.LabelTitulo = new System.Windows.Forms.Label();
 			this.PanelIzquierdo = new System.Windows.Forms.Panel();
-			this.ListView1 = new TListViewer();
+			this.ListView1 = new TListView();
 			this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.nuevoinsertToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
@@ -338,7 +338,7 @@ namespace fentaNix
 			// ListView1
 			// 
 			this.ListView1.AlternateBackColor = System.Drawing.Color.FromArgb(245, 245, 255);
-			this.ListView1.AlternatePaint = true;
+			this.ListView1.Alternate = true;
 			this.ListView1.BackColor = System.Drawing.Color.White;
 			columnFecha.Resizable = true;
 			columnFecha.Text = "Fecha";
@@ -364,7 +364,7 @@ namespace fentaNix
 			columnEstado.Text = "Estado";
 			columnEstado.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
 			columnEstado.Width = 120;
-			this.ListView1.Columns = new TListViewerColumn[] {
+			this.ListView1.Columns = new TListViewColumn[] {
 				columnFecha,
 				columnNumero,
 				columnCliente,
@@ -374,17 +374,17 @@ namespace fentaNix
 			this.ListView1.ContextMenuStrip = this.contextMenuStrip1;
 			this.ListView1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.ListView1.HeaderBackColor = System.Drawing.Color.FromArgb(240, 240, 240);
-			this.ListView1.HeaderBold = true;
-			this.ListView1.HeaderBottomBorderVisible = true;
+			this.ListView1.HeaderFontBold = true;
+			this.ListView1.HeaderBottomLine = true;
 			this.ListView1.HeaderForeColor = System.Drawing.Color.Black;
 			this.ListView1.HeaderHeight = 23;
-			this.ListView1.HeaderTopBorderVisible = false;
+			this.ListView1.HeaderTopLine = false;
 			this.ListView1.HeaderVisible = true;
 			this.ListView1.HorizontalLinesDotted = true;
-			this.ListView1.HorizontalLinesVisibles = true;
+			this.ListView1.ShowHorizontalLines = true;
 			this.ListView1.Images = null;
-			this.ListView1.ItemHeight = 25;
-			this.ListView1.LinesColor = System.Drawing.Color.Silver;
+			this.ListView1.RowHeight = 25;
+			this.ListView1.HeaderColorLine = System.Drawing.Color.Silver;
 			this.ListView1.Location = new System.Drawing.Point(0, 54);
 			this.ListView1.MultiSelect = false;
 			this.ListView1.Name = "ListView1";
@@ -393,11 +393,11 @@ namespace fentaNix
 			this.ListView1.Size = new System.Drawing.Size(1115, 523);
 			this.ListView1.TabIndex = 257;
 			this.ListView1.Text = "tListViewer1";
-			this.ListView1.UnfocusedSelecedBackColor = System.Drawing.Color.Gray;
-			this.ListView1.UnfocusedSelectedForeColor = System.Drawing.Color.White;
+			this.ListView1.UnfocusedBackColor = System.Drawing.Color.Gray;
+			this.ListView1.UnfocusedForeColor = System.Drawing.Color.White;
 			this.ListView1.VerticalLinesDotted = true;
-			this.ListView1.VerticalLinesVisibles = true;
-			this.ListView1.OnSelectedIndexChanged += new TListViewer.TOnSelectedIndexChanged(this.MostrarDetalles);
+			this.ListView1.ShowVerticalLines = true;
+			this.ListView1.OnSelectedIndexChanged += new System.Action(this.MostrarDetalles);
 			this.ListView1.DoubleClick += new System.EventHandler(this.Ver_Click);
 			// 
 			// contextMenuStrip1

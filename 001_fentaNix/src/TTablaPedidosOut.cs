@@ -49,7 +49,7 @@ namespace fentaNix
 		{
 			// This also runs on AparienciaChanged, so the alternate row colouring follows the
 			// setting without reloading the orders.
-			ListView1.AlternatePaint=TApp.PCSettings.MostrarColoresAlternos;
+			ListView1.Alternate=TApp.PCSettings.MostrarColoresAlternos;
 		}
 	
 		/// <summary>
@@ -117,7 +117,7 @@ namespace fentaNix
 				foreach (TPedidoOutCabecera pedido in Pedidos)
 					{
 					// Creamos el item
-					TListViewerItem item=ListView1.GetNewItem();
+					TListViewItem item=ListView1.GetNewItem();
 	
 					// Añadimos los subitems
 					item.AddSubItem(TApp.AsString(pedido.Fecha));
@@ -157,7 +157,7 @@ namespace fentaNix
 		private void MostrarDetalles()
 		{
 			// Detalles
-			bool hayDatos=ListView1.GetSelectedItem()!=null;
+			bool hayDatos=ListView1.SelectedItem!=null;
 			// View and delete are enabled only while a row is selected. This method also runs on
 			// every selection change of the list.
 			LinkVer.Enabled=hayDatos;
@@ -180,7 +180,7 @@ namespace fentaNix
 		/// </summary>
 		private void Ver()
 		{
-			TPedidoOutCabecera wPedido=ListView1.GetSelectedTag() as TPedidoOutCabecera;
+			TPedidoOutCabecera wPedido=ListView1.SelectedTag<TPedidoOutCabecera>();
 	
 			// Mostramos el pedido seleccionado
 			if (wPedido!=null)
@@ -253,7 +253,7 @@ namespace fentaNix
 		/// </summary>
 		private void Borrar()
 		{
-			TPedidoOutCabecera wPedido=ListView1.GetSelectedTag() as TPedidoOutCabecera;
+			TPedidoOutCabecera wPedido=ListView1.SelectedTag<TPedidoOutCabecera>();
 	
 			// Borramos el pedido seleccionado
 			if (wPedido!=null)

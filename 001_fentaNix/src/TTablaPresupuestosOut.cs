@@ -46,7 +46,7 @@ namespace fentaNix
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem4;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem2;
         private System.Windows.Forms.ToolStripMenuItem actualizarF5ToolStripMenuItem;
-        private TListViewer ListView1;
+        private TListView ListView1;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;
@@ -73,7 +73,7 @@ namespace fentaNix
         private void SetApariencia()
         {
             // Alternate row colouring follows the user setting, not the designer value.
-            this.ListView1.AlternatePaint = TApp.PCSettings.MostrarColoresAlternos;
+            this.ListView1.Alternate = TApp.PCSettings.MostrarColoresAlternos;
         }
 
 
@@ -121,7 +121,7 @@ namespace fentaNix
             this.ListView1.ClearItems();
             foreach (TPresupuestoOutCabecera presupuesto in this.Cabeceras)
             {
-                TListViewerItem item = this.ListView1.GetNewItem();
+                TListViewItem item = this.ListView1.GetNewItem();
 
                 item.AddSubItem(TApp.AsString(presupuesto.Fecha));
                 item.AddSubItem(presupuesto.GetNumeroString());
@@ -132,7 +132,7 @@ namespace fentaNix
                 item.AddSubItem(TPresupuestoOutEstado.GetText(presupuesto.Estado));
 
                 // The header object is kept in Tag so that Ver and Borrar can read it back through
-                // GetSelectedTag without looking it up again.
+                // SelectedTag without looking it up again.
                 item.Tag = presupuesto;
             }
             this.ListView1.EndUpdate();
@@ -161,7 +161,7 @@ namespace fentaNix
             bool Presupuesto;
 
             //Hay presupuesto seleccionado?
-            Presupuesto = (this.ListView1.GetSelectedItem() != null);
+            Presupuesto = (this.ListView1.SelectedItem != null);
 
             //Actualizar botonera
             this.LinkVer.Enabled = Presupuesto;
@@ -201,7 +201,7 @@ namespace fentaNix
         {
             TPresupuestoOutCabecera cabecera;
 
-            cabecera = this.ListView1.GetSelectedTag() as TPresupuestoOutCabecera;
+            cabecera = this.ListView1.SelectedTag<TPresupuestoOutCabecera>();
 
             // With no row selected nothing happens. The keyboard shortcuts reach this method even
             // while the links and menu items are disabled.
@@ -215,7 +215,7 @@ namespace fentaNix
         {
             TPresupuestoOutCabecera cabecera;
 
-            cabecera = this.ListView1.GetSelectedTag() as TPresupuestoOutCabecera;
+            cabecera = this.ListView1.SelectedTag<TPresupuestoOutCabecera>();
 
             // This has the same guard as Ver. Pressing Delete with no selection does nothing.
             if (cabecera != null)
@@ -319,13 +319,13 @@ namespace fentaNix
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TTablaPresupuestosOut));
-            TListViewerColumn columnFecha = new TListViewerColumn();
-            TListViewerColumn columnNumero = new TListViewerColumn();
-            TListViewerColumn columnCliente = new TListViewerColumn();
-            TListViewerColumn columnReferencia = new TListViewerColumn();
-            TListViewerColumn columnBaseImponible = new TListViewerColumn();
-            TListViewerColumn columnTotal = new TListViewerColumn();
-            TListViewerColumn columnEstado = new TListViewerColumn();
+            TListViewColumn columnFecha = new TListViewColumn();
+            TListViewColumn columnNumero = new TListViewColumn();
+            TListViewColumn columnCliente = new TListViewColumn();
+            TListViewColumn columnReferencia = new TListViewColumn();
+            TListViewColumn columnBaseImponible = new TListViewColumn();
+            TListViewColumn columnTotal = new TListViewColumn();
+            TListViewColumn columnEstado = new TListViewColumn();
             this.panel1 = new System.Windows.Forms.Panel();
             this.tLink3 = new TLink();
             this.tBevel2 = new TBevel();
@@ -342,7 +342,7 @@ namespace fentaNix
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.LabelTitulo = new System.Windows.Forms.Label();
             this.PanelIzquierdo = new System.Windows.Forms.Panel();
-            this.ListView1 = new TListViewer();
+            this.ListView1 = new TListView();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.nuevoinsertToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
@@ -598,7 +598,7 @@ namespace fentaNix
             // ListView1
             // 
             this.ListView1.AlternateBackColor = System.Drawing.Color.FromArgb(245, 245, 255);
-            this.ListView1.AlternatePaint = true;
+            this.ListView1.Alternate = true;
             this.ListView1.BackColor = System.Drawing.Color.White;
             columnFecha.Resizable = true;
             columnFecha.Text = "Fecha";
@@ -628,7 +628,7 @@ namespace fentaNix
             columnEstado.Text = "Estado";
             columnEstado.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             columnEstado.Width = 120;
-            this.ListView1.Columns = new TListViewerColumn[] {
+            this.ListView1.Columns = new TListViewColumn[] {
                 columnFecha,
                 columnNumero,
                 columnCliente,
@@ -639,17 +639,17 @@ namespace fentaNix
             this.ListView1.ContextMenuStrip = this.contextMenuStrip1;
             this.ListView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ListView1.HeaderBackColor = System.Drawing.Color.FromArgb(240, 240, 240);
-            this.ListView1.HeaderBold = true;
-            this.ListView1.HeaderBottomBorderVisible = true;
+            this.ListView1.HeaderFontBold = true;
+            this.ListView1.HeaderBottomLine = true;
             this.ListView1.HeaderForeColor = System.Drawing.Color.Black;
             this.ListView1.HeaderHeight = 23;
-            this.ListView1.HeaderTopBorderVisible = false;
+            this.ListView1.HeaderTopLine = false;
             this.ListView1.HeaderVisible = true;
             this.ListView1.HorizontalLinesDotted = true;
-            this.ListView1.HorizontalLinesVisibles = true;
+            this.ListView1.ShowHorizontalLines = true;
             this.ListView1.Images = null;
-            this.ListView1.ItemHeight = 25;
-            this.ListView1.LinesColor = System.Drawing.Color.Silver;
+            this.ListView1.RowHeight = 25;
+            this.ListView1.HeaderColorLine = System.Drawing.Color.Silver;
             this.ListView1.Location = new System.Drawing.Point(0, 54);
             this.ListView1.MultiSelect = false;
             this.ListView1.Name = "ListView1";
@@ -658,11 +658,11 @@ namespace fentaNix
             this.ListView1.Size = new System.Drawing.Size(1248, 490);
             this.ListView1.TabIndex = 256;
             this.ListView1.Text = "tListViewer1";
-            this.ListView1.UnfocusedSelecedBackColor = System.Drawing.Color.Gray;
-            this.ListView1.UnfocusedSelectedForeColor = System.Drawing.Color.White;
+            this.ListView1.UnfocusedBackColor = System.Drawing.Color.Gray;
+            this.ListView1.UnfocusedForeColor = System.Drawing.Color.White;
             this.ListView1.VerticalLinesDotted = true;
-            this.ListView1.VerticalLinesVisibles = true;
-            this.ListView1.OnSelectedIndexChanged += new TListViewer.TOnSelectedIndexChanged(this.MostrarDetalles);
+            this.ListView1.ShowVerticalLines = true;
+            this.ListView1.OnSelectedIndexChanged += new System.Action(this.MostrarDetalles);
             this.ListView1.DoubleClick += new System.EventHandler(this.Ver_Click);
             // 
             // contextMenuStrip1

@@ -52,7 +52,7 @@ namespace fentaNix
 
 		private ToolStripSeparator toolStripSeparator1;
 
-		private TListViewer ListView1;
+		private TListView ListView1;
 
 		private Label label3;
 
@@ -140,11 +140,11 @@ namespace fentaNix
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			TListViewerColumn tListViewerColumn = new TListViewerColumn();
-			TListViewerColumn tListViewerColumn2 = new TListViewerColumn();
-			TListViewerColumn tListViewerColumn3 = new TListViewerColumn();
-			TListViewerColumn tListViewerColumn4 = new TListViewerColumn();
-			TListViewerColumn tListViewerColumn5 = new TListViewerColumn();
+			TListViewColumn tListViewerColumn = new TListViewColumn();
+			TListViewColumn tListViewerColumn2 = new TListViewColumn();
+			TListViewColumn tListViewerColumn3 = new TListViewColumn();
+			TListViewColumn tListViewerColumn4 = new TListViewColumn();
+			TListViewColumn tListViewerColumn5 = new TListViewColumn();
 			System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(TTablaStock));
 			this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
@@ -152,7 +152,7 @@ namespace fentaNix
 			this.actualizarF5ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.tLink4 = new TLink();
 			this.PanelIzquierdo = new System.Windows.Forms.Panel();
-			this.ListView1 = new TListViewer();
+			this.ListView1 = new TListView();
 			this.panel2 = new System.Windows.Forms.Panel();
 			this.label3 = new System.Windows.Forms.Label();
 			this.label2 = new System.Windows.Forms.Label();
@@ -211,7 +211,7 @@ namespace fentaNix
 			this.PanelIzquierdo.Size = new System.Drawing.Size(1183, 598);
 			this.PanelIzquierdo.TabIndex = 242;
 			this.ListView1.AlternateBackColor = System.Drawing.Color.FromArgb(245, 245, 255);
-			this.ListView1.AlternatePaint = true;
+			this.ListView1.Alternate = true;
 			this.ListView1.BackColor = System.Drawing.Color.White;
 			tListViewerColumn.Resizable = true;
 			tListViewerColumn.Text = "Código";
@@ -233,7 +233,7 @@ namespace fentaNix
 			tListViewerColumn5.Text = "Valor venta";
 			tListViewerColumn5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			tListViewerColumn5.Width = 120;
-			this.ListView1.Columns = new TListViewerColumn[] {
+			this.ListView1.Columns = new TListViewColumn[] {
             tListViewerColumn,
             tListViewerColumn2,
             tListViewerColumn3,
@@ -242,17 +242,17 @@ namespace fentaNix
 			this.ListView1.ContextMenuStrip = this.contextMenuStrip1;
 			this.ListView1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.ListView1.HeaderBackColor = System.Drawing.Color.FromArgb(240, 240, 240);
-			this.ListView1.HeaderBold = true;
-			this.ListView1.HeaderBottomBorderVisible = true;
+			this.ListView1.HeaderFontBold = true;
+			this.ListView1.HeaderBottomLine = true;
 			this.ListView1.HeaderForeColor = System.Drawing.Color.Black;
 			this.ListView1.HeaderHeight = 23;
-			this.ListView1.HeaderTopBorderVisible = false;
+			this.ListView1.HeaderTopLine = false;
 			this.ListView1.HeaderVisible = true;
 			this.ListView1.HorizontalLinesDotted = true;
-			this.ListView1.HorizontalLinesVisibles = true;
+			this.ListView1.ShowHorizontalLines = true;
 			this.ListView1.Images = null;
-			this.ListView1.ItemHeight = 25;
-			this.ListView1.LinesColor = System.Drawing.Color.Silver;
+			this.ListView1.RowHeight = 25;
+			this.ListView1.HeaderColorLine = System.Drawing.Color.Silver;
 			this.ListView1.Location = new System.Drawing.Point(0, 0);
 			this.ListView1.MultiSelect = false;
 			this.ListView1.Name = "ListView1";
@@ -261,11 +261,11 @@ namespace fentaNix
 			this.ListView1.Size = new System.Drawing.Size(1183, 548);
 			this.ListView1.TabIndex = 259;
 			this.ListView1.Text = "tListViewer1";
-			this.ListView1.UnfocusedSelecedBackColor = System.Drawing.Color.Gray;
-			this.ListView1.UnfocusedSelectedForeColor = System.Drawing.Color.White;
+			this.ListView1.UnfocusedBackColor = System.Drawing.Color.Gray;
+			this.ListView1.UnfocusedForeColor = System.Drawing.Color.White;
 			this.ListView1.VerticalLinesDotted = true;
-			this.ListView1.VerticalLinesVisibles = true;
-			this.ListView1.OnSelectedIndexChanged += new TListViewer.TOnSelectedIndexChanged(MostrarDetalles);
+			this.ListView1.ShowVerticalLines = true;
+			this.ListView1.OnSelectedIndexChanged += new System.Action(MostrarDetalles);
 			this.panel2.Controls.Add(this.label3);
 			this.panel2.Controls.Add(this.label2);
 			this.panel2.Controls.Add(this.label1);
@@ -467,7 +467,7 @@ namespace fentaNix
 			this.ListView1.ClearItems();
 			foreach (TArticulo articulo in this.Articulos)
 			{
-				TListViewerItem newItem = this.ListView1.GetNewItem();
+				TListViewItem newItem = this.ListView1.GetNewItem();
 				newItem.AddSubItem(articulo.Codigo);
 				newItem.AddSubItem(articulo.Descripcion);
 				newItem.AddSubItem(TDecimalManager.AsDecimalString2(articulo.StockActual));
@@ -491,12 +491,12 @@ namespace fentaNix
 
 		private void MostrarDetalles()
 		{
-			this.ListView1.GetSelectedItem();
+			_ = this.ListView1.SelectedItem;
 		}
 
 		private void SetApariencia()
 		{
-			this.ListView1.AlternatePaint = TApp.PCSettings.MostrarColoresAlternos;
+			this.ListView1.Alternate = TApp.PCSettings.MostrarColoresAlternos;
 		}
 	}
 }

@@ -15,7 +15,7 @@ namespace fentaNix
         private System.Windows.Forms.ToolStripMenuItem MenuModificar;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem2;
         private System.Windows.Forms.ToolStripMenuItem actualizarF5ToolStripMenuItem;
-        protected TListViewer ListView1;
+        protected TListView ListView1;
         private System.Windows.Forms.Panel panel2;
         private TBevel tBevel3;
         protected System.Windows.Forms.Label LabelTotales;
@@ -57,7 +57,7 @@ namespace fentaNix
         {
             // The designer turns alternate colours on; this overrides that with the user's
             // setting.
-            ListView1.AlternatePaint = TApp.PCSettings.MostrarColoresAlternos;
+            ListView1.Alternate = TApp.PCSettings.MostrarColoresAlternos;
 
         }
 
@@ -93,7 +93,7 @@ namespace fentaNix
                 // smaller than the total; an empty filter is passed on unchanged to Contains.
                 if (r.Contains(filtro))
                 {
-                    TListViewerItem item = ListView1.GetNewItem();
+                    TListViewItem item = ListView1.GetNewItem();
 
                     item.AddSubItem(r.Nombre);
                     item.AddSubItem(r.Descripcion);
@@ -110,7 +110,7 @@ namespace fentaNix
             // new selection.
             MostrarDetalles();
 
-            int mostradas = ListView1.GetCountItems();
+            int mostradas = ListView1.CountItems;
             // The total counts every loaded user, not just the filtered rows; for example 3 of 10
             // when the filter keeps three.
             int total = Usuarios.Count;
@@ -124,7 +124,7 @@ namespace fentaNix
         {
             // Delete and edit stay disabled until a row is selected, so links and menu never act
             // on nothing.
-            Boolean activo = ListView1.GetSelectedItem() != null;
+            Boolean activo = ListView1.SelectedItem != null;
 
             LinkBorrar.Enabled = activo;
             LinkModificar.Enabled = activo;
@@ -141,7 +141,7 @@ namespace fentaNix
 
         void Borrar()
         {
-            TUsuario r = ListView1.GetSelectedTag() as TUsuario;
+            TUsuario r = ListView1.SelectedTag<TUsuario>();
 
             if (r != null)
             {
@@ -151,7 +151,7 @@ namespace fentaNix
 
         void Modificar()
         {
-            TUsuario r = ListView1.GetSelectedTag() as TUsuario;
+            TUsuario r = ListView1.SelectedTag<TUsuario>();
 
             if (r != null)
             {
@@ -259,8 +259,8 @@ namespace fentaNix
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            TListViewerColumn columnaUsuario = new TListViewerColumn();
-            TListViewerColumn columnaNombre = new TListViewerColumn();
+            TListViewColumn columnaUsuario = new TListViewColumn();
+            TListViewColumn columnaNombre = new TListViewColumn();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TTablaUsuarios));
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.nuevoInsertToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -269,7 +269,7 @@ namespace fentaNix
             this.MenuModificar = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripSeparator();
             this.actualizarF5ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.ListView1 = new TListViewer();
+            this.ListView1 = new TListView();
             this.panel2 = new System.Windows.Forms.Panel();
             this.tBevel3 = new TBevel();
             this.LabelTotales = new System.Windows.Forms.Label();
@@ -347,7 +347,7 @@ namespace fentaNix
             // ListView1
             // 
             this.ListView1.AlternateBackColor = System.Drawing.Color.FromArgb(245, 245, 255);
-            this.ListView1.AlternatePaint = true;
+            this.ListView1.Alternate = true;
             this.ListView1.BackColor = System.Drawing.Color.White;
             columnaUsuario.Resizable = true;
             columnaUsuario.Text = "Usuario";
@@ -357,23 +357,23 @@ namespace fentaNix
             columnaNombre.Text = "Nombre";
             columnaNombre.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             columnaNombre.Width = 300;
-            this.ListView1.Columns = new TListViewerColumn[] {
+            this.ListView1.Columns = new TListViewColumn[] {
             columnaUsuario,
             columnaNombre};
             this.ListView1.ContextMenuStrip = this.contextMenuStrip1;
             this.ListView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ListView1.HeaderBackColor = System.Drawing.Color.FromArgb(240, 240, 240);
-            this.ListView1.HeaderBold = true;
-            this.ListView1.HeaderBottomBorderVisible = true;
+            this.ListView1.HeaderFontBold = true;
+            this.ListView1.HeaderBottomLine = true;
             this.ListView1.HeaderForeColor = System.Drawing.Color.Black;
             this.ListView1.HeaderHeight = 23;
-            this.ListView1.HeaderTopBorderVisible = false;
+            this.ListView1.HeaderTopLine = false;
             this.ListView1.HeaderVisible = true;
             this.ListView1.HorizontalLinesDotted = true;
-            this.ListView1.HorizontalLinesVisibles = true;
+            this.ListView1.ShowHorizontalLines = true;
             this.ListView1.Images = null;
-            this.ListView1.ItemHeight = 25;
-            this.ListView1.LinesColor = System.Drawing.Color.Silver;
+            this.ListView1.RowHeight = 25;
+            this.ListView1.HeaderColorLine = System.Drawing.Color.Silver;
             this.ListView1.Location = new System.Drawing.Point(0, 67);
             this.ListView1.Name = "ListView1";
             this.ListView1.SelectedBackColor = System.Drawing.Color.SteelBlue;
@@ -382,8 +382,8 @@ namespace fentaNix
             this.ListView1.TabIndex = 268;
             this.ListView1.Text = "tListViewer1";
             this.ListView1.VerticalLinesDotted = true;
-            this.ListView1.VerticalLinesVisibles = true;
-            this.ListView1.OnSelectedIndexChanged += new TListViewer.TOnSelectedIndexChanged(this.MostrarDetalles);
+            this.ListView1.ShowVerticalLines = true;
+            this.ListView1.OnSelectedIndexChanged += new System.Action(this.MostrarDetalles);
             this.ListView1.DoubleClick += new System.EventHandler(this.ModificarClick);
             // 
             // panel2
@@ -535,7 +535,7 @@ namespace fentaNix
             this.EditFiltro.CommentItalic = false;
             this.EditFiltro.CommentWidth = 0;
             this.EditFiltro.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.EditFiltro.DataType = TEdit.TDataType.Text;
+            this.EditFiltro.DataType = TEdit.TDataType.String;
             this.EditFiltro.Decimals = 0;
             this.EditFiltro.FocusedBackColor = System.Drawing.Color.FromArgb(255, 255, 200);
             this.EditFiltro.ForeColor = System.Drawing.Color.Black;

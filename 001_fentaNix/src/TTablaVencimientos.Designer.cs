@@ -16,11 +16,11 @@ namespace fentaNix
     private void InitializeComponent()
     {
       System.ComponentModel.ComponentResourceManager resources= new System.ComponentModel.ComponentResourceManager(typeof(TTablaVencimientos));
-      TListViewerColumn tListViewerColumn1= new TListViewerColumn();
-      TListViewerColumn tListViewerColumn2= new TListViewerColumn();
-      TListViewerColumn tListViewerColumn3= new TListViewerColumn();
-      TListViewerColumn tListViewerColumn4= new TListViewerColumn();
-      TListViewerColumn tListViewerColumn5= new TListViewerColumn();
+      TListViewColumn tListViewerColumn1= new TListViewColumn();
+      TListViewColumn tListViewerColumn2= new TListViewColumn();
+      TListViewColumn tListViewerColumn3= new TListViewColumn();
+      TListViewColumn tListViewerColumn4= new TListViewColumn();
+      TListViewColumn tListViewerColumn5= new TListViewColumn();
       this.PanelTitulo= new System.Windows.Forms.Panel();
       this.tLink2= new TLink();
       this.pictureBox1= new System.Windows.Forms.PictureBox();
@@ -30,7 +30,7 @@ namespace fentaNix
       this.panel1= new System.Windows.Forms.Panel();
       this.LabelSeMuestran= new System.Windows.Forms.Label();
       this.tBevel5= new TBevel();
-      this.ListView1= new TListViewer();
+      this.ListView1= new TListView();
       this.PanelTitulo.SuspendLayout();
       ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
       this.panel1.SuspendLayout();
@@ -154,7 +154,7 @@ namespace fentaNix
       // ListView1
       //
       this.ListView1.AlternateBackColor= System.Drawing.Color.FromArgb(245, 245, 255);
-      this.ListView1.AlternatePaint= true;
+      this.ListView1.Alternate= true;
       this.ListView1.BackColor= System.Drawing.Color.White;
       tListViewerColumn1.Resizable= true;
       tListViewerColumn1.Text= "Fecha";
@@ -176,7 +176,7 @@ namespace fentaNix
       tListViewerColumn5.Text= "Importe";
       tListViewerColumn5.TextAlign= System.Windows.Forms.HorizontalAlignment.Right;
       tListViewerColumn5.Width= 120;
-      this.ListView1.Columns= new TListViewerColumn[] {
+      this.ListView1.Columns= new TListViewColumn[] {
         tListViewerColumn1,
         tListViewerColumn2,
         tListViewerColumn3,
@@ -184,17 +184,17 @@ namespace fentaNix
         tListViewerColumn5};
       this.ListView1.Dock= System.Windows.Forms.DockStyle.Fill;
       this.ListView1.HeaderBackColor= System.Drawing.Color.FromArgb(240, 240, 240);
-      this.ListView1.HeaderBold= true;
-      this.ListView1.HeaderBottomBorderVisible= true;
+      this.ListView1.HeaderFontBold= true;
+      this.ListView1.HeaderBottomLine= true;
       this.ListView1.HeaderForeColor= System.Drawing.Color.Black;
       this.ListView1.HeaderHeight= 23;
-      this.ListView1.HeaderTopBorderVisible= false;
+      this.ListView1.HeaderTopLine= false;
       this.ListView1.HeaderVisible= true;
       this.ListView1.HorizontalLinesDotted= true;
-      this.ListView1.HorizontalLinesVisibles= true;
+      this.ListView1.ShowHorizontalLines= true;
       this.ListView1.Images= null;
-      this.ListView1.ItemHeight= 25;
-      this.ListView1.LinesColor= System.Drawing.Color.Silver;
+      this.ListView1.RowHeight= 25;
+      this.ListView1.HeaderColorLine= System.Drawing.Color.Silver;
       this.ListView1.Location= new System.Drawing.Point(0, 48);
       this.ListView1.Name= "ListView1";
       this.ListView1.SelectedBackColor= System.Drawing.Color.SteelBlue;
@@ -203,7 +203,7 @@ namespace fentaNix
       this.ListView1.TabIndex= 253;
       this.ListView1.Text= "tListViewer1";
       this.ListView1.VerticalLinesDotted= true;
-      this.ListView1.VerticalLinesVisibles= true;
+      this.ListView1.ShowVerticalLines= true;
       //
       // TTablaVencimientos
       //
@@ -231,6 +231,6 @@ namespace fentaNix
     private System.Windows.Forms.Panel panel1;
     private System.Windows.Forms.Label LabelSeMuestran;
     private TBevel tBevel5;
-    private TListViewer ListView1;
+    private TListView ListView1;
   }
 }

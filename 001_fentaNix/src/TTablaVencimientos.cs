@@ -27,7 +27,7 @@ namespace fentaNix
 
     private void SetApariencia()
     {
-      this.ListView1.AlternatePaint= TApp.PCSettings.MostrarColoresAlternos;
+      this.ListView1.Alternate= TApp.PCSettings.MostrarColoresAlternos;
     }
 
     public override void Actualizar()
@@ -51,7 +51,7 @@ namespace fentaNix
 
       foreach (TVencimiento row in Vencimientos)
       {
-        TListViewerItem item= ListView1.GetNewItem();
+        TListViewItem item= ListView1.GetNewItem();
 
         item.AddSubItem(TApp.AsString(row.Fecha));
         item.AddSubItem("");
@@ -65,7 +65,7 @@ namespace fentaNix
       ListView1.EndUpdate();
 
       // Textos informativos.
-      int _mostrados= ListView1.GetCountItems();
+      int _mostrados= ListView1.CountItems;
       int _considerados= Vencimientos.Count();
       LabelSeMuestran.Text= TStringManager.SeMuestran(_mostrados, _considerados);
 

@@ -54,7 +54,7 @@ namespace fentaNix
         private ToolStripMenuItem toolStripMenuItem5;
         protected TLink tLink2;
         private TBevel tBevel1;
-        private TListViewer ListView1;
+        private TListView ListView1;
         private TBoxLabel labelEstado;
 
 		public TVisorAlbaranIn(int id)
@@ -74,7 +74,7 @@ namespace fentaNix
 
 		private void SetApariencia()
 		{
-			ListView1.AlternatePaint = TApp.PCSettings.MostrarColoresAlternos;
+			ListView1.Alternate = TApp.PCSettings.MostrarColoresAlternos;
 		}
 
 		/// <summary>
@@ -110,7 +110,7 @@ namespace fentaNix
 			// misaligns the grid.
 			foreach(TAlbaranInLinea item in Albaran.Lineas)
 			{
-				TListViewerItem viewitem = ListView1.GetNewItem();
+				TListViewItem viewitem = ListView1.GetNewItem();
 
 
 				viewitem.AddSubItem(item.ArticuloCodigo);
@@ -153,7 +153,7 @@ namespace fentaNix
 
         private void MostrarDetalles()
         {
-			bool selected = (ListView1.GetSelectedItem() != null);
+			bool selected = (ListView1.SelectedItem != null);
 
             LinkBorrar.Enabled = selected;
             LinkModificar.Enabled = selected;
@@ -218,7 +218,7 @@ namespace fentaNix
 
 		private void Modificar()
 		{
-            TAlbaranInLinea linea = ListView1.GetSelectedTag() as TAlbaranInLinea;
+            TAlbaranInLinea linea = ListView1.SelectedTag<TAlbaranInLinea>();
 
             // With nothing selected the key or menu action silently does nothing; the links and
             // menu items are also disabled by MostrarDetalles.
@@ -235,7 +235,7 @@ namespace fentaNix
 
 		private void Borrar()
 		{
-            TAlbaranInLinea linea = ListView1.GetSelectedTag() as TAlbaranInLinea;
+            TAlbaranInLinea linea = ListView1.SelectedTag<TAlbaranInLinea>();
 
             if (linea != null)
             {
@@ -317,13 +317,13 @@ namespace fentaNix
 		private void InitializeComponent()
 		{
             this.components = new System.ComponentModel.Container();
-            fentaNix.TListViewerColumn tListViewerColumn7 = new fentaNix.TListViewerColumn();
-            fentaNix.TListViewerColumn tListViewerColumn8 = new fentaNix.TListViewerColumn();
-            fentaNix.TListViewerColumn tListViewerColumn9 = new fentaNix.TListViewerColumn();
-            fentaNix.TListViewerColumn tListViewerColumn10 = new fentaNix.TListViewerColumn();
-            fentaNix.TListViewerColumn tListViewerColumn11 = new fentaNix.TListViewerColumn();
-            fentaNix.TListViewerColumn tListViewerColumn12 = new fentaNix.TListViewerColumn();
-            fentaNix.TListViewerColumn tListViewerColumn13 = new fentaNix.TListViewerColumn();
+            fentaNix.TListViewColumn tListViewerColumn7 = new fentaNix.TListViewColumn();
+            fentaNix.TListViewColumn tListViewerColumn8 = new fentaNix.TListViewColumn();
+            fentaNix.TListViewColumn tListViewerColumn9 = new fentaNix.TListViewColumn();
+            fentaNix.TListViewColumn tListViewerColumn10 = new fentaNix.TListViewColumn();
+            fentaNix.TListViewColumn tListViewerColumn11 = new fentaNix.TListViewColumn();
+            fentaNix.TListViewColumn tListViewerColumn12 = new fentaNix.TListViewColumn();
+            fentaNix.TListViewColumn tListViewerColumn13 = new fentaNix.TListViewColumn();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TVisorAlbaranIn));
             this.PanelTitulo = new System.Windows.Forms.Panel();
             this.labelEstado = new fentaNix.TBoxLabel();
@@ -344,7 +344,7 @@ namespace fentaNix
             this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripSeparator();
             this.actualizarF5ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.PanelIzquierdo = new System.Windows.Forms.Panel();
-            this.ListView1 = new fentaNix.TListViewer();
+            this.ListView1 = new fentaNix.TListView();
             this.panel2 = new System.Windows.Forms.Panel();
             this.tLabel9 = new fentaNix.TLabel();
             this.tLink5 = new fentaNix.TLink();
@@ -562,7 +562,7 @@ namespace fentaNix
             // ListView1
             // 
             this.ListView1.AlternateBackColor = System.Drawing.Color.FromArgb(245, 245, 255);
-            this.ListView1.AlternatePaint = true;
+            this.ListView1.Alternate = true;
             this.ListView1.BackColor = System.Drawing.Color.White;
             tListViewerColumn7.Resizable = true;
             tListViewerColumn7.Text = "Código";
@@ -592,7 +592,7 @@ namespace fentaNix
             tListViewerColumn13.Text = "Importe";
             tListViewerColumn13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             tListViewerColumn13.Width = 120;
-            this.ListView1.Columns = new fentaNix.TListViewerColumn[] {
+            this.ListView1.Columns = new fentaNix.TListViewColumn[] {
         tListViewerColumn7,
         tListViewerColumn8,
         tListViewerColumn9,
@@ -603,17 +603,17 @@ namespace fentaNix
             this.ListView1.ContextMenuStrip = this.contextMenuStrip1;
             this.ListView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ListView1.HeaderBackColor = System.Drawing.Color.FromArgb(240, 240, 240);
-            this.ListView1.HeaderBold = true;
-            this.ListView1.HeaderBottomBorderVisible = true;
+            this.ListView1.HeaderFontBold = true;
+            this.ListView1.HeaderBottomLine = true;
             this.ListView1.HeaderForeColor = System.Drawing.Color.Black;
             this.ListView1.HeaderHeight = 23;
-            this.ListView1.HeaderTopBorderVisible = false;
+            this.ListView1.HeaderTopLine = false;
             this.ListView1.HeaderVisible = true;
             this.ListView1.HorizontalLinesDotted = true;
-            this.ListView1.HorizontalLinesVisibles = true;
+            this.ListView1.ShowHorizontalLines = true;
             this.ListView1.Images = null;
-            this.ListView1.ItemHeight = 25;
-            this.ListView1.LinesColor = System.Drawing.Color.Silver;
+            this.ListView1.RowHeight = 25;
+            this.ListView1.HeaderColorLine = System.Drawing.Color.Silver;
             this.ListView1.Location = new System.Drawing.Point(0, 0);
             this.ListView1.MultiSelect = false;
             this.ListView1.Name = "ListView1";
@@ -622,11 +622,11 @@ namespace fentaNix
             this.ListView1.Size = new System.Drawing.Size(1095, 510);
             this.ListView1.TabIndex = 255;
             this.ListView1.Text = "tListViewer1";
-            this.ListView1.UnfocusedSelecedBackColor = System.Drawing.Color.Gray;
-            this.ListView1.UnfocusedSelectedForeColor = System.Drawing.Color.White;
+            this.ListView1.UnfocusedBackColor = System.Drawing.Color.Gray;
+            this.ListView1.UnfocusedForeColor = System.Drawing.Color.White;
             this.ListView1.VerticalLinesDotted = true;
-            this.ListView1.VerticalLinesVisibles = true;
-            this.ListView1.OnSelectedIndexChanged += new fentaNix.TListViewer.TOnSelectedIndexChanged(this.MostrarDetalles);
+            this.ListView1.ShowVerticalLines = true;
+            this.ListView1.OnSelectedIndexChanged += new System.Action(this.MostrarDetalles);
             this.ListView1.DoubleClick += new System.EventHandler(this.Modificar_Click);
             // 
             // panel2
@@ -687,7 +687,7 @@ namespace fentaNix
             this.LabelObservaciones.CommentItalic = false;
             this.LabelObservaciones.CommentWidth = 0;
             this.LabelObservaciones.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.LabelObservaciones.DataType = fentaNix.TEdit.TDataType.Text;
+            this.LabelObservaciones.DataType = fentaNix.TEdit.TDataType.String;
             this.LabelObservaciones.Decimals = 0;
             this.LabelObservaciones.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
             this.LabelObservaciones.ForeColor = System.Drawing.Color.Black;

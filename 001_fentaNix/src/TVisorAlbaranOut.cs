@@ -45,7 +45,7 @@ namespace fentaNix
 
 		private void SetApariencia()
 		{
-			ListView1.AlternatePaint = TApp.PCSettings.MostrarColoresAlternos;
+			ListView1.Alternate = TApp.PCSettings.MostrarColoresAlternos;
 		}
 
 		#endregion
@@ -86,7 +86,7 @@ namespace fentaNix
 
 				foreach (TAlbaranOutLinea lin in Albaran.Lineas)
 				{
-					TListViewerItem item = ListView1.GetNewItem();
+					TListViewItem item = ListView1.GetNewItem();
 
 					item.AddSubItem(lin.ArticuloCodigo);
 					item.AddSubItem(lin.Descripcion);
@@ -128,7 +128,7 @@ namespace fentaNix
 		private void MostrarDetalles()
 		{
 
-			bool seleccionado = ListView1.GetSelectedItem() != null;
+			bool seleccionado = ListView1.SelectedItem != null;
 			// Estado 0 counts as pending and 1 as invoiced. Any other value leaves editing
 			// disabled but enables both "mark as" items.
 			bool pendiente = Albaran.Cabecera.Estado == 0;
@@ -190,7 +190,7 @@ namespace fentaNix
 			// read below is expected to hold a line.
 			if (AllowModificar)
 			{
-				TAlbaranOutLinea lin = ListView1.GetSelectedTag() as TAlbaranOutLinea;
+				TAlbaranOutLinea lin = ListView1.SelectedTag<TAlbaranOutLinea>();
 				Editar(lin.ID, false);
 			}
 		}
@@ -204,7 +204,7 @@ namespace fentaNix
 		{
 			if (AllowBorrar)
 			{
-				var lin = ListView1.GetSelectedTag() as TAlbaranOutLinea;
+				var lin = ListView1.SelectedTag<TAlbaranOutLinea>();
 				TCommands.DeleteAlbaranOutLinea(lin.ID);
 			}
 		}
@@ -400,13 +400,13 @@ namespace fentaNix
 		{
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TVisorAlbaranOut));
-			TListViewerColumn tListViewerColumn1 = new TListViewerColumn();
-			TListViewerColumn tListViewerColumn2 = new TListViewerColumn();
-			TListViewerColumn tListViewerColumn3 = new TListViewerColumn();
-			TListViewerColumn tListViewerColumn4 = new TListViewerColumn();
-			TListViewerColumn tListViewerColumn5 = new TListViewerColumn();
-			TListViewerColumn tListViewerColumn6 = new TListViewerColumn();
-			TListViewerColumn tListViewerColumn7 = new TListViewerColumn();
+			TListViewColumn tListViewerColumn1 = new TListViewColumn();
+			TListViewColumn tListViewerColumn2 = new TListViewColumn();
+			TListViewColumn tListViewerColumn3 = new TListViewColumn();
+			TListViewColumn tListViewerColumn4 = new TListViewColumn();
+			TListViewColumn tListViewerColumn5 = new TListViewColumn();
+			TListViewColumn tListViewerColumn6 = new TListViewColumn();
+			TListViewColumn tListViewerColumn7 = new TListViewColumn();
 			this.panel1 = new System.Windows.Forms.Panel();
 			this.tLink1 = new fentaNix.TLink();
 			this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -447,7 +447,7 @@ namespace fentaNix
 			this.LabelTitulo = new System.Windows.Forms.Label();
 			this.LinkEditarCabecera = new fentaNix.TLink();
 			this.PanelIzquierdo = new System.Windows.Forms.Panel();
-			this.ListView1 = new fentaNix.TListViewer();
+			this.ListView1 = new fentaNix.TListView();
 			this.panel2 = new System.Windows.Forms.Panel();
 			this.tLabel9 = new fentaNix.TLabel();
 			this.LinkEditarObservaciones = new fentaNix.TLink();
@@ -893,7 +893,7 @@ namespace fentaNix
 			// ListView1
 			// 
 			this.ListView1.AlternateBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(255)))));
-			this.ListView1.AlternatePaint = true;
+			this.ListView1.Alternate = true;
 			this.ListView1.BackColor = System.Drawing.Color.White;
 			tListViewerColumn1.Resizable = true;
 			tListViewerColumn1.Text = "Código";
@@ -923,7 +923,7 @@ namespace fentaNix
 			tListViewerColumn7.Text = "Importe";
 			tListViewerColumn7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			tListViewerColumn7.Width = 120;
-			this.ListView1.Columns = new fentaNix.TListViewerColumn[] {
+			this.ListView1.Columns = new fentaNix.TListViewColumn[] {
         tListViewerColumn1,
         tListViewerColumn2,
         tListViewerColumn3,
@@ -934,17 +934,17 @@ namespace fentaNix
 			this.ListView1.ContextMenuStrip = this.contextMenuStrip1;
 			this.ListView1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.ListView1.HeaderBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
-			this.ListView1.HeaderBold = true;
-			this.ListView1.HeaderBottomBorderVisible = true;
+			this.ListView1.HeaderFontBold = true;
+			this.ListView1.HeaderBottomLine = true;
 			this.ListView1.HeaderForeColor = System.Drawing.Color.Black;
 			this.ListView1.HeaderHeight = 23;
-			this.ListView1.HeaderTopBorderVisible = false;
+			this.ListView1.HeaderTopLine = false;
 			this.ListView1.HeaderVisible = true;
 			this.ListView1.HorizontalLinesDotted = true;
-			this.ListView1.HorizontalLinesVisibles = true;
+			this.ListView1.ShowHorizontalLines = true;
 			this.ListView1.Images = null;
-			this.ListView1.ItemHeight = 25;
-			this.ListView1.LinesColor = System.Drawing.Color.Silver;
+			this.ListView1.RowHeight = 25;
+			this.ListView1.HeaderColorLine = System.Drawing.Color.Silver;
 			this.ListView1.Location = new System.Drawing.Point(0, 0);
 			this.ListView1.MultiSelect = false;
 			this.ListView1.Name = "ListView1";
@@ -953,11 +953,11 @@ namespace fentaNix
 			this.ListView1.Size = new System.Drawing.Size(1098, 571);
 			this.ListView1.TabIndex = 257;
 			this.ListView1.Text = "tListViewer1";
-			this.ListView1.UnfocusedSelecedBackColor = System.Drawing.Color.Gray;
-			this.ListView1.UnfocusedSelectedForeColor = System.Drawing.Color.White;
+			this.ListView1.UnfocusedBackColor = System.Drawing.Color.Gray;
+			this.ListView1.UnfocusedForeColor = System.Drawing.Color.White;
 			this.ListView1.VerticalLinesDotted = true;
-			this.ListView1.VerticalLinesVisibles = true;
-			this.ListView1.OnSelectedIndexChanged += new fentaNix.TListViewer.TOnSelectedIndexChanged(this.MostrarDetalles);
+			this.ListView1.ShowVerticalLines = true;
+			this.ListView1.OnSelectedIndexChanged += new System.Action(this.MostrarDetalles);
 			this.ListView1.DoubleClick += new System.EventHandler(this.Modificar_Click);
 			// 
 			// panel2
@@ -1018,7 +1018,7 @@ namespace fentaNix
 			this.LabelObservaciones.CommentItalic = false;
 			this.LabelObservaciones.CommentWidth = 0;
 			this.LabelObservaciones.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.LabelObservaciones.DataType = fentaNix.TEdit.TDataType.Text;
+			this.LabelObservaciones.DataType = fentaNix.TEdit.TDataType.String;
 			this.LabelObservaciones.Decimals = 0;
 			this.LabelObservaciones.FocusedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(200)))));
 			this.LabelObservaciones.ForeColor = System.Drawing.Color.Black;
@@ -1276,7 +1276,7 @@ namespace fentaNix
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem7;
 		protected TLink tLink1;
 		private TBevel tBevel1;
-		private TListViewer ListView1;
+		private TListView ListView1;
 		private TBoxLabel labelEstado;
 	}
 

@@ -76,7 +76,7 @@ namespace fentaNix
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
 		private System.Windows.Forms.ToolStripMenuItem MenuMarcarComoPendiente;
-		private TListViewer ListView1;
+		private TListView ListView1;
 		private TBevel tBevel4;
 		private TLink tLink2;
 		private TBoxLabel labelEstado;
@@ -102,7 +102,7 @@ namespace fentaNix
 		{
 			// This is also called again when an AparienciaChanged message arrives, so the
 			// alternating row colours follow the current PC setting.
-			ListView1.AlternatePaint = TApp.PCSettings.MostrarColoresAlternos;
+			ListView1.Alternate = TApp.PCSettings.MostrarColoresAlternos;
 		}
 
 		public void SetParams(int id)
@@ -139,7 +139,7 @@ namespace fentaNix
 			ListView1.ClearItems();
 			foreach (TFacturaInLinea linea in Factura.Lineas)
 			{
-				TListViewerItem item = ListView1.GetNewItem();				
+				TListViewItem item = ListView1.GetNewItem();				
 				item.AddSubItem(linea.ArticuloCodigo);
 				item.AddSubItem(linea.Descripcion);
 				item.AddSubItem( TDecimalManager.AsDecimalString2(linea.Cantidad) );
@@ -222,7 +222,7 @@ namespace fentaNix
 				// There is no null check on the selected tag here, unlike Borrar; the call relies
 				// on AllowModificar having been cleared by MostrarDetalles whenever no row is
 				// selected.
-				TCommands.EditFacturaInLinea((ListView1.GetSelectedTag() as TFacturaInLinea).ID, false);
+				TCommands.EditFacturaInLinea((ListView1.SelectedTag<TFacturaInLinea>()).ID, false);
 			}
 		}
 
@@ -230,7 +230,7 @@ namespace fentaNix
 		{
 			if (AllowBorrar)
 			{
-				TFacturaInLinea linea = (ListView1.GetSelectedTag() as TFacturaInLinea);
+				TFacturaInLinea linea = (ListView1.SelectedTag<TFacturaInLinea>());
 				if (linea != null)
 				{
 					TCommands.DeleteFacturaInlinea(linea.ID);
@@ -267,7 +267,7 @@ namespace fentaNix
 			// This runs again on every selection change, so the Allow flags and the links and menu
 			// items follow the current row; delete and edit need both a pending invoice and a
 			// selected line.
-			bool haySeleccion = ListView1.GetSelectedItem() != null;
+			bool haySeleccion = ListView1.SelectedItem != null;
 			// Estado 0 is taken as pending; every other value counts as closed, so all line,
 			// header and note editing is switched off and only "mark as pending" stays available.
 			bool isPendiente = this.Factura.Cabecera.Estado == 0;
@@ -385,16 +385,16 @@ namespace fentaNix
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			fentaNix.TListViewerColumn tListViewerColumn1 = new fentaNix.TListViewerColumn();
-			fentaNix.TListViewerColumn tListViewerColumn2 = new fentaNix.TListViewerColumn();
-			fentaNix.TListViewerColumn tListViewerColumn3 = new fentaNix.TListViewerColumn();
-			fentaNix.TListViewerColumn tListViewerColumn4 = new fentaNix.TListViewerColumn();
-			fentaNix.TListViewerColumn tListViewerColumn5 = new fentaNix.TListViewerColumn();
-			fentaNix.TListViewerColumn tListViewerColumn6 = new fentaNix.TListViewerColumn();
-			fentaNix.TListViewerColumn tListViewerColumn7 = new fentaNix.TListViewerColumn();
+			fentaNix.TListViewColumn tListViewerColumn1 = new fentaNix.TListViewColumn();
+			fentaNix.TListViewColumn tListViewerColumn2 = new fentaNix.TListViewColumn();
+			fentaNix.TListViewColumn tListViewerColumn3 = new fentaNix.TListViewColumn();
+			fentaNix.TListViewColumn tListViewerColumn4 = new fentaNix.TListViewColumn();
+			fentaNix.TListViewColumn tListViewerColumn5 = new fentaNix.TListViewColumn();
+			fentaNix.TListViewColumn tListViewerColumn6 = new fentaNix.TListViewColumn();
+			fentaNix.TListViewColumn tListViewerColumn7 = new fentaNix.TListViewColumn();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TVisorFacturaIn));
 			this.PanelIzquierdo = new System.Windows.Forms.Panel();
-			this.ListView1 = new fentaNix.TListViewer();
+			this.ListView1 = new fentaNix.TListView();
 			this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.MenuNuevo = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
@@ -466,7 +466,7 @@ namespace fentaNix
 			// ListView1
 			// 
 			this.ListView1.AlternateBackColor = System.Drawing.Color.FromArgb(((byte)(245)), ((byte)(245)), ((byte)(255)));
-			this.ListView1.AlternatePaint = true;
+			this.ListView1.Alternate = true;
 			this.ListView1.BackColor = System.Drawing.Color.White;
 			tListViewerColumn1.Resizable = true;
 			tListViewerColumn1.Text = "Código";
@@ -496,7 +496,7 @@ namespace fentaNix
 			tListViewerColumn7.Text = "Importe";
 			tListViewerColumn7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			tListViewerColumn7.Width = 120;
-			this.ListView1.Columns = new fentaNix.TListViewerColumn[] {
+			this.ListView1.Columns = new fentaNix.TListViewColumn[] {
         tListViewerColumn1,
         tListViewerColumn2,
         tListViewerColumn3,
@@ -507,17 +507,17 @@ namespace fentaNix
 			this.ListView1.ContextMenuStrip = this.contextMenuStrip1;
 			this.ListView1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.ListView1.HeaderBackColor = System.Drawing.Color.FromArgb(((byte)(240)), ((byte)(240)), ((byte)(240)));
-			this.ListView1.HeaderBold = true;
-			this.ListView1.HeaderBottomBorderVisible = true;
+			this.ListView1.HeaderFontBold = true;
+			this.ListView1.HeaderBottomLine = true;
 			this.ListView1.HeaderForeColor = System.Drawing.Color.Black;
 			this.ListView1.HeaderHeight = 23;
-			this.ListView1.HeaderTopBorderVisible = false;
+			this.ListView1.HeaderTopLine = false;
 			this.ListView1.HeaderVisible = true;
 			this.ListView1.HorizontalLinesDotted = true;
-			this.ListView1.HorizontalLinesVisibles = true;
+			this.ListView1.ShowHorizontalLines = true;
 			this.ListView1.Images = null;
-			this.ListView1.ItemHeight = 25;
-			this.ListView1.LinesColor = System.Drawing.Color.Silver;
+			this.ListView1.RowHeight = 25;
+			this.ListView1.HeaderColorLine = System.Drawing.Color.Silver;
 			this.ListView1.Location = new System.Drawing.Point(0, 0);
 			this.ListView1.MultiSelect = false;
 			this.ListView1.Name = "ListView1";
@@ -526,11 +526,11 @@ namespace fentaNix
 			this.ListView1.Size = new System.Drawing.Size(1107, 557);
 			this.ListView1.TabIndex = 256;
 			this.ListView1.Text = "tListViewer1";
-			this.ListView1.UnfocusedSelecedBackColor = System.Drawing.Color.Gray;
-			this.ListView1.UnfocusedSelectedForeColor = System.Drawing.Color.White;
+			this.ListView1.UnfocusedBackColor = System.Drawing.Color.Gray;
+			this.ListView1.UnfocusedForeColor = System.Drawing.Color.White;
 			this.ListView1.VerticalLinesDotted = true;
-			this.ListView1.VerticalLinesVisibles = true;
-			this.ListView1.OnSelectedIndexChanged += new fentaNix.TListViewer.TOnSelectedIndexChanged(this.MostrarDetalles);
+			this.ListView1.ShowVerticalLines = true;
+			this.ListView1.OnSelectedIndexChanged += new System.Action(this.MostrarDetalles);
 			this.ListView1.DoubleClick += new System.EventHandler(this.ModificarClick);
 			// 
 			// contextMenuStrip1
@@ -730,7 +730,7 @@ namespace fentaNix
 			this.LabelObservaciones.CommentItalic = false;
 			this.LabelObservaciones.CommentWidth = 0;
 			this.LabelObservaciones.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.LabelObservaciones.DataType = fentaNix.TEdit.TDataType.Text;
+			this.LabelObservaciones.DataType = fentaNix.TEdit.TDataType.String;
 			this.LabelObservaciones.Decimals = 0;
 			this.LabelObservaciones.FocusedBackColor = System.Drawing.Color.FromArgb(((byte)(255)), ((byte)(255)), ((byte)(200)));
 			this.LabelObservaciones.ForeColor = System.Drawing.Color.Black;

@@ -29,14 +29,14 @@ namespace fentaNix
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            TListViewerColumn tListViewerColumn1 = new TListViewerColumn();
-            TListViewerColumn tListViewerColumn2 = new TListViewerColumn();
-            TListViewerColumn tListViewerColumn3 = new TListViewerColumn();
-            TListViewerColumn tListViewerColumn4 = new TListViewerColumn();
-            TListViewerColumn tListViewerColumn5 = new TListViewerColumn();
-            TListViewerColumn tListViewerColumn6 = new TListViewerColumn();
-            TListViewerColumn tListViewerColumn7 = new TListViewerColumn();
-            TListViewerColumn tListViewerColumn8 = new TListViewerColumn();
+            TListViewColumn tListViewerColumn1 = new TListViewColumn();
+            TListViewColumn tListViewerColumn2 = new TListViewColumn();
+            TListViewColumn tListViewerColumn3 = new TListViewColumn();
+            TListViewColumn tListViewerColumn4 = new TListViewColumn();
+            TListViewColumn tListViewerColumn5 = new TListViewColumn();
+            TListViewColumn tListViewerColumn6 = new TListViewColumn();
+            TListViewColumn tListViewerColumn7 = new TListViewColumn();
+            TListViewColumn tListViewerColumn8 = new TListViewColumn();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TVisorFacturaOut));
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.nuevoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -87,7 +87,7 @@ namespace fentaNix
             this.tBevel9 = new fentaNix.TBevel();
             this.tBevel6 = new fentaNix.TBevel();
             this.PanelIzquierdo = new System.Windows.Forms.Panel();
-            this.ListView1 = new fentaNix.TListViewer();
+            this.ListView1 = new fentaNix.TListView();
             this.PanelInfoRectificativa = new System.Windows.Forms.Panel();
             this.LabelFacturaRectificada = new System.Windows.Forms.Label();
             this.tBevel12 = new fentaNix.TBevel();
@@ -661,7 +661,7 @@ namespace fentaNix
             // ListView1
             // 
             this.ListView1.AlternateBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(255)))));
-            this.ListView1.AlternatePaint = true;
+            this.ListView1.Alternate = true;
             this.ListView1.BackColor = System.Drawing.Color.White;
             tListViewerColumn1.Resizable = true;
             tListViewerColumn1.Text = "Código";
@@ -695,7 +695,7 @@ namespace fentaNix
             tListViewerColumn8.Text = "Suplidos";
             tListViewerColumn8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             tListViewerColumn8.Width = 120;
-            this.ListView1.Columns = new fentaNix.TListViewerColumn[] {
+            this.ListView1.Columns = new fentaNix.TListViewColumn[] {
         tListViewerColumn1,
         tListViewerColumn2,
         tListViewerColumn3,
@@ -707,17 +707,17 @@ namespace fentaNix
             this.ListView1.ContextMenuStrip = this.contextMenuStrip1;
             this.ListView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ListView1.HeaderBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
-            this.ListView1.HeaderBold = true;
-            this.ListView1.HeaderBottomBorderVisible = true;
+            this.ListView1.HeaderFontBold = true;
+            this.ListView1.HeaderBottomLine = true;
             this.ListView1.HeaderForeColor = System.Drawing.Color.Black;
             this.ListView1.HeaderHeight = 23;
-            this.ListView1.HeaderTopBorderVisible = false;
+            this.ListView1.HeaderTopLine = false;
             this.ListView1.HeaderVisible = true;
             this.ListView1.HorizontalLinesDotted = true;
-            this.ListView1.HorizontalLinesVisibles = true;
+            this.ListView1.ShowHorizontalLines = true;
             this.ListView1.Images = null;
-            this.ListView1.ItemHeight = 25;
-            this.ListView1.LinesColor = System.Drawing.Color.Silver;
+            this.ListView1.RowHeight = 25;
+            this.ListView1.HeaderColorLine = System.Drawing.Color.Silver;
             this.ListView1.Location = new System.Drawing.Point(0, 88);
             this.ListView1.MultiSelect = false;
             this.ListView1.Name = "ListView1";
@@ -726,11 +726,11 @@ namespace fentaNix
             this.ListView1.Size = new System.Drawing.Size(1201, 352);
             this.ListView1.TabIndex = 253;
             this.ListView1.Text = "tListViewer1";
-            this.ListView1.UnfocusedSelecedBackColor = System.Drawing.Color.Gray;
-            this.ListView1.UnfocusedSelectedForeColor = System.Drawing.Color.White;
+            this.ListView1.UnfocusedBackColor = System.Drawing.Color.Gray;
+            this.ListView1.UnfocusedForeColor = System.Drawing.Color.White;
             this.ListView1.VerticalLinesDotted = true;
-            this.ListView1.VerticalLinesVisibles = true;
-            this.ListView1.OnSelectedIndexChanged += new fentaNix.TListViewer.TOnSelectedIndexChanged(this.MostrarDetalles);
+            this.ListView1.ShowVerticalLines = true;
+            this.ListView1.OnSelectedIndexChanged += new System.Action(this.MostrarDetalles);
             this.ListView1.DoubleClick += new System.EventHandler(this.Modificar_Click);
             // 
             // PanelInfoRectificativa
@@ -1370,7 +1370,7 @@ namespace fentaNix
         private TBevel tBevel14;
         private System.Windows.Forms.Label LabelFacturaRectificativa;
         private TLabel tLabel9;
-        private TListViewer ListView1;
+        private TListView ListView1;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem8;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem9;

@@ -27,7 +27,7 @@ namespace fentaNix
 
         private void SetApariencia()
         {
-            ListView1.AlternatePaint = TApp.PCSettings.MostrarColoresAlternos;
+            ListView1.Alternate = TApp.PCSettings.MostrarColoresAlternos;
         }
 
         #endregion
@@ -62,7 +62,7 @@ namespace fentaNix
             
             foreach (TFacturaOutLinea linea in Factura.Lineas)
             {
-                TListViewerItem item = ListView1.GetNewItem();
+                TListViewItem item = ListView1.GetNewItem();
                 item.AddSubItem(linea.ArticuloCodigo);
                 item.AddSubItem(linea.Descripcion);
                 item.AddSubItem(TDecimalManager.AsDecimalString2(linea.Cantidad));
@@ -193,7 +193,7 @@ namespace fentaNix
 
         private void Borrar()
         {
-            TFacturaOutLinea linea = ListView1.GetSelectedTag() as TFacturaOutLinea;
+            TFacturaOutLinea linea = ListView1.SelectedTag<TFacturaOutLinea>();
             if (linea != null)
             {
                 TCommands.DeleteFacturaOutLinea(linea.ID);
@@ -202,7 +202,7 @@ namespace fentaNix
 
         private void Modificar()
         {
-            TFacturaOutLinea linea = ListView1.GetSelectedTag() as TFacturaOutLinea;
+            TFacturaOutLinea linea = ListView1.SelectedTag<TFacturaOutLinea>();
 
             if (linea != null)
             {
@@ -231,7 +231,7 @@ namespace fentaNix
         private void MostrarDetalles()
         {
             // The delete and edit actions are enabled only while a row is selected.
-            bool codcia = !(ListView1.GetSelectedItem() == null);
+            bool codcia = !(ListView1.SelectedItem == null);
             LinkBorrar.Enabled = codcia;
             LinkModificar.Enabled = codcia;
             MenuBorrar.Enabled = codcia;

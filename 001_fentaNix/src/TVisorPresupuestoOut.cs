@@ -69,7 +69,7 @@ namespace fentaNix
 		private ToolStripMenuItem toolStripMenuItem7;
 		private TBevel tBevel1;
 		private TLink tLink1;
-		private TListViewer ListView1;
+		private TListView ListView1;
 		private TBoxLabel labelEstado;
 		private int ID;
 		private TPresupuestoOut Presupuesto = new TPresupuestoOut();
@@ -100,7 +100,7 @@ namespace fentaNix
 
 		private void SetApariencia()
 		{
-			this.ListView1.AlternatePaint = TApp.PCSettings.MostrarColoresAlternos;
+			this.ListView1.Alternate = TApp.PCSettings.MostrarColoresAlternos;
 		}
 
 		public void SetParams(int id)
@@ -131,7 +131,7 @@ namespace fentaNix
 			this.ListView1.ClearItems();
 			foreach (TPresupuestoOutLinea current in this.Presupuesto.Lineas)
 			{
-				TListViewerItem newItem = this.ListView1.GetNewItem();
+				TListViewItem newItem = this.ListView1.GetNewItem();
 				newItem.AddSubItem(current.ArticuloCodigo);
 				newItem.AddSubItem(current.Descripcion);
 				newItem.AddSubItem(TDecimalManager.AsDecimalString2(current.Cantidad));
@@ -186,7 +186,7 @@ namespace fentaNix
 		/// </summary>
 		private void MostrarDetalles()
 		{
-			bool flag = this.ListView1.GetSelectedItem() != null;
+			bool flag = this.ListView1.SelectedItem != null;
 			// The three Marcar items below treat 0 as pending, 1 as accepted and 2 as rejected.
 			// Each of those items is disabled when the quote is already in its state.
 			bool flag2 = this.Presupuesto.Cabecera.Estado == 0;
@@ -245,7 +245,7 @@ namespace fentaNix
 			{
 				return;
 			}
-			TCommands.DeletePresupuestoOutLinea((this.ListView1.GetSelectedTag() as TPresupuestoOutLinea).ID);
+			TCommands.DeletePresupuestoOutLinea((this.ListView1.SelectedTag<TPresupuestoOutLinea>()).ID);
 		}
 
 		private void Modificar()
@@ -254,7 +254,7 @@ namespace fentaNix
 			{
 				return;
 			}
-			TCommands.EditPresupuestoOutLinea((this.ListView1.GetSelectedTag() as TPresupuestoOutLinea).ID, false);
+			TCommands.EditPresupuestoOutLinea((this.ListView1.SelectedTag<TPresupuestoOutLinea>()).ID, false);
 		}
 
 		private void EditarCabecera()
@@ -449,13 +449,13 @@ namespace fentaNix
 		{
 			this.components = new Container();
 			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(TVisorPresupuestoOut));
-			TListViewerColumn tListViewerColumn = new TListViewerColumn();
-			TListViewerColumn tListViewerColumn2 = new TListViewerColumn();
-			TListViewerColumn tListViewerColumn3 = new TListViewerColumn();
-			TListViewerColumn tListViewerColumn4 = new TListViewerColumn();
-			TListViewerColumn tListViewerColumn5 = new TListViewerColumn();
-			TListViewerColumn tListViewerColumn6 = new TListViewerColumn();
-			TListViewerColumn tListViewerColumn7 = new TListViewerColumn();
+			TListViewColumn tListViewerColumn = new TListViewColumn();
+			TListViewColumn tListViewerColumn2 = new TListViewColumn();
+			TListViewColumn tListViewerColumn3 = new TListViewColumn();
+			TListViewColumn tListViewerColumn4 = new TListViewColumn();
+			TListViewColumn tListViewerColumn5 = new TListViewColumn();
+			TListViewColumn tListViewerColumn6 = new TListViewColumn();
+			TListViewColumn tListViewerColumn7 = new TListViewColumn();
 			this.panel1 = new Panel();
 			this.tBevel1 = new TBevel();
 			this.tLink1 = new TLink();
@@ -497,7 +497,7 @@ namespace fentaNix
 			this.LabelTitulo = new Label();
 			this.LinkEditarCabecera = new TLink();
 			this.PanelIzquierdo = new Panel();
-			this.ListView1 = new TListViewer();
+			this.ListView1 = new TListView();
 			this.panel2 = new Panel();
 			this.tLabel8 = new TLabel();
 			this.LabelFormaPago = new TBoxLabel();
@@ -829,7 +829,7 @@ namespace fentaNix
 			this.PanelIzquierdo.Size = new Size(1109, 608);
 			this.PanelIzquierdo.TabIndex = 255;
 			this.ListView1.AlternateBackColor = Color.FromArgb(245, 245, 255);
-			this.ListView1.AlternatePaint = true;
+			this.ListView1.Alternate = true;
 			this.ListView1.BackColor = Color.White;
 			tListViewerColumn.Resizable = true;
 			tListViewerColumn.Text = "Código";
@@ -859,7 +859,7 @@ namespace fentaNix
 			tListViewerColumn7.Text = "Importe";
 			tListViewerColumn7.TextAlign = HorizontalAlignment.Right;
 			tListViewerColumn7.Width = 120;
-			this.ListView1.Columns = new TListViewerColumn[]
+			this.ListView1.Columns = new TListViewColumn[]
 			{
 				tListViewerColumn,
 				tListViewerColumn2,
@@ -872,17 +872,17 @@ namespace fentaNix
 			this.ListView1.ContextMenuStrip = this.contextMenuStrip1;
 			this.ListView1.Dock = DockStyle.Fill;
 			this.ListView1.HeaderBackColor = Color.FromArgb(240, 240, 240);
-			this.ListView1.HeaderBold = true;
-			this.ListView1.HeaderBottomBorderVisible = true;
+			this.ListView1.HeaderFontBold = true;
+			this.ListView1.HeaderBottomLine = true;
 			this.ListView1.HeaderForeColor = Color.Black;
 			this.ListView1.HeaderHeight = 23;
-			this.ListView1.HeaderTopBorderVisible = false;
+			this.ListView1.HeaderTopLine = false;
 			this.ListView1.HeaderVisible = true;
 			this.ListView1.HorizontalLinesDotted = true;
-			this.ListView1.HorizontalLinesVisibles = true;
+			this.ListView1.ShowHorizontalLines = true;
 			this.ListView1.Images = null;
-			this.ListView1.ItemHeight = 25;
-			this.ListView1.LinesColor = Color.Silver;
+			this.ListView1.RowHeight = 25;
+			this.ListView1.HeaderColorLine = Color.Silver;
 			this.ListView1.Location = new Point(0, 0);
 			this.ListView1.MultiSelect = false;
 			this.ListView1.Name = "ListView1";
@@ -891,11 +891,11 @@ namespace fentaNix
 			this.ListView1.Size = new Size(1109, 491);
 			this.ListView1.TabIndex = 256;
 			this.ListView1.Text = "tListViewer1";
-			this.ListView1.UnfocusedSelecedBackColor = Color.Gray;
-			this.ListView1.UnfocusedSelectedForeColor = Color.White;
+			this.ListView1.UnfocusedBackColor = Color.Gray;
+			this.ListView1.UnfocusedForeColor = Color.White;
 			this.ListView1.VerticalLinesDotted = true;
-			this.ListView1.VerticalLinesVisibles = true;
-			this.ListView1.OnSelectedIndexChanged += new TListViewer.TOnSelectedIndexChanged(this.MostrarDetalles);
+			this.ListView1.ShowVerticalLines = true;
+			this.ListView1.OnSelectedIndexChanged += new System.Action(this.MostrarDetalles);
 			this.ListView1.DoubleClick += new EventHandler(this.Modificar_Click);
 			this.panel2.BackColor = Color.FromArgb(240, 240, 240);
 			this.panel2.Controls.Add(this.tLabel8);
@@ -969,7 +969,7 @@ namespace fentaNix
 			this.LabelObservaciones.CommentItalic = false;
 			this.LabelObservaciones.CommentWidth = 0;
 			this.LabelObservaciones.Cursor = Cursors.IBeam;
-			this.LabelObservaciones.DataType = TEdit.TDataType.dtString;
+			this.LabelObservaciones.DataType = TEdit.TDataType.String;
 			this.LabelObservaciones.Decimals = 0;
 			this.LabelObservaciones.FocusedBackColor = Color.FromArgb(255, 255, 200);
 			this.LabelObservaciones.ForeColor = Color.Black;

@@ -32,6 +32,10 @@ namespace fentaNix {
         public int ImageIndex { get; set; }
         /// <summary>Lista de todas as colunas da linha</summary>
         public List<string> SubItems { get; private set; }
+        /// <summary>Acrescenta o texto de uma coluna à linha</summary>
+        public void AddSubItem(string text) {
+            SubItems.Add(text);
+        }
         /// <summary>Seleciona a linha</summary>
         public void Select() {
             // Only this item's flag changes; other rows in the list keep their selection, so

@@ -1669,6 +1669,14 @@ namespace fentaNix
             Items.Add(value);
             Invalidate();
         }
+        //-------------------------------------------------------------------
+        public TListViewItem GetNewItem()
+        {
+            // The new row is already in the list; the caller fills its sub-items and tag.
+            TListViewItem result = new TListViewItem();
+            AddItem(result);
+            return result;
+        }
 
         //-------------------------------------------------------------------
         public TListViewItem GetItem(int index)
