@@ -53,14 +53,10 @@ namespace fentaNix
     internal class TConfirmarRecalcularStock : Form { public TConfirmarRecalcularStock() { throw new NotImplementedException(); } }
     internal class TConfirmarRecalculoFacturasOut : Form { public TConfirmarRecalculoFacturasOut() { throw new NotImplementedException(); } }
     internal class TConfirmarRecalculoSaldoProvisiones : Form { public TConfirmarRecalculoSaldoProvisiones() { throw new NotImplementedException(); } }
-    internal class TAlertAppUpdateNeeded : Form { public TAlertAppUpdateNeeded() { throw new NotImplementedException(); } }
     internal class TAlertNoHayHojaDeCaja : Form { public TAlertNoHayHojaDeCaja() { throw new NotImplementedException(); } }
-    internal class TDownloader : Form { public TDownloader() { throw new NotImplementedException(); } }
-    internal class TVisorAcercaDe : Form { public TVisorAcercaDe() { throw new NotImplementedException(); } }
     internal class TDispatcherRecalcularFacturas : Form { public TDispatcherRecalcularFacturas() { throw new NotImplementedException(); } public string Error { get { throw new NotImplementedException(); } } }
     internal class TDispatcherRecalcularSaldoProvisiones : Form { public TDispatcherRecalcularSaldoProvisiones() { throw new NotImplementedException(); } public string Error { get { throw new NotImplementedException(); } } }
     internal class TDispatcherRecalcularStock : Form { public TDispatcherRecalcularStock() { throw new NotImplementedException(); } public string Error { get { throw new NotImplementedException(); } } }
-    internal class TConfirma : Form { public TConfirma(string titulo, string texto) { throw new NotImplementedException(); } }
     internal class TBuscarArticulo : Form { public TBuscarArticulo() { throw new NotImplementedException(); } public TArticulo GetSelectedItem() { throw new NotImplementedException(); } }
     internal class TBuscarBanco : Form { public TBuscarBanco() { throw new NotImplementedException(); } public TBanco GetBanco() { throw new NotImplementedException(); } }
     internal class TBuscarDestinatario : Form { public TBuscarDestinatario() { throw new NotImplementedException(); } public TDestinatario GetDestinatario() { throw new NotImplementedException(); } }
@@ -73,8 +69,6 @@ namespace fentaNix
     internal class TTablaNotas : TPage { public TTablaNotas() { throw new NotImplementedException(); } }
     internal class TTablaInformes : TPage { public TTablaInformes() { throw new NotImplementedException(); } }
     internal class TTablaFormasPago : TPage { public TTablaFormasPago() { throw new NotImplementedException(); } }
-    internal class TMainPage : TPage { public TMainPage() { throw new NotImplementedException(); } }
-    internal class TInfoPage : TPage { public TInfoPage() { throw new NotImplementedException(); } }
     internal class TTablaAlbaranesOut : TPage { public TTablaAlbaranesOut(TFiltro filtro) { throw new NotImplementedException(); } public void SetParams(TFiltro filtro) { throw new NotImplementedException(); } }
     internal class TTablaFacturasOut : TPage { public TTablaFacturasOut(TFiltro filtro) { throw new NotImplementedException(); } public void SetParams(TFiltro filtro) { throw new NotImplementedException(); } }
     internal class TTablaProvisionesCliente : TPage { public TTablaProvisionesCliente(int id) { throw new NotImplementedException(); } public void SetParams(int id) { throw new NotImplementedException(); } }
@@ -215,25 +209,6 @@ namespace fentaNix
         public decimal ImporteTotal1 { get; set; }
         public decimal ImporteTotal2 { get; set; }
         public void Inicializar() { throw new NotImplementedException(); }
-    }
-
-    internal class TLicencia
-    {
-        public TLicencia(string serial) { throw new NotImplementedException(); }
-        public TLicenciaInfo GetInfo() { throw new NotImplementedException(); }
-        public static string InstallFromFile(string path) { throw new NotImplementedException(); }
-    }
-
-    internal class TVerificadorDeLicencia
-    {
-        public bool Pass() { throw new NotImplementedException(); }
-    }
-
-    internal class TUpdateSearcher
-    {
-        public bool UpdateExists { get { throw new NotImplementedException(); } }
-        public string SiteVersion { get { throw new NotImplementedException(); } }
-        public void Search() { throw new NotImplementedException(); }
     }
 
     internal class TInforme5 : TDocument

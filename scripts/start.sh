@@ -6,6 +6,7 @@ cd "$(dirname "$0")/.."
 bash scripts/firebird.sh
 [ -f bin/Release/net48/fentaNix.exe ] || dotnet build fentaNix.csproj -c Release
 cd bin/Release/net48
+export MONO_IOMAP=all
 if [ -n "${DISPLAY:-}" ]; then
     exec mono fentaNix.exe
 else

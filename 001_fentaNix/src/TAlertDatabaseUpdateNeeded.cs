@@ -7,11 +7,11 @@ namespace fentaNix
     internal class TAlertDatabaseUpdateNeeded : TEditorForm
     {
         private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label LabelMensaje;
-        private System.Windows.Forms.Label LabelVersionNecesaria;
+        protected System.Windows.Forms.Label label2;
+        protected System.Windows.Forms.Label LabelMensaje;
+        protected System.Windows.Forms.Label LabelVersionNecesaria;
         private System.Windows.Forms.Label LabelVersionActual;
-        private System.Windows.Forms.Label label1;
+        protected System.Windows.Forms.Label label1;
         private TParametro VersionActual = new TParametro(1);
         private string NuevaVersion = "1.9.0";
 

@@ -885,12 +885,20 @@ namespace fentaNix
         public static string GetHardDiskSerialNumber()
         {
             // The system drive is taken from the Windows system directory, not from the folder the
-            // program runs in.
-            string drive = System.IO.Path.GetPathRoot(Environment.SystemDirectory);
-            int pos = drive.IndexOf("\\");
-            if (pos != -1)
-                drive = drive.Substring(0, pos);
-            return GetHardDiskSerialNumber(drive);
+            // program runs in. A system without that directory or without WMI has no serial to
+            // read, and its empty serial matches no licence.
+            try
+            {
+                string drive = System.IO.Path.GetPathRoot(Environment.SystemDirectory);
+                int pos = drive.IndexOf("\\");
+                if (pos != -1)
+                    drive = drive.Substring(0, pos);
+                return GetHardDiskSerialNumber(drive);
+            }
+            catch
+            {
+                return "";
+            }
         }
 
 		public static bool EditEMail(TEMail email)

@@ -2351,6 +2351,7 @@ namespace fentaNix
       this.tButton41.TabStop = false;
       this.tButton41.Tag = "";
       this.tButton41.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      this.tButton41.Click += new System.EventHandler(this.Logo_Click);
       // 
       // contextMenuStrip2
       // 
