@@ -35,13 +35,9 @@ namespace fentaNix
     internal class TBorrarPresupuestoOut : Form { public TBorrarPresupuestoOut(int id) { throw new NotImplementedException(); } }
     internal class TBorrarPresupuestoOutLinea : Form { public TBorrarPresupuestoOutLinea(int id) { throw new NotImplementedException(); } }
     internal class TBorrarProvision : Form { public TBorrarProvision(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarUsuario : Form { public TBorrarUsuario(int id) { throw new NotImplementedException(); } }
     internal class TBorrarBanco : Form { public TBorrarBanco(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarCliente : Form { public TBorrarCliente(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarContacto : Form { public TBorrarContacto(int id) { throw new NotImplementedException(); } }
     internal class TBorrarCuentaBancaria : Form { public TBorrarCuentaBancaria(int id) { throw new NotImplementedException(); } }
     internal class TBorrarGasto : Form { public TBorrarGasto(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarNota : Form { public TBorrarNota(int id) { throw new NotImplementedException(); } }
     internal class TBorrarPartidaGasto : Form { public TBorrarPartidaGasto(int id) { throw new NotImplementedException(); } }
     internal class TEditorBanco : Form { public TEditorBanco(int id) { throw new NotImplementedException(); } }
     internal class TEditorGasto : Form { public TEditorGasto(int id) { throw new NotImplementedException(); } }
@@ -68,9 +64,6 @@ namespace fentaNix
     internal class TBuscarPoblacion : Form { public TBuscarPoblacion() { throw new NotImplementedException(); } public string GetPoblacion() { throw new NotImplementedException(); } }
     internal class TSelectorImpresora : Form { public TSelectorImpresora() { throw new NotImplementedException(); } public TSelectPrinterInfo GetSelectedPrinterResult() { throw new NotImplementedException(); } }
     internal class TBuscarFormaPago : Form { public TBuscarFormaPago() { throw new NotImplementedException(); } public TFormaPago FormaPagoSeleccionada { get { throw new NotImplementedException(); } } }
-    internal class TTablaClientes : TPage { public TTablaClientes() { throw new NotImplementedException(); } }
-    internal class TTablaProveedores : TPage { public TTablaProveedores() { throw new NotImplementedException(); } }
-    internal class TTablaNotas : TPage { public TTablaNotas() { throw new NotImplementedException(); } }
     internal class TTablaInformes : TPage { public TTablaInformes() { throw new NotImplementedException(); } }
     internal class TTablaFormasPago : TPage { public TTablaFormasPago() { throw new NotImplementedException(); } }
     internal class TMainPage : TPage { public TMainPage() { throw new NotImplementedException(); } }
@@ -83,46 +76,6 @@ namespace fentaNix
     internal class TVisorPedidoOut : TPage { public TVisorPedidoOut(int id) { throw new NotImplementedException(); } public void SetParams(int id) { throw new NotImplementedException(); } }
 
     // ---- Domain, data and service types ----
-    internal class TProveedor
-    {
-        public int ID { get; set; }
-        public string Codigo { get; set; }
-        public string Descripcion { get; set; }
-        public string Nombre { get; set; }
-        public string Direccion { get; set; }
-        public string Localidad { get; set; }
-        public string Provincia { get; set; }
-        public string CodigoPostal { get; set; }
-        public string NIF { get; set; }
-        public string Web { get; set; }
-        public string EMail1 { get; set; }
-        public string EMail2 { get; set; }
-        public string Telefono1 { get; set; }
-        public string Telefono2 { get; set; }
-        public string FAX1 { get; set; }
-        public string FAX2 { get; set; }
-        public string Banco { get; set; }
-        public string IBAN { get; set; }
-        public TFbDataBase Database { get { throw new NotImplementedException(); } }
-        public TProveedor() { throw new NotImplementedException(); }
-        public TProveedor(string codigo) { throw new NotImplementedException(); }
-        public TProveedor(TProveedor proveedor) { throw new NotImplementedException(); }
-        public void Init() { throw new NotImplementedException(); }
-        public void Select(int id) { throw new NotImplementedException(); }
-        public void Save() { throw new NotImplementedException(); }
-        public void Insert() { throw new NotImplementedException(); }
-        public void Delete() { throw new NotImplementedException(); }
-        public void LoadFrom(TProveedor proveedor) { throw new NotImplementedException(); }
-        public bool Contains(string text) { throw new NotImplementedException(); }
-        public string AsString() { throw new NotImplementedException(); }
-        public string GetStringForFiltro() { throw new NotImplementedException(); }
-    }
-
-    internal class TProveedorList : List<TProveedor>
-    {
-        public void SelectAll() { throw new NotImplementedException(); }
-    }
-
     internal class TPartidaGasto
     {
         public int ID { get; set; }

@@ -136,5 +136,20 @@ namespace fentaNix
             qry.Params.Add("t8$1", ID);
             qry.Execute();
         }
+
+        /// <summary>
+        /// Case-insensitive substring match on Asunto and Texto, for the filter box of TTablaNotas.
+        /// An empty filter matches every note.
+        /// </summary>
+        public bool Contains(string value)
+        {
+            bool resultado = true;
+            if (value != "")
+            {
+                string filtro = value.ToUpper();
+                resultado = Asunto.ToUpper().Contains(filtro) || Texto.ToUpper().Contains(filtro);
+            }
+            return resultado;
+        }
     }
 }

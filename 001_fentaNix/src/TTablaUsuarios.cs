@@ -33,6 +33,7 @@ namespace fentaNix
         protected System.Windows.Forms.PictureBox pictureBox1;
         private TBevel tBevel13;
         protected System.Windows.Forms.Label LabelTitulo;
+        private TUsuarioInfoControl InfoControl;
 
         private TUsuarioList Usuarios = new TUsuarioList();
 
@@ -58,6 +59,8 @@ namespace fentaNix
             // The designer turns alternate colours on; this overrides that with the user's
             // setting.
             ListView1.Alternate = TApp.PCSettings.MostrarColoresAlternos;
+            // Card visibility depends on PCSettings, so appearance changes re-run it.
+            MostrarDetalles();
 
         }
 
@@ -131,6 +134,13 @@ namespace fentaNix
             
 			MenuBorrar.Enabled = activo;
             MenuModificar.Enabled = activo;
+
+            if (activo)
+            {
+                InfoControl.SetUsuario(ListView1.SelectedTag<TUsuario>());
+            }
+            // The card shows only when a user is selected and the setting allows it.
+            InfoControl.Visible = activo && TApp.PCSettings.MostrarFichaDeDatos;
         }
 
         void Nuevo()
@@ -287,6 +297,7 @@ namespace fentaNix
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.tBevel13 = new TBevel();
             this.LabelTitulo = new System.Windows.Forms.Label();
+            this.InfoControl = new TUsuarioInfoControl();
             this.contextMenuStrip1.SuspendLayout();
             this.panel2.SuspendLayout();
             this.PanelComandos.SuspendLayout();
@@ -630,11 +641,21 @@ namespace fentaNix
             this.LabelTitulo.TabIndex = 0;
             this.LabelTitulo.Text = "USUARIOS";
             // 
+            // InfoControl
+            // 
+            this.InfoControl.AutoScroll = true;
+            this.InfoControl.Dock = System.Windows.Forms.DockStyle.Right;
+            this.InfoControl.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.InfoControl.Name = "InfoControl";
+            this.InfoControl.Size = new System.Drawing.Size(444, 382);
+            this.InfoControl.TabIndex = 269;
+            // 
             // TTablaUsuarios
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.ListView1);
+            this.Controls.Add(this.InfoControl);
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.PanelComandos);
             this.Controls.Add(this.PanelTitulo);

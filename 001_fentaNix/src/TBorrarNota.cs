@@ -1,0 +1,102 @@
+using System;
+using System.Windows.Forms;
+
+namespace fentaNix
+{
+	/// <summary>
+	/// Confirmation dialog that loads one note by ID and deletes it when accepted.
+	/// </summary>
+	internal class TBorrarNota: TBorrarForm
+	{
+		private System.ComponentModel.IContainer components;
+		private TNota Nota = new TNota();
+		int ID;
+
+		public TBorrarNota(System.Int32 id)
+		{
+			//
+			// Required for Windows Form Designer support
+			//
+			InitializeComponent();
+			SetParams(id);
+		}
+
+
+		/// <summary>
+		/// ID must be set before Actualizar, because Select reads it.
+		/// </summary>
+		private void SetParams(Int32 id)
+		{
+			ID = id;
+			Actualizar();
+		}
+
+		protected override void Actualizar()
+		{
+			TApp.SetWaitCursor();
+
+			Nota.Select(ID);
+
+			TApp.RestoreCursor();
+		}
+
+		protected override void Aceptar()
+		{
+			TApp.SetWaitCursor();
+
+			// Execute runs inside the transaction. Only an empty result closes the dialog with OK;
+			// any other text is shown and the dialog stays open.
+			string error = Nota.Database.ExecuteTransaction(Execute);
+
+			if (error == "")
+				DialogResult = DialogResult.OK;
+			else
+				MessageBox.Show(error, "Error");
+
+			TApp.RestoreCursor();
+		}
+
+		private void Execute()
+		{
+			Nota.Delete();
+			// Sent after Delete, still inside the transaction, carrying the ID loaded by Select.
+			TCommands.SendMessage(new TMessage(TMessageType.NotaBorrada, Nota.ID));
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+				components.Dispose();
+			base.Dispose(disposing);
+		}
+
+		#region Windows Form Designer generated code
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.BasePanel2.SuspendLayout();
+			this.BasePanel1.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// label1
+			// 
+			this.label1.Size = new System.Drawing.Size(177, 20);
+			this.label1.Text = "¿Borrar esta nota?";
+			// 
+			// TBorrarNota
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.ClientSize = new System.Drawing.Size(334, 130);
+			this.Name = "TBorrarNota";
+			this.Text = "Nota";
+			this.BasePanel2.ResumeLayout(false);
+			this.BasePanel1.ResumeLayout(false);
+			this.ResumeLayout(false);
+		}
+		#endregion
+	}
+}
