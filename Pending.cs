@@ -10,20 +10,11 @@ using PdfSharp.Drawing;
 
 namespace fentaNix
 {
-    // ---- Printing ----
-    internal class TSelectPrinterInfo
-    {
-        public bool GetToPDF() { throw new NotImplementedException(); }
-        public string GetPrinterName() { throw new NotImplementedException(); }
-        public int GetCopies() { throw new NotImplementedException(); }
-    }
-
     // ---- Dialogs and pages ----
     internal class TBorrarAlbaranIn : Form { public TBorrarAlbaranIn(int id) { throw new NotImplementedException(); } }
     internal class TBorrarAlbaranInLinea : Form { public TBorrarAlbaranInLinea(int id) { throw new NotImplementedException(); } }
     internal class TBorrarAlbaranOut : Form { public TBorrarAlbaranOut(int id) { throw new NotImplementedException(); } }
     internal class TBorrarAlbaranOutLinea : Form { public TBorrarAlbaranOutLinea(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarArticulo : Form { public TBorrarArticulo(int id) { throw new NotImplementedException(); } }
     internal class TBorrarCobro : Form { public TBorrarCobro(int id) { throw new NotImplementedException(); } }
     internal class TBorrarFacturaIn : Form { public TBorrarFacturaIn(int id) { throw new NotImplementedException(); } }
     internal class TBorrarFacturaInLinea : Form { public TBorrarFacturaInLinea(int id) { throw new NotImplementedException(); } }
@@ -50,7 +41,6 @@ namespace fentaNix
     internal class TEditorApariencia : Form { public TEditorApariencia() { throw new NotImplementedException(); } }
     internal class TEditorCodigoPersonalizacion : Form { public TEditorCodigoPersonalizacion() { throw new NotImplementedException(); } }
     internal class TConfirmarEjecucionScript : Form { public TConfirmarEjecucionScript() { throw new NotImplementedException(); } }
-    internal class TConfirmarRecalcularStock : Form { public TConfirmarRecalcularStock() { throw new NotImplementedException(); } }
     internal class TConfirmarRecalculoFacturasOut : Form { public TConfirmarRecalculoFacturasOut() { throw new NotImplementedException(); } }
     internal class TConfirmarRecalculoSaldoProvisiones : Form { public TConfirmarRecalculoSaldoProvisiones() { throw new NotImplementedException(); } }
     internal class TAlertAppUpdateNeeded : Form { public TAlertAppUpdateNeeded() { throw new NotImplementedException(); } }
@@ -59,20 +49,15 @@ namespace fentaNix
     internal class TVisorAcercaDe : Form { public TVisorAcercaDe() { throw new NotImplementedException(); } }
     internal class TDispatcherRecalcularFacturas : Form { public TDispatcherRecalcularFacturas() { throw new NotImplementedException(); } public string Error { get { throw new NotImplementedException(); } } }
     internal class TDispatcherRecalcularSaldoProvisiones : Form { public TDispatcherRecalcularSaldoProvisiones() { throw new NotImplementedException(); } public string Error { get { throw new NotImplementedException(); } } }
-    internal class TDispatcherRecalcularStock : Form { public TDispatcherRecalcularStock() { throw new NotImplementedException(); } public string Error { get { throw new NotImplementedException(); } } }
     internal class TConfirma : Form { public TConfirma(string titulo, string texto) { throw new NotImplementedException(); } }
-    internal class TBuscarArticulo : Form { public TBuscarArticulo() { throw new NotImplementedException(); } public TArticulo GetSelectedItem() { throw new NotImplementedException(); } }
     internal class TBuscarBanco : Form { public TBuscarBanco() { throw new NotImplementedException(); } public TBanco GetBanco() { throw new NotImplementedException(); } }
     internal class TBuscarDestinatario : Form { public TBuscarDestinatario() { throw new NotImplementedException(); } public TDestinatario GetDestinatario() { throw new NotImplementedException(); } }
     internal class TBuscarPartidaGasto : Form { public TBuscarPartidaGasto() { throw new NotImplementedException(); } public TPartidaGasto GetSelectedItem() { throw new NotImplementedException(); } }
     internal class TBuscarPoblacion : Form { public TBuscarPoblacion() { throw new NotImplementedException(); } public string GetPoblacion() { throw new NotImplementedException(); } }
-    internal class TSelectorImpresora : Form { public TSelectorImpresora() { throw new NotImplementedException(); } public TSelectPrinterInfo GetSelectedPrinterResult() { throw new NotImplementedException(); } }
-    internal class TBuscarFormaPago : Form { public TBuscarFormaPago() { throw new NotImplementedException(); } public TFormaPago FormaPagoSeleccionada { get { throw new NotImplementedException(); } } }
     internal class TTablaClientes : TPage { public TTablaClientes() { throw new NotImplementedException(); } }
     internal class TTablaProveedores : TPage { public TTablaProveedores() { throw new NotImplementedException(); } }
     internal class TTablaNotas : TPage { public TTablaNotas() { throw new NotImplementedException(); } }
     internal class TTablaInformes : TPage { public TTablaInformes() { throw new NotImplementedException(); } }
-    internal class TTablaFormasPago : TPage { public TTablaFormasPago() { throw new NotImplementedException(); } }
     internal class TMainPage : TPage { public TMainPage() { throw new NotImplementedException(); } }
     internal class TInfoPage : TPage { public TInfoPage() { throw new NotImplementedException(); } }
     internal class TTablaAlbaranesOut : TPage { public TTablaAlbaranesOut(TFiltro filtro) { throw new NotImplementedException(); } public void SetParams(TFiltro filtro) { throw new NotImplementedException(); } }

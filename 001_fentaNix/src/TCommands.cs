@@ -1327,7 +1327,7 @@ namespace fentaNix
                 TPedidoOutDocument d = new TPedidoOutDocument(id);
                 d.PrinterName = p.GetPrinterName();
                 d.Copies = p.GetCopies();
-                d.SaveAndPreview();
+                d.Print();
             }
 
             TApp.RestoreCursor();

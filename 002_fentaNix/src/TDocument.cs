@@ -185,7 +185,9 @@ namespace fentaNix
 
                     float ratiox = doc.PrinterSettings.DefaultPageSettings.PrintableArea.Width / doc.DefaultPageSettings.PaperSize.Width;
                     float ratioy = doc.PrinterSettings.DefaultPageSettings.PrintableArea.Height / doc.DefaultPageSettings.PaperSize.Height;
-                    e.Graphics.ScaleTransform(ratiox, ratioy);
+                    // Mono reports no printable area (0 x 0); the page is then drawn unscaled.
+                    if (ratiox > 0 && ratioy > 0)
+                        e.Graphics.ScaleTransform(ratiox, ratioy);
 
                     if (this.AllowPrintPage())
                     {
