@@ -15,12 +15,12 @@ namespace fentaNix
         private static Stack<Cursor> CursorStack = new Stack<Cursor>();
 
         /// <summary>
-        /// PDFsharp finds no system fonts by itself outside Windows: every font the documents
-        /// name is drawn with the package's own fonts, set before any document is made.
+        /// PDFsharp finds no system fonts by itself outside Windows: the documents' fonts are
+        /// resolved by TFontResolver, set before any document is made.
         /// </summary>
         static TApp()
         {
-            PdfSharp.Fonts.GlobalFontSettings.FontResolver = new PdfSharp.Snippets.Font.FailsafeFontResolver();
+            PdfSharp.Fonts.GlobalFontSettings.FontResolver = new TFontResolver();
         }
 
         public static TDatabase DB = new TDatabase();
