@@ -40,11 +40,8 @@ namespace fentaNix
     internal class TBorrarCliente : Form { public TBorrarCliente(int id) { throw new NotImplementedException(); } }
     internal class TBorrarContacto : Form { public TBorrarContacto(int id) { throw new NotImplementedException(); } }
     internal class TBorrarCuentaBancaria : Form { public TBorrarCuentaBancaria(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarGasto : Form { public TBorrarGasto(int id) { throw new NotImplementedException(); } }
     internal class TBorrarNota : Form { public TBorrarNota(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarPartidaGasto : Form { public TBorrarPartidaGasto(int id) { throw new NotImplementedException(); } }
     internal class TEditorBanco : Form { public TEditorBanco(int id) { throw new NotImplementedException(); } }
-    internal class TEditorGasto : Form { public TEditorGasto(int id) { throw new NotImplementedException(); } }
     internal class TCambiarNumeroFactura : Form { public TCambiarNumeroFactura(int id) { throw new NotImplementedException(); } }
     internal class TEditorPedidoInLinea : Form { public TEditorPedidoInLinea(int id, bool nuevo) { throw new NotImplementedException(); } }
     internal class TEditorApariencia : Form { public TEditorApariencia() { throw new NotImplementedException(); } }
@@ -53,14 +50,12 @@ namespace fentaNix
     internal class TConfirmarRecalcularStock : Form { public TConfirmarRecalcularStock() { throw new NotImplementedException(); } }
     internal class TConfirmarRecalculoFacturasOut : Form { public TConfirmarRecalculoFacturasOut() { throw new NotImplementedException(); } }
     internal class TConfirmarRecalculoSaldoProvisiones : Form { public TConfirmarRecalculoSaldoProvisiones() { throw new NotImplementedException(); } }
-    internal class TAlertNoHayHojaDeCaja : Form { public TAlertNoHayHojaDeCaja() { throw new NotImplementedException(); } }
     internal class TDispatcherRecalcularFacturas : Form { public TDispatcherRecalcularFacturas() { throw new NotImplementedException(); } public string Error { get { throw new NotImplementedException(); } } }
     internal class TDispatcherRecalcularSaldoProvisiones : Form { public TDispatcherRecalcularSaldoProvisiones() { throw new NotImplementedException(); } public string Error { get { throw new NotImplementedException(); } } }
     internal class TDispatcherRecalcularStock : Form { public TDispatcherRecalcularStock() { throw new NotImplementedException(); } public string Error { get { throw new NotImplementedException(); } } }
     internal class TBuscarArticulo : Form { public TBuscarArticulo() { throw new NotImplementedException(); } public TArticulo GetSelectedItem() { throw new NotImplementedException(); } }
     internal class TBuscarBanco : Form { public TBuscarBanco() { throw new NotImplementedException(); } public TBanco GetBanco() { throw new NotImplementedException(); } }
     internal class TBuscarDestinatario : Form { public TBuscarDestinatario() { throw new NotImplementedException(); } public TDestinatario GetDestinatario() { throw new NotImplementedException(); } }
-    internal class TBuscarPartidaGasto : Form { public TBuscarPartidaGasto() { throw new NotImplementedException(); } public TPartidaGasto GetSelectedItem() { throw new NotImplementedException(); } }
     internal class TBuscarPoblacion : Form { public TBuscarPoblacion() { throw new NotImplementedException(); } public string GetPoblacion() { throw new NotImplementedException(); } }
     internal class TSelectorImpresora : Form { public TSelectorImpresora() { throw new NotImplementedException(); } public TSelectPrinterInfo GetSelectedPrinterResult() { throw new NotImplementedException(); } }
     internal class TBuscarFormaPago : Form { public TBuscarFormaPago() { throw new NotImplementedException(); } public TFormaPago FormaPagoSeleccionada { get { throw new NotImplementedException(); } } }
@@ -72,7 +67,6 @@ namespace fentaNix
     internal class TTablaAlbaranesOut : TPage { public TTablaAlbaranesOut(TFiltro filtro) { throw new NotImplementedException(); } public void SetParams(TFiltro filtro) { throw new NotImplementedException(); } }
     internal class TTablaFacturasOut : TPage { public TTablaFacturasOut(TFiltro filtro) { throw new NotImplementedException(); } public void SetParams(TFiltro filtro) { throw new NotImplementedException(); } }
     internal class TTablaProvisionesCliente : TPage { public TTablaProvisionesCliente(int id) { throw new NotImplementedException(); } public void SetParams(int id) { throw new NotImplementedException(); } }
-    internal class TVisorHojaCaja : TPage { public TVisorHojaCaja(int id) { throw new NotImplementedException(); } public void SetParams(int id) { throw new NotImplementedException(); } }
     internal class TVisorPedidoIn : TPage { public TVisorPedidoIn(int id) { throw new NotImplementedException(); } public void SetParams(int id) { throw new NotImplementedException(); } }
     internal class TVisorPedidoOut : TPage { public TVisorPedidoOut(int id) { throw new NotImplementedException(); } public void SetParams(int id) { throw new NotImplementedException(); } }
 
@@ -115,40 +109,6 @@ namespace fentaNix
     internal class TProveedorList : List<TProveedor>
     {
         public void SelectAll() { throw new NotImplementedException(); }
-    }
-
-    internal class TPartidaGasto
-    {
-        public int ID { get; set; }
-        public string Codigo { get; set; }
-        public string Descripcion { get; set; }
-        public TFbDataBase Database { get { throw new NotImplementedException(); } }
-        public void Init() { throw new NotImplementedException(); }
-        public void Select(int id) { throw new NotImplementedException(); }
-        public void Save() { throw new NotImplementedException(); }
-        public void LoadFrom(TPartidaGasto partida) { throw new NotImplementedException(); }
-        public bool Contains(string text) { throw new NotImplementedException(); }
-        public string GetStringForFiltro() { throw new NotImplementedException(); }
-    }
-
-    internal class TPartidaGastoList : List<TPartidaGasto>
-    {
-        public void Select() { throw new NotImplementedException(); }
-    }
-
-    internal class TGasto
-    {
-        public int ID { get; set; }
-        public DateTime Fecha { get; set; }
-        public string Descripcion { get; set; }
-        public decimal Cantidad { get; set; }
-        public TPartidaGasto Partida { get; set; }
-        public bool Contains(string text) { throw new NotImplementedException(); }
-    }
-
-    internal class TGastoList : List<TGasto>
-    {
-        public void Select() { throw new NotImplementedException(); }
     }
 
     internal class TBanco
@@ -209,21 +169,6 @@ namespace fentaNix
         public decimal ImporteTotal1 { get; set; }
         public decimal ImporteTotal2 { get; set; }
         public void Inicializar() { throw new NotImplementedException(); }
-    }
-
-    internal class TInforme5 : TDocument
-    {
-        public TInforme5(TFiltro filtro) { throw new NotImplementedException(); }
-    }
-
-    internal class TPDFText : TPDFObject
-    {
-        public string Text { get; set; }
-        public int FontSize { get; set; }
-        public XFontStyleEx FontStyle { get; set; }
-        public XStringAlignment Alignment { get; set; }
-        public TPDFText(XGraphics g) : base(g) { throw new NotImplementedException(); }
-        public override void Print() { throw new NotImplementedException(); }
     }
 
 }
