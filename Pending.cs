@@ -36,14 +36,11 @@ namespace fentaNix
     internal class TBorrarPresupuestoOutLinea : Form { public TBorrarPresupuestoOutLinea(int id) { throw new NotImplementedException(); } }
     internal class TBorrarProvision : Form { public TBorrarProvision(int id) { throw new NotImplementedException(); } }
     internal class TBorrarUsuario : Form { public TBorrarUsuario(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarBanco : Form { public TBorrarBanco(int id) { throw new NotImplementedException(); } }
     internal class TBorrarCliente : Form { public TBorrarCliente(int id) { throw new NotImplementedException(); } }
     internal class TBorrarContacto : Form { public TBorrarContacto(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarCuentaBancaria : Form { public TBorrarCuentaBancaria(int id) { throw new NotImplementedException(); } }
     internal class TBorrarGasto : Form { public TBorrarGasto(int id) { throw new NotImplementedException(); } }
     internal class TBorrarNota : Form { public TBorrarNota(int id) { throw new NotImplementedException(); } }
     internal class TBorrarPartidaGasto : Form { public TBorrarPartidaGasto(int id) { throw new NotImplementedException(); } }
-    internal class TEditorBanco : Form { public TEditorBanco(int id) { throw new NotImplementedException(); } }
     internal class TEditorGasto : Form { public TEditorGasto(int id) { throw new NotImplementedException(); } }
     internal class TCambiarNumeroFactura : Form { public TCambiarNumeroFactura(int id) { throw new NotImplementedException(); } }
     internal class TEditorPedidoInLinea : Form { public TEditorPedidoInLinea(int id, bool nuevo) { throw new NotImplementedException(); } }
@@ -58,7 +55,6 @@ namespace fentaNix
     internal class TDispatcherRecalcularSaldoProvisiones : Form { public TDispatcherRecalcularSaldoProvisiones() { throw new NotImplementedException(); } public string Error { get { throw new NotImplementedException(); } } }
     internal class TDispatcherRecalcularStock : Form { public TDispatcherRecalcularStock() { throw new NotImplementedException(); } public string Error { get { throw new NotImplementedException(); } } }
     internal class TBuscarArticulo : Form { public TBuscarArticulo() { throw new NotImplementedException(); } public TArticulo GetSelectedItem() { throw new NotImplementedException(); } }
-    internal class TBuscarBanco : Form { public TBuscarBanco() { throw new NotImplementedException(); } public TBanco GetBanco() { throw new NotImplementedException(); } }
     internal class TBuscarDestinatario : Form { public TBuscarDestinatario() { throw new NotImplementedException(); } public TDestinatario GetDestinatario() { throw new NotImplementedException(); } }
     internal class TBuscarPartidaGasto : Form { public TBuscarPartidaGasto() { throw new NotImplementedException(); } public TPartidaGasto GetSelectedItem() { throw new NotImplementedException(); } }
     internal class TBuscarPoblacion : Form { public TBuscarPoblacion() { throw new NotImplementedException(); } public string GetPoblacion() { throw new NotImplementedException(); } }
@@ -147,41 +143,6 @@ namespace fentaNix
     }
 
     internal class TGastoList : List<TGasto>
-    {
-        public void Select() { throw new NotImplementedException(); }
-    }
-
-    internal class TBanco
-    {
-        public int ID { get; set; }
-        public string Nombre { get; set; }
-        public string BIC { get; set; }
-        public string GetEntidadString() { throw new NotImplementedException(); }
-        public bool Contains(string text) { throw new NotImplementedException(); }
-        public void Save() { throw new NotImplementedException(); }
-        public void Delete() { throw new NotImplementedException(); }
-    }
-
-    internal class TBancoList : List<TBanco>
-    {
-        public void Select() { throw new NotImplementedException(); }
-    }
-
-    internal class TCuentaBancaria
-    {
-        public int ID { get; set; }
-        public string IBAN { get; set; }
-        public TBanco Banco { get; set; }
-        public int BancoID { set { throw new NotImplementedException(); } }
-        public string GetIBANString() { throw new NotImplementedException(); }
-        public bool Contains(string text) { throw new NotImplementedException(); }
-        public void Init() { throw new NotImplementedException(); }
-        public void Select(int id) { throw new NotImplementedException(); }
-        public void Save() { throw new NotImplementedException(); }
-        public void Delete() { throw new NotImplementedException(); }
-    }
-
-    internal class TCuentaBancariaList : List<TCuentaBancaria>
     {
         public void Select() { throw new NotImplementedException(); }
     }

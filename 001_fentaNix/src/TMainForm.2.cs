@@ -250,6 +250,8 @@ namespace fentaNix
             this.toolStripMenuItem9,
             this.toolStripMenuItem10,
             this.toolStripMenuItem11,
+            new System.Windows.Forms.ToolStripMenuItem("Bancos", null, new System.EventHandler(this.TablaBancosClick)),
+            new System.Windows.Forms.ToolStripMenuItem("Cuentas bancarias", null, new System.EventHandler(this.TablaCuentasBancariasClick)),
             this.toolStripSeparator4,
             this.toolStripMenuItem13,
             this.toolStripSeparator3,
