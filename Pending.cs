@@ -26,9 +26,6 @@ namespace fentaNix
     internal class TBorrarPresupuestoOut : Form { public TBorrarPresupuestoOut(int id) { throw new NotImplementedException(); } }
     internal class TBorrarPresupuestoOutLinea : Form { public TBorrarPresupuestoOutLinea(int id) { throw new NotImplementedException(); } }
     internal class TBorrarProvision : Form { public TBorrarProvision(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarBanco : Form { public TBorrarBanco(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarCuentaBancaria : Form { public TBorrarCuentaBancaria(int id) { throw new NotImplementedException(); } }
-    internal class TEditorBanco : Form { public TEditorBanco(int id) { throw new NotImplementedException(); } }
     internal class TCambiarNumeroFactura : Form { public TCambiarNumeroFactura(int id) { throw new NotImplementedException(); } }
     internal class TEditorPedidoInLinea : Form { public TEditorPedidoInLinea(int id, bool nuevo) { throw new NotImplementedException(); } }
     internal class TEditorApariencia : Form { public TEditorApariencia() { throw new NotImplementedException(); } }
@@ -38,7 +35,6 @@ namespace fentaNix
     internal class TConfirmarRecalculoSaldoProvisiones : Form { public TConfirmarRecalculoSaldoProvisiones() { throw new NotImplementedException(); } }
     internal class TDispatcherRecalcularFacturas : Form { public TDispatcherRecalcularFacturas() { throw new NotImplementedException(); } public string Error { get { throw new NotImplementedException(); } } }
     internal class TDispatcherRecalcularSaldoProvisiones : Form { public TDispatcherRecalcularSaldoProvisiones() { throw new NotImplementedException(); } public string Error { get { throw new NotImplementedException(); } } }
-    internal class TBuscarBanco : Form { public TBuscarBanco() { throw new NotImplementedException(); } public TBanco GetBanco() { throw new NotImplementedException(); } }
     internal class TBuscarDestinatario : Form { public TBuscarDestinatario() { throw new NotImplementedException(); } public TDestinatario GetDestinatario() { throw new NotImplementedException(); } }
     internal class TBuscarPoblacion : Form { public TBuscarPoblacion() { throw new NotImplementedException(); } public string GetPoblacion() { throw new NotImplementedException(); } }
     internal class TTablaInformes : TPage { public TTablaInformes() { throw new NotImplementedException(); } }
@@ -49,41 +45,6 @@ namespace fentaNix
     internal class TVisorPedidoOut : TPage { public TVisorPedidoOut(int id) { throw new NotImplementedException(); } public void SetParams(int id) { throw new NotImplementedException(); } }
 
     // ---- Domain, data and service types ----
-    internal class TBanco
-    {
-        public int ID { get; set; }
-        public string Nombre { get; set; }
-        public string BIC { get; set; }
-        public string GetEntidadString() { throw new NotImplementedException(); }
-        public bool Contains(string text) { throw new NotImplementedException(); }
-        public void Save() { throw new NotImplementedException(); }
-        public void Delete() { throw new NotImplementedException(); }
-    }
-
-    internal class TBancoList : List<TBanco>
-    {
-        public void Select() { throw new NotImplementedException(); }
-    }
-
-    internal class TCuentaBancaria
-    {
-        public int ID { get; set; }
-        public string IBAN { get; set; }
-        public TBanco Banco { get; set; }
-        public int BancoID { set { throw new NotImplementedException(); } }
-        public string GetIBANString() { throw new NotImplementedException(); }
-        public bool Contains(string text) { throw new NotImplementedException(); }
-        public void Init() { throw new NotImplementedException(); }
-        public void Select(int id) { throw new NotImplementedException(); }
-        public void Save() { throw new NotImplementedException(); }
-        public void Delete() { throw new NotImplementedException(); }
-    }
-
-    internal class TCuentaBancariaList : List<TCuentaBancaria>
-    {
-        public void Select() { throw new NotImplementedException(); }
-    }
-
     internal class TDestinatario
     {
         public string EMail { get { throw new NotImplementedException(); } }
