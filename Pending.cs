@@ -50,24 +50,4 @@ namespace fentaNix
         public string EMail { get { throw new NotImplementedException(); } }
     }
 
-    internal class TValoracionLinea
-    {
-        public decimal Cantidad { get; set; }
-        public decimal Precio { get; set; }
-        public decimal PorcentajeDescuento { get; set; }
-        public decimal PorcentajeIva { get; set; }
-        public decimal PorcentajeRecargo { get; set; }
-        public decimal ImporteDescuento1 { get; set; }
-        public decimal ImporteDescuento2 { get; set; }
-        public decimal BaseImponible1 { get; set; }
-        public decimal BaseImponible2 { get; set; }
-        public decimal ImporteIva1 { get; set; }
-        public decimal ImporteIva2 { get; set; }
-        public decimal ImporteRecargo1 { get; set; }
-        public decimal ImporteRecargo2 { get; set; }
-        public decimal ImporteTotal1 { get; set; }
-        public decimal ImporteTotal2 { get; set; }
-        public void Inicializar() { throw new NotImplementedException(); }
-    }
-
 }
