@@ -154,9 +154,14 @@ namespace fentaNix
             return keyData == Keys.Return || base.IsInputKey(keyData);
         }
 
+        /// <summary>
+        /// KeyDown is raised first, so a form can act on Enter (a code typed in the field); then
+        /// Enter goes to OnControlReturnPressed or to the next field, unless a handler took it.
+        /// </summary>
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return && !e.Control && !(Multiline && !e.Shift))
+            base.OnKeyDown(e);
+            if (!e.Handled && e.KeyCode == Keys.Return && !e.Control && !(Multiline && !e.Shift))
             {
                 e.Handled = true;
                 e.SuppressKeyPress = true;
@@ -166,9 +171,7 @@ namespace fentaNix
                     this.SelectPrior();
                 else
                     this.SelectNext();
-                return;
             }
-            base.OnKeyDown(e);
         }
         #endregion
 

@@ -63,6 +63,19 @@ namespace fentaNix.Tests
         }
 
         [Fact]
+        public void EditHandsEnterToTheFormThenToOnControlReturnPressed()
+        {
+            var edit = new TEdit();
+            var order = new System.Collections.Generic.List<string>();
+            edit.KeyDown += (s, e) => order.Add("KeyDown " + e.KeyCode);
+            edit.OnControlReturnPressed += () => order.Add("Return");
+            TextBox box = (TextBox)typeof(TEdit).GetField("Box", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(edit);
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(box, new object[] { new KeyEventArgs(Keys.Return) });
+            Assert.Equal(new[] { "KeyDown Return", "Return" }, order);
+        }
+
+        [Fact]
         public void PanelShowsOnlyTheLayerInZIndex()
         {
             using (var form = new Form())
