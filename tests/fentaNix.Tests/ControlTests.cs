@@ -67,12 +67,12 @@ namespace fentaNix.Tests
         {
             var edit = new TEdit();
             var order = new System.Collections.Generic.List<string>();
-            edit.KeyDown += (s, e) => order.Add("KeyDown " + e.KeyCode);
+            edit.KeyDown += (s, e) => order.Add(e.KeyCode == Keys.Return ? "KeyDown" : "other");
             edit.OnControlReturnPressed += () => order.Add("Return");
             TextBox box = (TextBox)typeof(TEdit).GetField("Box", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(edit);
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(box, new object[] { new KeyEventArgs(Keys.Return) });
-            Assert.Equal(new[] { "KeyDown Return", "Return" }, order);
+            Assert.Equal(new[] { "KeyDown", "Return" }, order);
         }
 
         [Fact]
