@@ -21,20 +21,11 @@ namespace fentaNix
     // ---- Dialogs and pages ----
     internal class TBorrarAlbaranIn : Form { public TBorrarAlbaranIn(int id) { throw new NotImplementedException(); } }
     internal class TBorrarAlbaranInLinea : Form { public TBorrarAlbaranInLinea(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarAlbaranOut : Form { public TBorrarAlbaranOut(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarAlbaranOutLinea : Form { public TBorrarAlbaranOutLinea(int id) { throw new NotImplementedException(); } }
     internal class TBorrarArticulo : Form { public TBorrarArticulo(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarCobro : Form { public TBorrarCobro(int id) { throw new NotImplementedException(); } }
     internal class TBorrarFacturaIn : Form { public TBorrarFacturaIn(int id) { throw new NotImplementedException(); } }
     internal class TBorrarFacturaInLinea : Form { public TBorrarFacturaInLinea(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarFacturaOutLinea : Form { public TBorrarFacturaOutLinea(int id) { throw new NotImplementedException(); } }
     internal class TBorrarPedidoIn : Form { public TBorrarPedidoIn(int id) { throw new NotImplementedException(); } }
     internal class TBorrarPedidoInLinea : Form { public TBorrarPedidoInLinea(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarPedidoOut : Form { public TBorrarPedidoOut(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarPedidoOutLinea : Form { public TBorrarPedidoOutLinea(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarPresupuestoOut : Form { public TBorrarPresupuestoOut(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarPresupuestoOutLinea : Form { public TBorrarPresupuestoOutLinea(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarProvision : Form { public TBorrarProvision(int id) { throw new NotImplementedException(); } }
     internal class TBorrarUsuario : Form { public TBorrarUsuario(int id) { throw new NotImplementedException(); } }
     internal class TBorrarBanco : Form { public TBorrarBanco(int id) { throw new NotImplementedException(); } }
     internal class TBorrarCliente : Form { public TBorrarCliente(int id) { throw new NotImplementedException(); } }
@@ -45,21 +36,15 @@ namespace fentaNix
     internal class TBorrarPartidaGasto : Form { public TBorrarPartidaGasto(int id) { throw new NotImplementedException(); } }
     internal class TEditorBanco : Form { public TEditorBanco(int id) { throw new NotImplementedException(); } }
     internal class TEditorGasto : Form { public TEditorGasto(int id) { throw new NotImplementedException(); } }
-    internal class TCambiarNumeroFactura : Form { public TCambiarNumeroFactura(int id) { throw new NotImplementedException(); } }
     internal class TEditorPedidoInLinea : Form { public TEditorPedidoInLinea(int id, bool nuevo) { throw new NotImplementedException(); } }
     internal class TEditorApariencia : Form { public TEditorApariencia() { throw new NotImplementedException(); } }
     internal class TEditorCodigoPersonalizacion : Form { public TEditorCodigoPersonalizacion() { throw new NotImplementedException(); } }
     internal class TConfirmarEjecucionScript : Form { public TConfirmarEjecucionScript() { throw new NotImplementedException(); } }
     internal class TConfirmarRecalcularStock : Form { public TConfirmarRecalcularStock() { throw new NotImplementedException(); } }
-    internal class TConfirmarRecalculoFacturasOut : Form { public TConfirmarRecalculoFacturasOut() { throw new NotImplementedException(); } }
-    internal class TConfirmarRecalculoSaldoProvisiones : Form { public TConfirmarRecalculoSaldoProvisiones() { throw new NotImplementedException(); } }
     internal class TAlertNoHayHojaDeCaja : Form { public TAlertNoHayHojaDeCaja() { throw new NotImplementedException(); } }
-    internal class TDispatcherRecalcularFacturas : Form { public TDispatcherRecalcularFacturas() { throw new NotImplementedException(); } public string Error { get { throw new NotImplementedException(); } } }
-    internal class TDispatcherRecalcularSaldoProvisiones : Form { public TDispatcherRecalcularSaldoProvisiones() { throw new NotImplementedException(); } public string Error { get { throw new NotImplementedException(); } } }
     internal class TDispatcherRecalcularStock : Form { public TDispatcherRecalcularStock() { throw new NotImplementedException(); } public string Error { get { throw new NotImplementedException(); } } }
     internal class TBuscarArticulo : Form { public TBuscarArticulo() { throw new NotImplementedException(); } public TArticulo GetSelectedItem() { throw new NotImplementedException(); } }
     internal class TBuscarBanco : Form { public TBuscarBanco() { throw new NotImplementedException(); } public TBanco GetBanco() { throw new NotImplementedException(); } }
-    internal class TBuscarDestinatario : Form { public TBuscarDestinatario() { throw new NotImplementedException(); } public TDestinatario GetDestinatario() { throw new NotImplementedException(); } }
     internal class TBuscarPartidaGasto : Form { public TBuscarPartidaGasto() { throw new NotImplementedException(); } public TPartidaGasto GetSelectedItem() { throw new NotImplementedException(); } }
     internal class TBuscarPoblacion : Form { public TBuscarPoblacion() { throw new NotImplementedException(); } public string GetPoblacion() { throw new NotImplementedException(); } }
     internal class TSelectorImpresora : Form { public TSelectorImpresora() { throw new NotImplementedException(); } public TSelectPrinterInfo GetSelectedPrinterResult() { throw new NotImplementedException(); } }
@@ -69,12 +54,8 @@ namespace fentaNix
     internal class TTablaNotas : TPage { public TTablaNotas() { throw new NotImplementedException(); } }
     internal class TTablaInformes : TPage { public TTablaInformes() { throw new NotImplementedException(); } }
     internal class TTablaFormasPago : TPage { public TTablaFormasPago() { throw new NotImplementedException(); } }
-    internal class TTablaAlbaranesOut : TPage { public TTablaAlbaranesOut(TFiltro filtro) { throw new NotImplementedException(); } public void SetParams(TFiltro filtro) { throw new NotImplementedException(); } }
-    internal class TTablaFacturasOut : TPage { public TTablaFacturasOut(TFiltro filtro) { throw new NotImplementedException(); } public void SetParams(TFiltro filtro) { throw new NotImplementedException(); } }
-    internal class TTablaProvisionesCliente : TPage { public TTablaProvisionesCliente(int id) { throw new NotImplementedException(); } public void SetParams(int id) { throw new NotImplementedException(); } }
     internal class TVisorHojaCaja : TPage { public TVisorHojaCaja(int id) { throw new NotImplementedException(); } public void SetParams(int id) { throw new NotImplementedException(); } }
     internal class TVisorPedidoIn : TPage { public TVisorPedidoIn(int id) { throw new NotImplementedException(); } public void SetParams(int id) { throw new NotImplementedException(); } }
-    internal class TVisorPedidoOut : TPage { public TVisorPedidoOut(int id) { throw new NotImplementedException(); } public void SetParams(int id) { throw new NotImplementedException(); } }
 
     // ---- Domain, data and service types ----
     internal class TProveedor
@@ -184,11 +165,6 @@ namespace fentaNix
     internal class TCuentaBancariaList : List<TCuentaBancaria>
     {
         public void Select() { throw new NotImplementedException(); }
-    }
-
-    internal class TDestinatario
-    {
-        public string EMail { get { throw new NotImplementedException(); } }
     }
 
     internal class TValoracionLinea

@@ -1145,14 +1145,140 @@ namespace fentaNix
 	#endregion
 	#region Documentos
 
+		/// <summary>
+		/// Copies a quote into a new pending one dated today, lines and amounts included, in one
+		/// transaction. Returns the new ID, or 0 after a rollback and a message box.
+		/// </summary>
 		public static int CrearPresupuestoOutFrom(TPresupuestoOut value)
 		{
-			return 0;
+			int res = 0;
+			using (System.Windows.Forms.Cursor cursor = System.Windows.Forms.Cursor.Current)
+			{
+				System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+				try
+				{
+					// A second load of the source gives header and line objects to insert again as
+					// new rows.
+					TPresupuestoOut presupuesto = new TPresupuestoOut(value.ID);
+
+					TApp.DB.BeginTransaction();
+
+					// --- CABECERA ---
+					// Everything but the number, the state and the expiry date is copied; the copy
+					// starts pending, like a quote made by hand.
+					presupuesto.Cabecera.ID = 0;
+					presupuesto.Cabecera.Numero = 0;
+					presupuesto.Cabecera.Fecha = DateTime.Today;
+					presupuesto.Cabecera.FechaCaducidad = DateTime.MinValue;
+					presupuesto.Cabecera.Estado = 0;
+					presupuesto.Cabecera.FechaEstado = DateTime.MinValue;
+					presupuesto.Cabecera.Insert();
+					// --- LINEAS ---
+					foreach (TPresupuestoOutLinea linea in presupuesto.Lineas)
+					{
+						linea.ID = 0;
+						linea.PresupuestoID = presupuesto.Cabecera.ID;
+						linea.Insert();
+					}
+					TApp.DB.CommitTransaction();
+
+					res = presupuesto.Cabecera.ID;
+				}
+				catch (Exception exception)
+				{
+					TApp.DB.RollbackTransaction();
+					System.Windows.Forms.MessageBox.Show(exception.Message, "Error");
+				}
+				System.Windows.Forms.Cursor.Current = cursor;
+			}
+			return res;
 		}
 
+		/// <summary>
+		/// Turns a quote into a new pending order dated today, with the quote's customer, payment
+		/// terms, lines and amounts, in one transaction. Returns the new ID, or 0 after a rollback
+		/// and a message box.
+		/// </summary>
 		public static int CrearPedidoOutFrom(TPresupuestoOut value)
 		{
-			return 0;
+			int res = 0;
+			using (System.Windows.Forms.Cursor cursor = System.Windows.Forms.Cursor.Current)
+			{
+				System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+				try
+				{
+					TPedidoOut pedido_out = new TPedidoOut();
+					TPresupuestoOutCabecera c = value.Cabecera;
+
+					TApp.DB.BeginTransaction();
+
+					// --- CABECERA ---
+					pedido_out.Cabecera.Fecha = DateTime.Today;
+					pedido_out.Cabecera.ClienteID = c.ClienteID;
+					pedido_out.Cabecera.ClienteNombre = c.ClienteNombre;
+					pedido_out.Cabecera.ClienteDireccion = c.ClienteDireccion;
+					pedido_out.Cabecera.ClienteLocalidad = c.ClienteLocalidad;
+					pedido_out.Cabecera.ClienteProvincia = c.ClienteProvincia;
+					pedido_out.Cabecera.ClienteCodigoPostal = c.ClienteCodigoPostal;
+					pedido_out.Cabecera.ClienteNIF = c.ClienteNIF;
+					pedido_out.Cabecera.FormaPagoID = c.FormaPagoID;
+					pedido_out.Cabecera.FormaPagoDescripcion = c.FormaPagoDescripcion;
+					pedido_out.Cabecera.FormaPagoVencimientos = c.FormaPagoVencimientos;
+					pedido_out.Cabecera.FormaPagoIntervalo = c.FormaPagoIntervalo;
+					pedido_out.Cabecera.FormaPagoVencimiento1 = c.FormaPagoVencimiento1;
+					pedido_out.Cabecera.Referencia = c.Referencia;
+					pedido_out.Cabecera.ImporteInicial = c.ImporteInicial;
+					pedido_out.Cabecera.PorcentajeDescuento = c.PorcentajeDescuento;
+					pedido_out.Cabecera.ImporteDescuento1 = c.ImporteDescuento1;
+					pedido_out.Cabecera.ImporteDescuento2 = c.ImporteDescuento2;
+					pedido_out.Cabecera.BaseImponible = c.BaseImponible;
+					pedido_out.Cabecera.ImporteImpuesto = c.ImporteImpuesto;
+					pedido_out.Cabecera.ImporteRecargo = c.ImporteRecargo;
+					pedido_out.Cabecera.ImporteTotal = c.ImporteTotal;
+					pedido_out.Cabecera.Observaciones = c.Observaciones;
+					pedido_out.Cabecera.Insert();
+					// --- LINEAS ---
+					// Each line keeps its figures, so the order's VAT breakdown, summed from its
+					// lines, is the quote's.
+					foreach (TPresupuestoOutLinea linea in value.Lineas)
+					{
+						TPedidoOutLinea linea_out = new TPedidoOutLinea();
+						linea_out.PedidoID = pedido_out.Cabecera.ID;
+						linea_out.ArticuloID = linea.ArticuloID;
+						linea_out.ArticuloCodigo = linea.ArticuloCodigo;
+						linea_out.ArticuloDescripcion = linea.ArticuloDescripcion;
+						linea_out.ArticuloPrecio = linea.ArticuloPrecio;
+						linea_out.ImpuestoID = linea.ImpuestoID;
+						linea_out.ImpuestoDescripcion = linea.ImpuestoDescripcion;
+						linea_out.PorcentajeImpuesto = linea.PorcentajeImpuesto;
+						linea_out.PorcentajeRecargo = linea.PorcentajeRecargo;
+						linea_out.Descripcion = linea.Descripcion;
+						linea_out.Cantidad = linea.Cantidad;
+						linea_out.Precio = linea.Precio;
+						linea_out.ImpuestosIncluidos = linea.ImpuestosIncluidos;
+						linea_out.ImporteInicial = linea.ImporteInicial;
+						linea_out.PorcentajeDescuento1 = linea.PorcentajeDescuento1;
+						linea_out.ImporteDescuento1 = linea.ImporteDescuento1;
+						linea_out.PorcentajeDescuento2 = linea.PorcentajeDescuento2;
+						linea_out.ImporteDescuento2 = linea.ImporteDescuento2;
+						linea_out.BaseImponible = linea.BaseImponible;
+						linea_out.ImporteImpuesto = linea.ImporteImpuesto;
+						linea_out.ImporteRecargo = linea.ImporteRecargo;
+						linea_out.ImporteTotal = linea.ImporteTotal;
+						linea_out.Insert();
+					}
+					TApp.DB.CommitTransaction();
+
+					res = pedido_out.Cabecera.ID;
+				}
+				catch (Exception exception)
+				{
+					TApp.DB.RollbackTransaction();
+					System.Windows.Forms.MessageBox.Show(exception.Message, "Error");
+				}
+				System.Windows.Forms.Cursor.Current = cursor;
+			}
+			return res;
 		}
 
 		public static int CrearPedidoOutFrom(TPedidoOut value)
@@ -1238,12 +1364,10 @@ namespace fentaNix
 				try
 				{
 					TAlbaranOut albaran_out = new TAlbaranOut();
-					// The delivery note's VAT rows are copied from the source order's breakdown,
-					// not computed from the new lines.
-					TPedidoOutDesgloseIvaList desglose_iva = new TPedidoOutDesgloseIvaList(value.Cabecera.ID);
+					TPedidoOutCabecera c = value.Cabecera;
 
 					// Same all-or-nothing rule as CrearPedidoOutFrom. The header is inserted first
-					// because the lines and VAT rows refer to its ID.
+					// because the lines refer to its ID.
 					TApp.DB.BeginTransaction();
 
 					// --- CABECERA ---
@@ -1251,6 +1375,20 @@ namespace fentaNix
 					albaran_out.Cabecera.GenNumero();
 					albaran_out.Cabecera.Fecha = value.Cabecera.Fecha;
 					albaran_out.Cabecera.Observaciones = value.Cabecera.Observaciones;
+					albaran_out.Cabecera.ClienteID = c.ClienteID;
+					albaran_out.Cabecera.ClienteNombre = c.ClienteNombre;
+					albaran_out.Cabecera.ClienteDireccion = c.ClienteDireccion;
+					albaran_out.Cabecera.ClienteLocalidad = c.ClienteLocalidad;
+					albaran_out.Cabecera.ClienteProvincia = c.ClienteProvincia;
+					albaran_out.Cabecera.ClienteCodigoPostal = c.ClienteCodigoPostal;
+					albaran_out.Cabecera.ClienteNIF = c.ClienteNIF;
+					albaran_out.Cabecera.FormaPagoID = c.FormaPagoID;
+					albaran_out.Cabecera.FormaPagoDescripcion = c.FormaPagoDescripcion;
+					albaran_out.Cabecera.FormaPagoVencimientos = c.FormaPagoVencimientos;
+					albaran_out.Cabecera.FormaPagoIntervalo = c.FormaPagoIntervalo;
+					albaran_out.Cabecera.FormaPagoVencimiento1 = c.FormaPagoVencimiento1;
+					albaran_out.Cabecera.Referencia = c.Referencia;
+					albaran_out.Cabecera.PorcentajeDescuento = c.PorcentajeDescuento;
 					albaran_out.Cabecera.Insert();
 					// --- LINEAS ---
 					foreach (TPedidoOutLinea linea in value.Lineas)
@@ -1258,23 +1396,36 @@ namespace fentaNix
 						TAlbaranOutLinea linea_out = new TAlbaranOutLinea();
 						linea_out.GenID();
 						linea_out.AlbaranID = albaran_out.Cabecera.ID;
+						linea_out.ArticuloID = linea.ArticuloID;
+						linea_out.ArticuloCodigo = linea.ArticuloCodigo;
+						linea_out.ArticuloDescripcion = linea.ArticuloDescripcion;
+						linea_out.ArticuloPrecio = linea.ArticuloPrecio;
+						linea_out.ImpuestoID = linea.ImpuestoID;
+						linea_out.ImpuestoDescripcion = linea.ImpuestoDescripcion;
+						linea_out.PorcentajeImpuesto = linea.PorcentajeImpuesto;
+						linea_out.PorcentajeRecargo = linea.PorcentajeRecargo;
+						linea_out.Descripcion = linea.Descripcion;
+						linea_out.Cantidad = linea.Cantidad;
+						linea_out.Precio = linea.Precio;
+						linea_out.ImpuestosIncluidos = linea.ImpuestosIncluidos;
+						linea_out.ImporteInicial = linea.ImporteInicial;
+						linea_out.PorcentajeDescuento1 = linea.PorcentajeDescuento1;
+						linea_out.ImporteDescuento1 = linea.ImporteDescuento1;
+						linea_out.PorcentajeDescuento2 = linea.PorcentajeDescuento2;
+						linea_out.ImporteDescuento2 = linea.ImporteDescuento2;
+						linea_out.BaseImponible = linea.BaseImponible;
+						linea_out.ImporteImpuesto = linea.ImporteImpuesto;
+						linea_out.ImporteRecargo = linea.ImporteRecargo;
+						linea_out.ImporteTotal = linea.ImporteTotal;
 						linea_out.Insert();
+						// The delivered units leave the stock, as a line entered by hand does.
+						new TArticulo(linea_out.ArticuloID).UpdateStock();
 					}
 					// --- DESGLOSE IVA ---
-					foreach (TPedidoOutDesgloseIva item in desglose_iva)
-					{
-						TAlbaranOutDesgloseIva d = new TAlbaranOutDesgloseIva();
-						d.GenID();
-						d.AlbaranID = albaran_out.Cabecera.ID;
-						d.IvaID = item.IvaID;
-						d.PorcentajeIva = item.PorcentajeIva;
-						d.PorcentajeRecargo = item.PorcentajeRecargo;
-						d.BaseImponible = item.BaseImponible;
-						d.ImporteIva = item.ImporteIva;
-						d.ImporteRecargo = item.ImporteRecargo;
-						d.ImporteTotal = item.ImporteTotal;
-						d.Insert();
-					}
+					// The 1.9 schema keeps no breakdown table: the totals, like the breakdown, are
+					// summed from the lines just written.
+					albaran_out.ID = albaran_out.Cabecera.ID;
+					albaran_out.UpdateCabecera();
 					TApp.DB.CommitTransaction();
 
 					// Zero is returned when the transaction fails.

@@ -24,6 +24,7 @@ namespace fentaNix
         protected TLink tLink3;
         protected TLink tLink4;
         protected TLink tLink5;
+        protected TLink tLink6;
         private TBevel tBevel9;
         private TBevel tBevel1;
         private TBevel tBevel2;
@@ -256,6 +257,7 @@ namespace fentaNix
             this.tBevel1 = new TBevel();
             this.tBevel9 = new TBevel();
             this.tLink5 = new TLink();
+            this.tLink6 = new TLink();
             this.tLink3 = new TLink();
             this.tLink4 = new TLink();
             this.tLink1 = new TLink();
@@ -1036,6 +1038,20 @@ namespace fentaNix
             this.tLink5.Text = "Facturas";
             this.tLink5.Click += new System.EventHandler(this.Facturas_Click);
             // 
+            // tLink6
+            // 
+            this.tLink6.AutoSize = true;
+            this.tLink6.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.tLink6.ForeColor = System.Drawing.Color.MediumBlue;
+            this.tLink6.Location = new System.Drawing.Point(118, 577);
+            this.tLink6.Menu = null;
+            this.tLink6.Name = "tLink6";
+            this.tLink6.Size = new System.Drawing.Size(90, 15);
+            this.tLink6.TabIndex = 209;
+            this.tLink6.Tag = 0;
+            this.tLink6.Text = "Nueva provisión";
+            this.tLink6.Click += new System.EventHandler(this.NuevaProvision_Click);
+            // 
             // tLink3
             // 
             this.tLink3.AutoSize = true;
@@ -1160,6 +1176,7 @@ namespace fentaNix
             this.panel1.Controls.Add(this.tLink3);
             this.panel1.Controls.Add(this.LabelBanco);
             this.panel1.Controls.Add(this.tLink5);
+            this.panel1.Controls.Add(this.tLink6);
             this.panel1.Controls.Add(this.tLabel23);
             this.panel1.Controls.Add(this.tBevel9);
             this.panel1.Controls.Add(this.LabelFAX2);

@@ -2005,8 +2005,8 @@ namespace fentaNix
         }
 
         /// <summary>
-        /// Tipo 0 reads the series id from parameter 0 and tipo 1 from parameter 1. Any other value
-        /// returns 0.
+        /// Tipo 0 (ordinary) reads the series id from parameter 2 and tipo 1 (corrective) from
+        /// parameter 3, where TTablaFacturaSeries stores the defaults. Any other value returns 0.
         /// </summary>
         static public int GetDefaultFacturaSerie(int facturaTipo)
         {
@@ -2014,10 +2014,10 @@ namespace fentaNix
             switch (facturaTipo)
             {
                 case 0:
-                    result = TApp.AsInteger(new TParametro(0).Data);
+                    result = TApp.AsInteger(new TParametro(2).Data);
                     break;
                 case 1:
-                    result = TApp.AsInteger(new TParametro(1).Data);
+                    result = TApp.AsInteger(new TParametro(3).Data);
                     break;
             }
             return result;

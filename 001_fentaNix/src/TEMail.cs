@@ -88,7 +88,7 @@ namespace fentaNix
 
             try
             {
-                TAESManager aesM = new TAESManager("AES_KEY_PLACEHOLDER", "AES_IV_PLACEHOLDER");
+                TAESManager aesM = new TAESManager("AES_KEY_16_CHARS", "AES_IV__16_CHARS");
                 // The stored password is kept as hex-encoded ciphertext and is decrypted only for
                 // this send.
                 pw = aesM.DecryptFromHex(pw);
@@ -105,8 +105,6 @@ namespace fentaNix
                     SmtpServer.DeliveryMethod = SmtpDeliveryMethod.Network;
                     SmtpServer.UseDefaultCredentials = false;
                     SmtpServer.Credentials = new NetworkCredential(sender, pw);
-                    MessageBox.Show("port = " + SmtpServer.Port + "\n" +
-                        "host = " + SmtpServer.Host + "\n");
 
                     // The From address is the management mailbox (parameter 9), which may differ
                     // from the login account (parameter 7).

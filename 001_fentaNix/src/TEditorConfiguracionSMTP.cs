@@ -62,7 +62,7 @@ namespace fentaNix {
             // filled. From here until Aceptar encrypts it again, it holds the readable password.
             TApp.SetWaitCursor();
             // La contraseña
-            Contraseña.Data = new TAESManager("AES_KEY_PLACEHOLDER", "AES_IV_PLACEHOLDER").DecryptFromHex(Contraseña.Data);
+            Contraseña.Data = new TAESManager("AES_KEY_16_CHARS", "AES_IV__16_CHARS").DecryptFromHex(Contraseña.Data);
             // Actualizamos los datos de las cajas de texto
             EditServidor.Text = Servidor.Data;
             EditPuerto.Text = Puerto.Data;
@@ -91,7 +91,7 @@ namespace fentaNix {
             Usuario.Data = EditUsuario.ToString();
             // This must use the same key and IV as MostrarDatos, or the saved password cannot be
             // read back.
-            Contraseña.Data = new TAESManager("AES_KEY_PLACEHOLDER", "AES_IV_PLACEHOLDER").EncryptToHex(EditContraseña.ToString());
+            Contraseña.Data = new TAESManager("AES_KEY_16_CHARS", "AES_IV__16_CHARS").EncryptToHex(EditContraseña.ToString());
             Direccion.Data = EditDireccion.ToString();
             Remitente.Data = EditRemitente.ToString();
             // Grabamos en una transacción

@@ -410,7 +410,7 @@ namespace fentaNix
                 // The corrective invoice records this invoice as its ChildID.
                 // MostrarPanelInfoRectificativa uses that field to show the link back.
                 facturaRectificativa.Cabecera.ChildID = this.Factura.ID;
-                facturaRectificativa.Cabecera.SerieID = TCommands.GetDefaultFacturaSerie(3);
+                facturaRectificativa.Cabecera.SerieID = TCommands.GetDefaultFacturaSerie(TFacturaOutTipo.RECTIFICATIVA);
                 // Set after SerieID, since the suffix is generated from the header as it stands at
                 // this point.
                 facturaRectificativa.Cabecera.GenerateSufijo();

@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -22,6 +24,53 @@ namespace fentaNix.Tests
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(control, new object[] { System.EventArgs.Empty });
+        }
+
+        /// <summary>A key pressed on a control, as the keyboard sends it.</summary>
+        public static void Key(Control control, Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(control, new object[] { new KeyEventArgs(key) });
+        }
+
+        /// <summary>A click on a menu item, found by its field name.</summary>
+        public static void Menu(object owner, string name)
+        {
+            Field<ToolStripMenuItem>(owner, name).PerformClick();
+        }
+
+        /// <summary>What went wrong while driving a dialog (see WhenShown); MainWindow rethrows it.</summary>
+        public static Exception Failure;
+
+        /// <summary>
+        /// Drives the first dialog named typeName (a modal one the code under test opens) once it
+        /// is shown and ready. A failure closes the dialog, so the test never hangs on it.
+        /// </summary>
+        public static void WhenShown<T>(Action<T> drive, Func<T, bool> ready = null, string typeName = null) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (typeName == null || f.GetType().Name == typeName));
+                if (form == null || (ready != null && !ready(form)))
+                    return;
+                timer.Dispose();
+                try { drive(form); }
+                catch (Exception ex) { Failure = Failure ?? ex; form.DialogResult = DialogResult.Cancel; }
+            };
+            timer.Start();
+        }
+
+        /// <summary>Closes the next message box with OK.</summary>
+        public static void CloseMessageBox()
+        {
+            WhenShown<Form>(f => f.DialogResult = DialogResult.OK, null, "MessageBoxForm");
+        }
+
+        /// <summary>Clicks Aceptar on the next dialog of type T, once it is enabled.</summary>
+        public static void AcceptWhenShown<T>(Action<T> fill = null) where T : Form
+        {
+            WhenShown<T>(f => { fill?.Invoke(f); Click(Field<TButton>(f, "BotonAceptar")); }, f => Field<TButton>(f, "BotonAceptar").Enabled);
         }
 
         /// <summary>A page shown in a window, as the main window's browser shows it.</summary>
