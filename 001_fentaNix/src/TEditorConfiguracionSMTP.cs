@@ -61,8 +61,10 @@ namespace fentaNix {
             // Contraseña.Data is stored as hex and is decrypted in place before the boxes are
             // filled. From here until Aceptar encrypts it again, it holds the readable password.
             TApp.SetWaitCursor();
-            // La contraseña
-            Contraseña.Data = new TAESManager("AES_KEY_16_CHARS", "AES_IV__16_CHARS").DecryptFromHex(Contraseña.Data);
+            // La contraseña. Before the first save there is none stored, and an empty text is not
+            // ciphertext, so it is shown as it is.
+            if (Contraseña.Data != "")
+                Contraseña.Data = new TAESManager("AES_KEY_16_CHARS", "AES_IV__16_CHARS").DecryptFromHex(Contraseña.Data);
             // Actualizamos los datos de las cajas de texto
             EditServidor.Text = Servidor.Data;
             EditPuerto.Text = Puerto.Data;

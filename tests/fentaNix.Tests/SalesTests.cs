@@ -1,5 +1,10 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -289,6 +294,86 @@ namespace fentaNix.Tests
                 Forms.AcceptWhenShown<TBorrarFacturaOut>();
                 Forms.Click(Forms.Field<TLink>(facturas, "LinkBorrar"));
                 Assert.Equal(0, lista.CountItems);
+            }
+        }
+
+        [Fact]
+        public void InvoiceMailedThroughTheLocalServerArrivesWithItsPdf()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "fentanix-correo-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string previous = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = dir;
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            // Debian's python3-aiosmtpd, storing each message it receives in a maildir.
+            var servidor = new ProcessStartInfo("/usr/bin/python3", "-m aiosmtpd -n -l 127.0.0.1:" + port + " -c aiosmtpd.handlers.Mailbox " + Path.Combine(dir, "buzon")) { UseShellExecute = false };
+            using (Process server = Process.Start(servidor))
+            using (new TestDatabase().WithSchema())
+            using (var main = new MainWindow())
+            {
+                try
+                {
+                    for (int i = 0; i < 100 && !Escucha(port); i++)
+                        Thread.Sleep(100);
+                    TCliente cliente = NuevoCliente();
+                    new TContacto { Nombre = "Lucía Pérez", EMail = "lucia@talleres.example" }.Save();
+                    using (var smtp = new TEditorConfiguracionSMTP())
+                    {
+                        smtp.Show();
+                        Forms.Field<TEdit>(smtp, "EditServidor").Text = "127.0.0.1";
+                        Forms.Field<TEdit>(smtp, "EditPuerto").Text = port.ToString();
+                        Forms.Field<TEdit>(smtp, "EditUsuario").Text = "ventas";
+                        Forms.Field<TEdit>(smtp, "EditContraseña").Text = "secreto";
+                        Forms.Field<TEdit>(smtp, "EditDireccion").Text = "ventas@empresa.example";
+                        Forms.Field<TEdit>(smtp, "EditRemitente").Text = "Ventas";
+                        Forms.Click(Forms.Field<TButton>(smtp, "BotonAceptar"));
+                        Assert.Equal(DialogResult.OK, smtp.DialogResult);
+                    }
+                    using (var smtp = new TEditorConfiguracionSMTP())
+                        Assert.Equal("secreto", Forms.Field<TEdit>(smtp, "EditContraseña").Text);
+
+                    TCommands.ViewFacturaOut(NuevaFactura(cliente).ID);
+                    Forms.AcceptWhenShown<TEditorEMail>(correo =>
+                    {
+                        Forms.AcceptWhenShown<TBuscarDestinatario>(buscar =>
+                        {
+                            Forms.Field<TEdit>(buscar, "EditFiltro").Text = "lucia";
+                            Forms.Key(Forms.Field<TListView>(buscar, "ListView1"), Keys.Home);
+                        });
+                        Forms.Click(Forms.Field<TButton>(correo, "tButton2"));
+                    });
+                    Forms.CloseMessageBox();
+                    Forms.Click(Forms.Field<TLink>(main.Page<TVisorFacturaOut>(), "tLink4"));
+
+                    string mensaje = File.ReadAllText(Directory.GetFiles(Path.Combine(dir, "buzon", "new")).Single());
+                    Assert.Contains("To: compras@talleres.example", mensaje);
+                    Assert.Contains("Cc: lucia@talleres.example", mensaje);
+                    Assert.Contains("Factura " + DateTime.Today.Year + "-1.pdf", mensaje);
+                    // The attachment is the PDF itself: "%PDF-" in base64.
+                    Assert.Contains("JVBERi0", mensaje);
+                }
+                finally
+                {
+                    server.Kill();
+                    Environment.CurrentDirectory = previous;
+                    Directory.Delete(dir, true);
+                }
+            }
+        }
+
+        private static bool Escucha(int port)
+        {
+            try
+            {
+                using (new TcpClient("127.0.0.1", port))
+                    return true;
+            }
+            catch (SocketException)
+            {
+                return false;
             }
         }
     }
