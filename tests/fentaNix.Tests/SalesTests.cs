@@ -260,6 +260,30 @@ namespace fentaNix.Tests
         }
 
         [Fact]
+        public void ClientCardOpensTheInvoicesAndDeliveryNotesOfThatClientOnly()
+        {
+            using (new TestDatabase().WithSchema())
+            using (var main = new MainWindow())
+            {
+                TCliente cliente = NuevoCliente();
+                var otro = new TCliente { Codigo = "C2", Descripcion = "Otro", NombreFiscal = "Otro SL" };
+                otro.Save();
+                TFacturaOut factura = NuevaFactura(cliente);
+                NuevaFactura(otro);
+                TApp.CrearAlbaranOutFrom(new TPedidoOut(TApp.CrearPedidoOutFrom(NuevoPresupuesto(otro))));
+
+                var ficha = new TClienteInfoControl();
+                ficha.SetCliente(cliente);
+                Forms.Click(Forms.Field<TLink>(ficha, "tLink5"));
+                TListView facturas = Forms.Field<TListView>(main.Page<TTablaFacturasOut>(), "ListView1");
+                Assert.Equal(1, facturas.CountItems);
+                Assert.Equal(factura.ID, ((TFacturaOutCabecera)facturas.GetItem(0).Tag).ID);
+                Forms.Click(Forms.Field<TLink>(ficha, "tLink3"));
+                Assert.Equal(0, Forms.Field<TListView>(main.Page<TTablaAlbaranesOut>(), "ListView1").CountItems);
+            }
+        }
+
+        [Fact]
         public void DeliveryNoteAndInvoiceListsShowOpenRenumberAndDelete()
         {
             using (new TestDatabase().WithSchema())
