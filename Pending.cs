@@ -28,16 +28,11 @@ namespace fentaNix
     internal class TBorrarProvision : Form { public TBorrarProvision(int id) { throw new NotImplementedException(); } }
     internal class TCambiarNumeroFactura : Form { public TCambiarNumeroFactura(int id) { throw new NotImplementedException(); } }
     internal class TEditorPedidoInLinea : Form { public TEditorPedidoInLinea(int id, bool nuevo) { throw new NotImplementedException(); } }
-    internal class TEditorApariencia : Form { public TEditorApariencia() { throw new NotImplementedException(); } }
-    internal class TEditorCodigoPersonalizacion : Form { public TEditorCodigoPersonalizacion() { throw new NotImplementedException(); } }
-    internal class TConfirmarEjecucionScript : Form { public TConfirmarEjecucionScript() { throw new NotImplementedException(); } }
     internal class TConfirmarRecalculoFacturasOut : Form { public TConfirmarRecalculoFacturasOut() { throw new NotImplementedException(); } }
     internal class TConfirmarRecalculoSaldoProvisiones : Form { public TConfirmarRecalculoSaldoProvisiones() { throw new NotImplementedException(); } }
     internal class TDispatcherRecalcularFacturas : Form { public TDispatcherRecalcularFacturas() { throw new NotImplementedException(); } public string Error { get { throw new NotImplementedException(); } } }
     internal class TDispatcherRecalcularSaldoProvisiones : Form { public TDispatcherRecalcularSaldoProvisiones() { throw new NotImplementedException(); } public string Error { get { throw new NotImplementedException(); } } }
     internal class TBuscarDestinatario : Form { public TBuscarDestinatario() { throw new NotImplementedException(); } public TDestinatario GetDestinatario() { throw new NotImplementedException(); } }
-    internal class TBuscarPoblacion : Form { public TBuscarPoblacion() { throw new NotImplementedException(); } public string GetPoblacion() { throw new NotImplementedException(); } }
-    internal class TTablaInformes : TPage { public TTablaInformes() { throw new NotImplementedException(); } }
     internal class TTablaAlbaranesOut : TPage { public TTablaAlbaranesOut(TFiltro filtro) { throw new NotImplementedException(); } public void SetParams(TFiltro filtro) { throw new NotImplementedException(); } }
     internal class TTablaFacturasOut : TPage { public TTablaFacturasOut(TFiltro filtro) { throw new NotImplementedException(); } public void SetParams(TFiltro filtro) { throw new NotImplementedException(); } }
     internal class TTablaProvisionesCliente : TPage { public TTablaProvisionesCliente(int id) { throw new NotImplementedException(); } public void SetParams(int id) { throw new NotImplementedException(); } }

@@ -35,6 +35,7 @@ namespace fentaNix {
     protected override void OnShown(EventArgs e) {
       base.OnShown(e);
       // The backup runs off the UI thread so the form keeps painting while the database is copied.
+      string error = "";
       using (var worker = new BackgroundWorker()) {
         worker.WorkerReportsProgress = false;
         worker.WorkerSupportsCancellation = false;
@@ -43,17 +44,17 @@ namespace fentaNix {
             // The path is computed once and reused for both the backup and the saved setting,
             // because a second GetPath call could produce a different timestamped name.
             string path = Info.GetPath();
-            TApp.DB.Backup(path);
-            // Reached only when Backup returns without throwing, so the recorded last file is one
-            // that was written.
-            TParametro.Save(TParametroCodigo.BackupUltimoArchivo, path);
+            error = TApp.DB.Backup(path);
+            // Backup returns its error instead of throwing, so the last file is recorded only when
+            // it was written.
+            if (error == "") TParametro.Save(TParametroCodigo.BackupUltimoArchivo, path);
           }
         );
         // RunWorkerCompleted is raised on the thread that started the worker, here the UI thread,
         // so label1 and the button can be touched directly.
         worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(
           delegate(object sender, RunWorkerCompletedEventArgs y) {
-            label1.Text = "Copia de seguridad realizada correctamente";
+            label1.Text = (error == "") ? "Copia de seguridad realizada correctamente" : "No se pudo hacer la copia de seguridad";
             BotonAceptar.Enabled = true;
           }
         );

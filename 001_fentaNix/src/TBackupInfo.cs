@@ -39,9 +39,9 @@ namespace fentaNix {
       // AddDateTime the stamp is still added when the file exists and OverrideIfExits is false.
       if (AddDateTime) { filename += "_" +  DateTime.Now.ToString("yyyyMMdd_HHmmss"); }
       else {
-        if ((!OverrideIfExits)&&(File.Exists(Folder + "\\" + FileName))) filename += "_" +  DateTime.Now.ToString("yyyyMMdd_HHmmss");
+        if ((!OverrideIfExits)&&(File.Exists(Path.Combine(Folder, FileName)))) filename += "_" +  DateTime.Now.ToString("yyyyMMdd_HHmmss");
       }
-      return Folder + "\\" + filename + ext;
+      return Path.Combine(Folder, filename + ext);
     }
     //
   }

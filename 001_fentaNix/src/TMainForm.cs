@@ -738,7 +738,7 @@ namespace fentaNix {
 
             return info;
         }
-        void PrintInforme1Click(object sender, EventArgs e) {
+        internal void PrintInforme1Click(object sender, EventArgs e) {
 
             PrintInforme1();
 
@@ -764,7 +764,7 @@ namespace fentaNix {
 
             return;
         }
-        void Informe2Click(object sender, EventArgs e) {
+        internal void Informe2Click(object sender, EventArgs e) {
 
             fentaNix.TApp.SetWaitCursor();
 

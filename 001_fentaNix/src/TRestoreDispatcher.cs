@@ -55,18 +55,19 @@ namespace fentaNix
                 backgroundWorker.DoWork += (sender, q) =>
                 {
                     error = TApp.DB.Restore(Info.Path);
-                    // An empty error text means the restore succeeded. The structure update runs
-                    // only then, and only when the comparison reports a positive value.
-                    if ((error == "") && (TCommands.CompareDatabaseStructure() > 0))
-                    {
-                        TApp.UpdateDatabaseStructure();
-                    }
                 };
                 // This runs on the UI thread, so the label and button can be changed here.
                 backgroundWorker.RunWorkerCompleted += (sender, q) =>
                 {
                     if (error == "")
                     {
+                        // An empty error text means the restore succeeded. The structure update
+                        // runs only then, and only when the comparison reports a positive value;
+                        // its dialog is shown from here, the UI thread, not from the worker.
+                        if (TCommands.CompareDatabaseStructure() > 0)
+                        {
+                            TApp.UpdateDatabaseStructure();
+                        }
                         label1.Text = "Base de datos restaurada correctamente";
                     }
                     else
