@@ -18,11 +18,6 @@ namespace fentaNix
     internal class TBorrarPedidoIn : Form { public TBorrarPedidoIn(int id) { throw new NotImplementedException(); } }
     internal class TBorrarPedidoInLinea : Form { public TBorrarPedidoInLinea(int id) { throw new NotImplementedException(); } }
     internal class TEditorPedidoInLinea : Form { public TEditorPedidoInLinea(int id, bool nuevo) { throw new NotImplementedException(); } }
-    internal class TEditorApariencia : Form { public TEditorApariencia() { throw new NotImplementedException(); } }
-    internal class TEditorCodigoPersonalizacion : Form { public TEditorCodigoPersonalizacion() { throw new NotImplementedException(); } }
-    internal class TConfirmarEjecucionScript : Form { public TConfirmarEjecucionScript() { throw new NotImplementedException(); } }
-    internal class TBuscarPoblacion : Form { public TBuscarPoblacion() { throw new NotImplementedException(); } public string GetPoblacion() { throw new NotImplementedException(); } }
-    internal class TTablaInformes : TPage { public TTablaInformes() { throw new NotImplementedException(); } }
     internal class TVisorPedidoIn : TPage { public TVisorPedidoIn(int id) { throw new NotImplementedException(); } public void SetParams(int id) { throw new NotImplementedException(); } }
     // ---- Domain, data and service types ----
 }

@@ -742,7 +742,7 @@ namespace fentaNix {
 
             return info;
         }
-        void PrintInforme1Click(object sender, EventArgs e) {
+        internal void PrintInforme1Click(object sender, EventArgs e) {
 
             PrintInforme1();
 
@@ -768,7 +768,7 @@ namespace fentaNix {
 
             return;
         }
-        void Informe2Click(object sender, EventArgs e) {
+        internal void Informe2Click(object sender, EventArgs e) {
 
             fentaNix.TApp.SetWaitCursor();
 
