@@ -1,86 +1,30 @@
-using System.ComponentModel;
-using System.Windows.Forms;
-
 namespace fentaNix
 {
     /// <summary>
     /// Confirmation that deletes one invoice line (a line, comment or disbursement) and
     /// recalculates the invoice's totals.
     /// </summary>
-    class TBorrarFacturaOutLinea : TBorrarForm
+    class TBorrarFacturaOutLinea : TBorrarLinea
     {
-        int ID;
-        private IContainer components;
         TFacturaOutLinea Linea = new TFacturaOutLinea();
 
         public TBorrarFacturaOutLinea(int id)
-            : base()
+            : base(id)
         {
-            InitializeComponent();
-            SetParams(id);
         }
 
-        private void SetParams(int id)
+        protected override void Seleccionar(int id)
         {
-            ID = id;
-            Actualizar();
+            Linea.Select(id);
+            Mostrar(Linea.Descripcion, Linea.ImporteTotal);
         }
 
-        protected override void Actualizar()
-        {
-            TApp.SetWaitCursor();
-            Linea.Select(ID);
-            SetText("¿Borrar esta línea?");
-            label2.Text = Linea.Descripcion;
-            label3.Text = TMonedaManager.AsMonedaString(Linea.ImporteTotal);
-            // Focus goes to Cancel so pressing Enter does not delete straight away.
-            ActiveControl = BotonCancelar;
-            TApp.RestoreCursor();
-        }
-
-        protected override void Aceptar()
-        {
-            TApp.SetWaitCursor();
-            // Execute runs inside a transaction. An empty message means success; otherwise the
-            // error is shown and the dialog stays open.
-            string msg = TApp.DB.ExecuteTransaction(Execute);
-            if (msg == "")
-            {
-                base.Aceptar();
-            }
-            else
-            {
-                MessageBox.Show(msg, "Error");
-            }
-            TApp.RestoreCursor();
-        }
-
-        private void Execute()
+        protected override void Execute()
         {
             Linea.Delete();
             // The header totals are summed again from the lines that are left.
             new TFacturaOut(Linea.FacturaID).UpdateCabecera();
             TCommands.SendMessage(new TMessage(TMessageType.FacturaOutModificada, Linea.FacturaID));
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            // 
-            // TBorrarFacturaOutLinea
-            // 
-            this.Name = "TBorrarFacturaOutLinea";
-            this.Text = "Borrar línea";
-            this.ResumeLayout(false);
         }
     }
 }

@@ -10,7 +10,7 @@ namespace fentaNix
     internal class TConfirma : TEditorForm
     {
         private Label LabelPregunta;
-        private Label LabelMensaje;
+        protected Label LabelMensaje;
 
         public TConfirma(string titulo, string mensaje)
         {
