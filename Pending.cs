@@ -19,17 +19,11 @@ namespace fentaNix
     }
 
     // ---- Dialogs and pages ----
-    internal class TBorrarAlbaranIn : Form { public TBorrarAlbaranIn(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarAlbaranInLinea : Form { public TBorrarAlbaranInLinea(int id) { throw new NotImplementedException(); } }
     internal class TBorrarAlbaranOut : Form { public TBorrarAlbaranOut(int id) { throw new NotImplementedException(); } }
     internal class TBorrarAlbaranOutLinea : Form { public TBorrarAlbaranOutLinea(int id) { throw new NotImplementedException(); } }
     internal class TBorrarArticulo : Form { public TBorrarArticulo(int id) { throw new NotImplementedException(); } }
     internal class TBorrarCobro : Form { public TBorrarCobro(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarFacturaIn : Form { public TBorrarFacturaIn(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarFacturaInLinea : Form { public TBorrarFacturaInLinea(int id) { throw new NotImplementedException(); } }
     internal class TBorrarFacturaOutLinea : Form { public TBorrarFacturaOutLinea(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarPedidoIn : Form { public TBorrarPedidoIn(int id) { throw new NotImplementedException(); } }
-    internal class TBorrarPedidoInLinea : Form { public TBorrarPedidoInLinea(int id) { throw new NotImplementedException(); } }
     internal class TBorrarPedidoOut : Form { public TBorrarPedidoOut(int id) { throw new NotImplementedException(); } }
     internal class TBorrarPedidoOutLinea : Form { public TBorrarPedidoOutLinea(int id) { throw new NotImplementedException(); } }
     internal class TBorrarPresupuestoOut : Form { public TBorrarPresupuestoOut(int id) { throw new NotImplementedException(); } }
@@ -42,7 +36,6 @@ namespace fentaNix
     internal class TEditorBanco : Form { public TEditorBanco(int id) { throw new NotImplementedException(); } }
     internal class TEditorGasto : Form { public TEditorGasto(int id) { throw new NotImplementedException(); } }
     internal class TCambiarNumeroFactura : Form { public TCambiarNumeroFactura(int id) { throw new NotImplementedException(); } }
-    internal class TEditorPedidoInLinea : Form { public TEditorPedidoInLinea(int id, bool nuevo) { throw new NotImplementedException(); } }
     internal class TEditorApariencia : Form { public TEditorApariencia() { throw new NotImplementedException(); } }
     internal class TEditorCodigoPersonalizacion : Form { public TEditorCodigoPersonalizacion() { throw new NotImplementedException(); } }
     internal class TConfirmarEjecucionScript : Form { public TConfirmarEjecucionScript() { throw new NotImplementedException(); } }
@@ -66,7 +59,6 @@ namespace fentaNix
     internal class TTablaFacturasOut : TPage { public TTablaFacturasOut(TFiltro filtro) { throw new NotImplementedException(); } public void SetParams(TFiltro filtro) { throw new NotImplementedException(); } }
     internal class TTablaProvisionesCliente : TPage { public TTablaProvisionesCliente(int id) { throw new NotImplementedException(); } public void SetParams(int id) { throw new NotImplementedException(); } }
     internal class TVisorHojaCaja : TPage { public TVisorHojaCaja(int id) { throw new NotImplementedException(); } public void SetParams(int id) { throw new NotImplementedException(); } }
-    internal class TVisorPedidoIn : TPage { public TVisorPedidoIn(int id) { throw new NotImplementedException(); } public void SetParams(int id) { throw new NotImplementedException(); } }
     internal class TVisorPedidoOut : TPage { public TVisorPedidoOut(int id) { throw new NotImplementedException(); } public void SetParams(int id) { throw new NotImplementedException(); } }
 
     // ---- Domain, data and service types ----

@@ -20,8 +20,8 @@ namespace fentaNix
 
         private void Inicializar()
         {
-            // The item order must match EstadoPedidoIn.Value, because that value is used directly
-            // as SelectedIndex: 0 all, 1 pending, 2 received.
+            // SelectedIndex is EstadoPedidoIn.Value + 1 (all -1, pending 0), except received (2),
+            // which is the last item.
             ComboEstado.Items = new string[] { "Todos", "Pendientes de recibir", "Recibidos" };
         }
 
@@ -47,7 +47,7 @@ namespace fentaNix
                 EditDesdeFecha.Text = TApp.AsString(Filtro.DesdeFecha);
                 EditHastaFecha.Text = TApp.AsString(Filtro.HastaFecha);
                 MostrarProveedor();
-                ComboEstado.SelectedIndex = Filtro.EstadoPedidoIn.Value;
+                ComboEstado.SelectedIndex = Filtro.EstadoPedidoIn.Value == TPedidoInEstado.Recibido ? 2 : Filtro.EstadoPedidoIn.Value + 1;
                 Cursor.Current = OldCursor;
             }
         }
@@ -63,7 +63,7 @@ namespace fentaNix
             // The supplier is not read here because the link handlers already stored it in Filtro.
             Filtro.DesdeFecha = EditDesdeFecha.ToDateTime();
             Filtro.HastaFecha = EditHastaFecha.ToDateTime();
-            Filtro.EstadoPedidoIn.Value = ComboEstado.SelectedIndex;
+            Filtro.EstadoPedidoIn.Value = ComboEstado.SelectedIndex == 2 ? TPedidoInEstado.Recibido : ComboEstado.SelectedIndex - 1;
             base.Aceptar();
         }
 

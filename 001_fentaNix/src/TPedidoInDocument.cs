@@ -451,7 +451,7 @@ namespace fentaNix
         text.Width = 88;
         text.Height = line_height;
         text.FontSize = 8;
-        text.Content = linea.ArticuloDescripcion;
+        text.Content = linea.Descripcion;
         text.Paint(true);
 
         text.Inicializar();

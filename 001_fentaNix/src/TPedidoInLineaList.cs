@@ -55,6 +55,7 @@ namespace fentaNix
             foreach (TPedidoInLinea Linea in this)
             {
                 V.ImporteInicial += Linea.ImporteInicial;
+                V.ImporteDescuento1 += Linea.ImporteDescuento1;
                 V.ImporteDescuento2 += Linea.ImporteDescuento2;
                 V.BaseImponible += Linea.BaseImponible;
                 V.ImporteImpuesto += Linea.ImporteImpuesto;

@@ -158,6 +158,8 @@ namespace fentaNix
         {
             if (e.KeyCode == Keys.Return && !e.Control && !(Multiline && !e.Shift))
             {
+                // KeyDown listeners (the look-ups by code) see Enter before the focus moves on.
+                base.OnKeyDown(e);
                 e.Handled = true;
                 e.SuppressKeyPress = true;
                 if (OnControlReturnPressed != null && !e.Shift)
