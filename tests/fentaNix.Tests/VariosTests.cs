@@ -215,16 +215,26 @@ namespace fentaNix.Tests
         {
             string file = Path.Combine(Path.GetTempPath(), "fentanix-" + Guid.NewGuid().ToString("N") + ".sql");
             File.WriteAllLines(file, lines);
-            When<Form>(dialog =>
+            // Mono's file dialog opens on the Desktop folder and stops on a message box when there
+            // is none; it may also ignore a click until it is fully shown, so the file is offered
+            // again on every tick while the dialog stays open.
+            Directory.CreateDirectory(Path.Combine(Environment.GetEnvironmentVariable("HOME"), "Desktop"));
+            var picker = new System.Windows.Forms.Timer { Interval = 100 };
+            picker.Tick += (s, e) =>
             {
+                Form dialog = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
+                if (dialog == null)
+                    return;
                 object owner = dialog.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
                 Func<string, object> field = n => typeof(FileDialog).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
                 ((ComboBox)field("fileNameComboBox")).Text = file;
                 ((Button)field("openSaveButton")).PerformClick();
-            }, "DialogForm");
+            };
+            picker.Start();
             When<TConfirmarEjecucionScript>(Aceptar);
             List<string> mensajes = Answer();
             Forms.Field<ToolStripMenuItem>(TApp.MainForm, "ejecutarScriptToolStripMenuItem").PerformClick();
+            picker.Dispose();
             File.Delete(file);
             return mensajes;
         }
