@@ -32,20 +32,9 @@ namespace fentaNix.Tests
         /// <summary>Selects the first row with the keyboard, as a user does.</summary>
         private static void Primera(TListView list)
         {
-            typeof(TListView).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(list, new object[] { new KeyEventArgs(Keys.Down) });
+            Forms.Key(list, Keys.Down);
         }
 
-        private static string Run(string file, string arguments)
-        {
-            var start = new ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardOutput = true };
-            using (Process process = Process.Start(start))
-            {
-                string output = process.StandardOutput.ReadToEnd();
-                process.WaitForExit();
-                return output;
-            }
-        }
 
         [Fact]
         public void ArticleIsFoundPickedAndDeleted()
@@ -146,7 +135,7 @@ namespace fentaNix.Tests
                 // Mono 6.8 opens no viewer for a document file ("Access denied"), once it is written.
                 Assert.True(preview == null || preview is Win32Exception, preview?.ToString());
                 string archivo = Directory.GetFiles(carpeta, "*.pdf").Except(antes).Single();
-                string texto = Run("pdftotext", "\"" + archivo + "\" -");
+                string texto = Forms.PdfText(archivo);
                 Assert.Contains("LISTADO DE ARTÍCULOS", texto);
                 Assert.Contains("Tornillo", texto);
 
@@ -156,9 +145,9 @@ namespace fentaNix.Tests
                 TSelectPrinterInfo impresora = Elegir(false);
                 Assert.Equal(new PrinterSettings().PrinterName, impresora.GetPrinterName());
                 Assert.Equal(1, impresora.GetCopies());
-                int trabajos = Run("lpstat", "-W all -o").Split('\n').Length;
+                int trabajos = Forms.Run("lpstat", "-W all -o").Split('\n').Length;
                 TApp.PrintInforme1(impresora);
-                Assert.Equal(trabajos + 1, Run("lpstat", "-W all -o").Split('\n').Length);
+                Assert.Equal(trabajos + 1, Forms.Run("lpstat", "-W all -o").Split('\n').Length);
             }
         }
 

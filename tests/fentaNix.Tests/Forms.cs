@@ -33,6 +33,28 @@ namespace fentaNix.Tests
                 .Invoke(control, new object[] { new KeyEventArgs(key) });
         }
 
+        /// <summary>What a command prints on its standard output.</summary>
+        public static string Run(string file, string arguments)
+        {
+            var start = new System.Diagnostics.ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardOutput = true };
+            using (var process = System.Diagnostics.Process.Start(start))
+            {
+                string output = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                return output;
+            }
+        }
+
+        /// <summary>The text of a PDF (pdftotext), read from a copy: the program's names may hold backslashes.</summary>
+        public static string PdfText(string file)
+        {
+            string copia = System.IO.Path.GetTempFileName();
+            System.IO.File.Copy(file, copia, true);
+            string text = Run("pdftotext", copia + " -");
+            System.IO.File.Delete(copia);
+            return text;
+        }
+
         /// <summary>A click on a menu item, found by its field name.</summary>
         public static void Menu(object owner, string name)
         {

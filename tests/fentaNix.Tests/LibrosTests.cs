@@ -52,24 +52,7 @@ namespace fentaNix.Tests
         private static void Aceptar(Form form) => Forms.Click(Forms.Field<TButton>(form, "BotonAceptar"));
 
         /// <summary>A key pressed on a control, e.g. Down to select the next row of a list.</summary>
-        private static void Press(Control control, Keys key) =>
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(control, new object[] { new KeyEventArgs(key) });
 
-        /// <summary>The text of a PDF, read from a copy: the program's names may hold backslashes.</summary>
-        private static string PdfText(string file)
-        {
-            string copia = Path.GetTempFileName();
-            File.Copy(file, copia, true);
-            var info = new ProcessStartInfo("pdftotext", copia + " -") { UseShellExecute = false, RedirectStandardOutput = true };
-            using (Process p = Process.Start(info))
-            {
-                string text = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                File.Delete(copia);
-                return text;
-            }
-        }
 
         private static void NuevaLinea(TVisorHojaCaja visor, int tipo, string concepto, string importe)
         {
@@ -110,7 +93,7 @@ namespace fentaNix.Tests
                     .SelectMany(d => Directory.GetFiles(d, "*Hoja_de_caja_*.pdf"))
                     .Where(f => File.GetLastWriteTime(f) >= antes)
                     .OrderBy(f => File.GetLastWriteTime(f)).Last();
-                string text = PdfText(pdf);
+                string text = Forms.PdfText(pdf);
                 File.Delete(pdf);
                 Assert.Contains("Venta mostrador", text);
                 Assert.Contains("Compra de material", text);
@@ -195,7 +178,7 @@ namespace fentaNix.Tests
                         Forms.Field<TEdit>(f, "EditCantidad").Text = "500";
                         WhenShown<TBuscarPartidaGasto>(b =>
                         {
-                            Press(Forms.Field<TListView>(b, "ListView1"), Keys.Down);
+                            Forms.Key(Forms.Field<TListView>(b, "ListView1"), Keys.Down);
                             Aceptar(b);
                         });
                         Forms.Click(Forms.Field<TComboLabel>(f, "EditPartida"));
@@ -209,13 +192,13 @@ namespace fentaNix.Tests
                 todos.Select();
                 Assert.All(todos, g => Assert.Equal("Alquiler", g.Partida.Descripcion));
 
-                Press(lista, Keys.Down);
+                Forms.Key(lista, Keys.Down);
                 WhenShown<TBorrarGasto>(Aceptar);
                 Forms.Click(Forms.Field<TLink>(gastos, "LinkBorrar"));
                 Assert.Equal(1, lista.CountItems);
 
                 main.Boton("tButton45");
-                Press(Forms.Field<TListView>(partidas, "ListView1"), Keys.Down);
+                Forms.Key(Forms.Field<TListView>(partidas, "ListView1"), Keys.Down);
                 WhenShown<TBorrarPartidaGasto>(Aceptar);
                 Forms.Click(Forms.Field<TLink>(partidas, "LinkBorrar"));
                 Assert.Equal(0, Forms.Field<TListView>(partidas, "ListView1").CountItems);
@@ -259,7 +242,7 @@ namespace fentaNix.Tests
                 {
                     var informe = new TInforme5(filtro) { FileName = file };
                     Assert.True(informe.Save());
-                    string text = PdfText(file);
+                    string text = Forms.PdfText(file);
                     Assert.Contains("Local primero", text);
                     Assert.Contains("Local ultimo", text);
                     Assert.Contains(TMonedaManager.AsMonedaString(200m), text);

@@ -117,7 +117,7 @@ namespace fentaNix.Tests
                 try
                 {
                     Assert.True(new TPedidoInDocument(id) { FileName = pdf }.Save());
-                    string texto = PdfText(pdf);
+                    string texto = Forms.PdfText(pdf);
                     Assert.Contains("Tablero de pino", texto);
                     Assert.Contains("Barniz incoloro", texto);
                     Assert.Contains("Maderas Ruiz S.L.", texto);
@@ -272,15 +272,5 @@ namespace fentaNix.Tests
             }
         }
 
-        private static string PdfText(string pdf)
-        {
-            var info = new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
-            using (Process process = Process.Start(info))
-            {
-                string text = process.StandardOutput.ReadToEnd();
-                process.WaitForExit();
-                return text;
-            }
-        }
     }
 }

@@ -53,9 +53,6 @@ namespace fentaNix.Tests
 
         private static void Aceptar(Form form) => Forms.Click(Forms.Field<TButton>(form, "BotonAceptar"));
 
-        private static void Press(Control control, Keys key) =>
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(control, new object[] { new KeyEventArgs(key) });
 
         /// <summary>Notes the text of the next message box and closes it.</summary>
         private static List<string> Answer()
@@ -90,19 +87,6 @@ namespace fentaNix.Tests
                 Aceptar(f);
             });
 
-        private static string PdfText(string file)
-        {
-            string copia = Path.GetTempFileName();
-            File.Copy(file, copia, true);
-            var info = new ProcessStartInfo("pdftotext", copia + " -") { UseShellExecute = false, RedirectStandardOutput = true };
-            using (Process p = Process.Start(info))
-            {
-                string text = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                File.Delete(copia);
-                return text;
-            }
-        }
 
         /// <summary>
         /// The text of the PDF, headed by title, that print writes. Mono opens no viewer for it
@@ -117,7 +101,7 @@ namespace fentaNix.Tests
             Assert.True(error == null || error.GetBaseException() is Win32Exception, error?.ToString());
             foreach (string file in pdfs().Except(antes))
             {
-                string text = PdfText(file);
+                string text = Forms.PdfText(file);
                 if (text.Contains(title))
                 {
                     File.Delete(file);
@@ -161,9 +145,9 @@ namespace fentaNix.Tests
                 TListView lista = Forms.Field<TListView>(page, "ListView1");
                 Func<int, string, string> informe = (fila, title) => Pdf(title, () =>
                 {
-                    Press(lista, Keys.Home);
+                    Forms.Key(lista, Keys.Home);
                     for (int i = 0; i < fila; i++)
-                        Press(lista, Keys.Down);
+                        Forms.Key(lista, Keys.Down);
                     Forms.Click(Forms.Field<TLink>(page, "LinkImprimir"));
                 });
 
@@ -175,7 +159,7 @@ namespace fentaNix.Tests
                 When<TBuscarPoblacion>(f =>
                 {
                     Forms.Field<TEdit>(f, "EditFiltro").Text = "tol";
-                    Press(Forms.Field<TListView>(f, "ListView1"), Keys.Down);
+                    Forms.Key(Forms.Field<TListView>(f, "ListView1"), Keys.Down);
                     Forms.Click(Forms.Field<TButton>(f, "BotonAceptar"));
                 });
                 ToPdf();
