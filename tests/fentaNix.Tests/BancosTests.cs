@@ -10,20 +10,7 @@ namespace fentaNix.Tests
     public class BancosTests
     {
         /// <summary>Runs the action on the first form of type T that opens (a modal dialog, as the pages open them).</summary>
-        private static void When<T>(Action<T> action) where T : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form != null)
-                {
-                    timer.Dispose();
-                    action(form);
-                }
-            };
-            timer.Start();
-        }
+        private static void When<T>(Action<T> action) where T : Form => Forms.WhenShown(action);
 
         /// <summary>Notes the text of each message box that opens, and closes it.</summary>
         private static List<string> Answer(int count)
@@ -61,21 +48,8 @@ namespace fentaNix.Tests
         private static void InMainWindow(Action test)
         {
             using (new TestDatabase().WithSchema())
-            {
-                Properties.Settings.Default["LastVersionFileURL"] = "http://127.0.0.1:1/last_version.txt";
-                TApp.MainForm = new TMainForm();
-                try
-                {
-                    TApp.MainForm.Show();
-                    Application.DoEvents();
-                    test();
-                }
-                finally
-                {
-                    TApp.MainForm.Dispose();
-                    TApp.MainForm = null;
-                }
-            }
+            using (new MainWindow())
+                test();
         }
 
         private static void NuevoBanco(TTablaBancos tabla, string entidad, string nombre, string bic)

@@ -33,22 +33,6 @@ namespace fentaNix.Tests
             }
         }
 
-        /// <summary>Drives the first dialog of type T that opens, as the user would.</summary>
-        private static void WhenShown<T>(Action<T> drive) where T : Form
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form != null)
-                {
-                    timer.Dispose();
-                    drive(form);
-                }
-            };
-            timer.Start();
-        }
-
         private static void Aceptar(Form form) => Forms.Click(Forms.Field<TButton>(form, "BotonAceptar"));
 
         /// <summary>A key pressed on a control, e.g. Down to select the next row of a list.</summary>
@@ -56,7 +40,7 @@ namespace fentaNix.Tests
 
         private static void NuevaLinea(TVisorHojaCaja visor, int tipo, string concepto, string importe)
         {
-            WhenShown<TEditorHojaCajaLinea>(f =>
+            Forms.WhenShown<TEditorHojaCajaLinea>(f =>
             {
                 Forms.Field<TComboBox>(f, "ComboTipo").SelectedIndex = tipo;
                 Forms.Field<TEdit>(f, "EditConcepto").Text = concepto;
@@ -106,8 +90,8 @@ namespace fentaNix.Tests
             using (new TestDatabase().WithSchema())
             using (var main = new MainWindow())
             {
-                WhenShown<TAlertNoHayHojaDeCaja>(Aceptar);
-                WhenShown<TEditorHojaCaja>(f =>
+                Forms.WhenShown<TAlertNoHayHojaDeCaja>(Aceptar);
+                Forms.WhenShown<TEditorHojaCaja>(f =>
                 {
                     Forms.Field<TEdit>(f, "EditSaldoInicial").Text = "80";
                     Aceptar(f);
@@ -141,7 +125,7 @@ namespace fentaNix.Tests
                 TCommands.ViewHojaCaja(ultima.ID);
                 Assert.Same(visor, main.Page);
                 Assert.True(Forms.Field<TLink>(visor, "LinkBorrarHoja").Enabled);
-                WhenShown<TBorrarHojaCaja>(Aceptar);
+                Forms.WhenShown<TBorrarHojaCaja>(Aceptar);
                 Forms.Click(Forms.Field<TLink>(visor, "LinkBorrarHoja"));
 
                 Assert.True(visor.IsDisposed);
@@ -159,7 +143,7 @@ namespace fentaNix.Tests
             {
                 main.Boton("tButton45");
                 var partidas = Assert.IsType<TTablaPartidasGasto>(main.Page);
-                WhenShown<TEditorPartidaGasto>(f =>
+                Forms.WhenShown<TEditorPartidaGasto>(f =>
                 {
                     Forms.Field<TEdit>(f, "EditCodigo").Text = "ALQ";
                     Forms.Field<TEdit>(f, "EditDescripcion").Text = "Alquiler";
@@ -172,11 +156,11 @@ namespace fentaNix.Tests
                 var gastos = Assert.IsType<TTablaGastos>(main.Page);
                 foreach (string mes in new[] { "marzo", "abril" })
                 {
-                    WhenShown<TEditorGasto>(f =>
+                    Forms.WhenShown<TEditorGasto>(f =>
                     {
                         Forms.Field<TEdit>(f, "EditDescripcion").Text = "Local " + mes;
                         Forms.Field<TEdit>(f, "EditCantidad").Text = "500";
-                        WhenShown<TBuscarPartidaGasto>(b =>
+                        Forms.WhenShown<TBuscarPartidaGasto>(b =>
                         {
                             Forms.Key(Forms.Field<TListView>(b, "ListView1"), Keys.Down);
                             Aceptar(b);
@@ -193,13 +177,13 @@ namespace fentaNix.Tests
                 Assert.All(todos, g => Assert.Equal("Alquiler", g.Partida.Descripcion));
 
                 Forms.Key(lista, Keys.Down);
-                WhenShown<TBorrarGasto>(Aceptar);
+                Forms.WhenShown<TBorrarGasto>(Aceptar);
                 Forms.Click(Forms.Field<TLink>(gastos, "LinkBorrar"));
                 Assert.Equal(1, lista.CountItems);
 
                 main.Boton("tButton45");
                 Forms.Key(Forms.Field<TListView>(partidas, "ListView1"), Keys.Down);
-                WhenShown<TBorrarPartidaGasto>(Aceptar);
+                Forms.WhenShown<TBorrarPartidaGasto>(Aceptar);
                 Forms.Click(Forms.Field<TLink>(partidas, "LinkBorrar"));
                 Assert.Equal(0, Forms.Field<TListView>(partidas, "ListView1").CountItems);
             }

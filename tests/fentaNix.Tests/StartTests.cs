@@ -12,22 +12,6 @@ namespace fentaNix.Tests
 {
     public class StartTests
     {
-        /// <summary>Closes the first form of type T that opens, as the user would.</summary>
-        private static void CloseWhenShown<T>() where T : Form
-        {
-            var timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault();
-                if (form != null)
-                {
-                    timer.Dispose();
-                    form.DialogResult = DialogResult.Cancel;
-                }
-            };
-            timer.Start();
-        }
-
         private static int CountLicencias()
         {
             using (var reader = new TFbReader(TApp.DB))
@@ -51,7 +35,7 @@ namespace fentaNix.Tests
                     Assert.NotEqual("", TLicencia.InstallFromFile(file));
                     Assert.Equal(0, CountLicencias());
 
-                    CloseWhenShown<TAlertLicenciaCaducada>();
+                    Forms.WhenShown<TAlertLicenciaCaducada>(f => f.DialogResult = DialogResult.Cancel);
                     Assert.False(new TVerificadorDeLicencia().Pass());
                 }
                 finally
@@ -65,33 +49,22 @@ namespace fentaNix.Tests
         public void MainWindowOpensAndEachToolboxTabShowsItsOwnButtons()
         {
             using (new TestDatabase().WithSchema())
+            using (new MainWindow())
             {
-                Properties.Settings.Default["LastVersionFileURL"] = "http://127.0.0.1:1/last_version.txt";
-                TApp.MainForm = new TMainForm();
-                try
-                {
-                    TApp.MainForm.Show();
-                    Application.DoEvents();
-                    Assert.IsType<TInfoPage>(TApp.MainForm.GetBrowser().GetActivePage());
+                Assert.IsType<TInfoPage>(TApp.MainForm.GetBrowser().GetActivePage());
 
-                    TTab tabs = Forms.Field<TTab>(TApp.MainForm, "ToolBoxTabs");
-                    TPanel panel = Forms.Field<TPanel>(TApp.MainForm, "ToolBoxZPanel");
-                    var layers = new System.Collections.Generic.HashSet<int>();
-                    foreach (string tab in tabs.Tabs)
-                    {
-                        tabs.Text = tab;
-                        var visibles = panel.Controls.OfType<TButton>().Where(b => b.Visible).ToList();
-                        Assert.NotEmpty(visibles);
-                        Assert.All(visibles, b => Assert.Equal(panel.ZIndex.ToString(), b.Tag.ToString()));
-                        layers.Add(panel.ZIndex);
-                    }
-                    Assert.Equal(tabs.Tabs.Length, layers.Count);
-                }
-                finally
+                TTab tabs = Forms.Field<TTab>(TApp.MainForm, "ToolBoxTabs");
+                TPanel panel = Forms.Field<TPanel>(TApp.MainForm, "ToolBoxZPanel");
+                var layers = new System.Collections.Generic.HashSet<int>();
+                foreach (string tab in tabs.Tabs)
                 {
-                    TApp.MainForm.Dispose();
-                    TApp.MainForm = null;
+                    tabs.Text = tab;
+                    var visibles = panel.Controls.OfType<TButton>().Where(b => b.Visible).ToList();
+                    Assert.NotEmpty(visibles);
+                    Assert.All(visibles, b => Assert.Equal(panel.ZIndex.ToString(), b.Tag.ToString()));
+                    layers.Add(panel.ZIndex);
                 }
+                Assert.Equal(tabs.Tabs.Length, layers.Count);
             }
         }
 

@@ -18,38 +18,12 @@ namespace fentaNix.Tests
         private static void InMainWindow(Action test)
         {
             using (new TestDatabase().WithSchema())
-            {
-                Properties.Settings.Default["LastVersionFileURL"] = "http://127.0.0.1:1/last_version.txt";
-                TApp.MainForm = new TMainForm();
-                try
-                {
-                    TApp.MainForm.Show();
-                    Application.DoEvents();
-                    test();
-                }
-                finally
-                {
-                    TApp.MainForm.Dispose();
-                    TApp.MainForm = null;
-                }
-            }
+            using (new MainWindow())
+                test();
         }
 
         /// <summary>Runs the action on the first visible form of type T whose class is named name (or any, with none).</summary>
-        private static void When<T>(Action<T> action, string name = null) where T : Form
-        {
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (name == null || f.GetType().Name == name));
-                if (form != null)
-                {
-                    timer.Dispose();
-                    action(form);
-                }
-            };
-            timer.Start();
-        }
+        private static void When<T>(Action<T> action, string name = null) where T : Form => Forms.WhenShown(action, null, name);
 
         private static void Aceptar(Form form) => Forms.Click(Forms.Field<TButton>(form, "BotonAceptar"));
 
