@@ -17,6 +17,12 @@ if ! grep -q "^RemoteServicePort = $PORT" "$CONF"; then
 fi
 
 if ! listening; then
+    # A server started by the package on another port is stopped first (guardian, then server).
+    if pgrep -x fbguard >/dev/null || pgrep -x firebird >/dev/null; then
+        pkill -x fbguard || true
+        pkill -x firebird || true
+        for _ in $(seq 1 40); do pgrep -x firebird >/dev/null || break; sleep 0.25; done
+    fi
     mkdir -p /run/firebird3.0
     chown firebird:firebird /run/firebird3.0
     runuser -u firebird -- /usr/sbin/fbguard -daemon -forever -pidfile /run/firebird3.0/firebird.pid
