@@ -245,6 +245,7 @@ namespace fentaNix
                     {
                         AlbaranID = albaran.Cabecera.ID,
                         ArticuloID = linea.ArticuloID,
+                        ArticuloCodigo = linea.ArticuloCodigo,
                         ArticuloDescripcion = linea.ArticuloDescripcion,
                         ArticuloPrecio = linea.ArticuloPrecio,
                         ImpuestoID = linea.ImpuestoID,

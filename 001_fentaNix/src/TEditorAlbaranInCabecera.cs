@@ -134,6 +134,7 @@ namespace fentaNix
             // when validation fails.
             Cabecera.Fecha = EditFecha.ToDateTime();
             Cabecera.Numero = EditNumero.ToString();
+            Cabecera.Referencia = EditReferencia.ToString();
             Cabecera.PorcentajeDescuento = EditDescuento.ToDecimal();
 
             string error = "";

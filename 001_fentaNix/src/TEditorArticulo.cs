@@ -86,7 +86,7 @@ namespace fentaNix
 			if (Articulo.Codigo != "")
 			{
 				var arts = new TArticulo(Articulo.Codigo);
-				if (Articulo.ID != 0 && arts.ID != Articulo.ID) //Modificar
+				if (arts.ID != 0 && arts.ID != Articulo.ID)
 					{
 					error += "Código duplicado [" + arts.Descripcion + "]\n";
 				}

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace fentaNix
@@ -34,7 +35,7 @@ namespace fentaNix
        
         private void Inicializar()
         {
-            ComboEstado.Items = TPresupuestoOutEstado.GetStringArray();
+            ComboEstado.Items = new[] { "Todos" }.Concat(TPresupuestoOutEstado.GetStringArray()).ToArray();
         }
                 
         private void SetParams(TFiltro filtro)

@@ -200,7 +200,7 @@ namespace fentaNix
             Linea.Descripcion = EditDescripcion.ToString();
 
 			string errores = "";
-			if (Linea.ArticuloDescripcion == "")     errores += "Falta la descripción\n";
+			if (Linea.Descripcion == "")     errores += "Falta la descripción\n";
 			
             if (Linea.Cantidad == 0) errores += "Falta la cantidad\n";
 

@@ -55,9 +55,11 @@ namespace fentaNix
                     a += Convert.ToInt64(value.Substring(11, 1)) * 6;
                 Int32 r1 = (Int32)(a % 11);
                 Int32 d1 = 11 - r1;
-                // A result of 10 is written as 1.
+                // A result of 10 is written as 1, and 11 as 0.
                 if (d1 == 10)
                     d1 = 1;
+                if (d1 == 11)
+                    d1 = 0;
                 a = 0;
                 // The 10-digit account uses weights 1,2,4,8,5,10,9,7,3,6.
                 if (Char.IsNumber(value[14]))
@@ -84,6 +86,8 @@ namespace fentaNix
                 Int32 d2 = 11 - r2;
                 if (d2 == 10)
                     d2 = 1;
+                if (d2 == 11)
+                    d2 = 0;
                 string s1 = d1.ToString() + d2.ToString();
                 string pais = value.Substring(0, 4);
                 string cc = value.Substring(4, 20);

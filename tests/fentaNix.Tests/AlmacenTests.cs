@@ -37,13 +37,25 @@ namespace fentaNix.Tests
 
 
         [Fact]
-        public void ArticleIsFoundPickedAndDeleted()
+        public void ArticleIsEditedFoundPickedAndDeleted()
         {
             using (new TestDatabase().WithSchema())
             using (TApp.MainForm = new TMainForm())
             {
-                TArticulo tornillo = Articulo("T-10", "Tornillo");
+                TArticulo tornillo = Articulo("T-1", "Tornillo");
                 Articulo("A-1", "Arandela");
+                using (var nuevo = new TEditorArticulo(0))
+                {
+                    nuevo.Show();
+                    Forms.Field<TEdit>(nuevo, "EditCodigo").Text = "A-1";
+                    Forms.Field<TEdit>(nuevo, "EditDescripcion").Text = "Otra arandela";
+                    Forms.CloseMessageBox();
+                    Forms.Click(Forms.Field<TButton>(nuevo, "BotonAceptar"));
+                    Assert.NotEqual(DialogResult.OK, nuevo.DialogResult);
+                }
+                using (var editor = new TEditorArticulo(tornillo.ID))
+                    Accept(editor, () => Forms.Field<TEdit>(editor, "EditCodigo").Text = "T-10");
+                Assert.Equal("T-10", new TArticulo(tornillo.ID).Codigo);
                 TApp.ViewTablaArticulos();
                 var filas = Forms.Field<TListView>(TApp.MainForm.GetBrowser().GetPage<TTablaArticulos>(), "ListView1");
                 Assert.Equal(2, filas.CountItems);

@@ -138,19 +138,21 @@ namespace fentaNix.Tests
         }
 
         [Fact]
-        public void TheAccountEditorRefusesAWrongIBANAndCannotBuildOneFromAShortNumber()
+        public void TheAccountEditorChecksTheControlDigitsAndCannotBuildAnIBANFromAShortNumber()
         {
             using (new TestDatabase().WithSchema())
             using (var editor = new TEditorCuentaBancaria(0))
             {
                 editor.Show();
                 TEdit iban = Forms.Field<TEdit>(editor, "EditIBAN");
-                List<string> mensajes = Answer(2);
+                List<string> mensajes = Answer(3);
+                iban.Text = "ES4220850103901234500006";
+                Forms.Click(Forms.Field<TButton>(editor, "tButton3"));
                 iban.Text = "ES9121000418450200051333";
                 Forms.Click(Forms.Field<TButton>(editor, "tButton3"));
                 iban.Text = "2100041845020005133";
                 Forms.Click(Forms.Field<TButton>(editor, "tButton4"));
-                Assert.Equal(new[] { "La cuenta es incorrecta", "No se puede calcular el IBAN de esta cuenta" }, mensajes);
+                Assert.Equal(new[] { "La cuenta es válida", "La cuenta es incorrecta", "No se puede calcular el IBAN de esta cuenta" }, mensajes);
                 Assert.Equal("2100041845020005133", iban.Text);
             }
         }

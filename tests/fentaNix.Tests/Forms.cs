@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -64,6 +65,9 @@ namespace fentaNix.Tests
         /// <summary>What went wrong while driving a dialog (see WhenShown); MainWindow rethrows it.</summary>
         public static Exception Failure;
 
+        /// <summary>The drivers still waiting for their dialog; closing the main window drops them.</summary>
+        public static readonly List<Timer> Waiting = new List<Timer>();
+
         /// <summary>
         /// Drives the first dialog named typeName (a modal one the code under test opens) once it
         /// is shown and ready. A failure closes the dialog, so the test never hangs on it.
@@ -76,10 +80,12 @@ namespace fentaNix.Tests
                 T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (typeName == null || f.GetType().Name == typeName));
                 if (form == null || (ready != null && !ready(form)))
                     return;
+                Waiting.Remove(timer);
                 timer.Dispose();
                 try { drive(form); }
                 catch (Exception ex) { Failure = Failure ?? ex; form.DialogResult = DialogResult.Cancel; }
             };
+            Waiting.Add(timer);
             timer.Start();
         }
 

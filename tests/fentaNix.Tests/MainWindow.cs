@@ -28,6 +28,8 @@ namespace fentaNix.Tests
         {
             TApp.MainForm.Dispose();
             TApp.MainForm = null;
+            Forms.Waiting.ForEach(timer => timer.Dispose());
+            Forms.Waiting.Clear();
             if (Forms.Failure != null)
                 throw new Exception("Driving a dialog failed", Forms.Failure);
         }

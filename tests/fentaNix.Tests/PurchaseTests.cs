@@ -147,12 +147,13 @@ namespace fentaNix.Tests
             {
                 Datos();
                 var albaranes = Open<TTablaAlbaranesIn>(main, "tButton15");
-                Assert.Equal(DialogResult.OK, Run(new TEditorAlbaranInCabecera(0), "BotonAceptar", "EditFecha", Hoy, "editCodigo", "P1", "EditNumero", "AB-7"));
+                Assert.Equal(DialogResult.OK, Run(new TEditorAlbaranInCabecera(0), "BotonAceptar", "EditFecha", Hoy, "editCodigo", "P1", "EditNumero", "AB-7", "EditReferencia", "R-55"));
                 var visor = main.GetBrowser().GetPage<TVisorAlbaranIn>();
                 Assert.NotNull(visor);
                 var lista = new TAlbaranInCabeceraList();
                 lista.SelectAll();
                 int id = lista[0].ID;
+                Assert.Equal("R-55", lista[0].Referencia);
 
                 Assert.Equal(DialogResult.OK, Run(new TEditorAlbaranInLinea(id, true), "BotonAceptar", "EditCodigo", "A1", "EditCantidad", "3", "EditPrecio", "10"));
                 Assert.Equal(DialogResult.OK, Run(new TEditorAlbaranInLinea(id, true), "BotonAceptar", "EditCodigo", "A1", "EditCantidad", "2", "EditPrecio", "10"));

@@ -30,9 +30,9 @@ namespace fentaNix.Tests
             cabecera.SetCliente(cliente);
             cabecera.Fecha = new DateTime(2026, 5, 4);
             cabecera.Save();
-            foreach (var (descripcion, cantidad, precio, impuesto) in new[] { ("Tornillos", 2m, 100m, 0), ("Arandelas", 3m, 50m, 1) })
+            foreach (var (codigo, descripcion, cantidad, precio, impuesto) in new[] { ("T-10", "Tornillos", 2m, 100m, 0), ("A-1", "Arandelas", 3m, 50m, 1) })
             {
-                var linea = new TPresupuestoOutLinea { PresupuestoID = cabecera.ID, Descripcion = descripcion, Cantidad = cantidad, Precio = precio };
+                var linea = new TPresupuestoOutLinea { PresupuestoID = cabecera.ID, ArticuloCodigo = codigo, Descripcion = descripcion, Cantidad = cantidad, Precio = precio };
                 linea.SetImpuesto(new TImpuesto(impuesto));
                 linea.Calculate();
                 linea.Save();
@@ -89,12 +89,46 @@ namespace fentaNix.Tests
                 Assert.Equal(2, albaran.Lineas.Count);
                 Assert.Equal((350m, 57m, 407m), (albaran.Cabecera.BaseImponible, albaran.Cabecera.ImporteImpuesto, albaran.Cabecera.ImporteTotal));
 
+                int primero = albaran.ID;
+                Forms.Menu(main.Page<TVisorAlbaranOut>(), "toolStripMenuItem3");
+                var duplicado = Forms.Field<TAlbaranOut>(main.Page<TVisorAlbaranOut>(), "Albaran");
+                Assert.NotEqual(primero, duplicado.ID);
+                Assert.Equal(new[] { "A-1", "T-10" }, duplicado.Lineas.Cast<TAlbaranOutLinea>().Select(l => l.ArticuloCodigo).OrderBy(c => c));
+
                 Forms.Menu(main.Page<TVisorAlbaranOut>(), "toolStripMenuItem4");
                 var factura = Forms.Field<TFacturaOut>(main.Page<TVisorFacturaOut>(), "Factura");
                 Assert.Equal((350m, 57m, 407m), (factura.Cabecera.BaseImponible, factura.Cabecera.ImporteImpuesto, factura.Cabecera.ImporteTotal));
                 var desglose = new TFacturaOutImpuestoDesglose().GetDesglose(factura);
                 Assert.Equal(new[] { (0, 200m, 42m), (1, 150m, 15m) },
                     desglose.Select(d => (d.TipoImpuesto.ID, d.BaseImponible, d.ImporteImpuesto)).ToArray());
+
+                // A line with a description and no article goes on the original, which is then
+                // accepted: the list's filter "Aceptado" shows it alone.
+                TCommands.ViewPresupuestoOut(original.ID);
+                var visor = main.Page<TVisorPresupuestoOut>();
+                Forms.WhenShown<TEditorPresupuestoOutLinea>(f =>
+                {
+                    Forms.Field<TEdit>(f, "EditDescripcion").Text = "Portes";
+                    Forms.Field<TEdit>(f, "EditCantidad").Text = "1";
+                    Forms.CloseMessageBox();
+                    Forms.Click(Forms.Field<TButton>(f, "BotonAceptar"));
+                    Assert.Equal(DialogResult.OK, f.DialogResult);
+                });
+                Forms.Click(Forms.Field<TLink>(visor, "LinkNuevo"));
+                Assert.Contains("Portes", new TPresupuestoOut(original.ID).Lineas.Cast<TPresupuestoOutLinea>().Select(l => l.Descripcion));
+                Forms.AcceptWhenShown<TMarcarPresupuestoOutComoAceptado>();
+                Forms.Menu(visor, "MenuMarcarComoAceptado");
+                Forms.Click(Forms.Field<TButton>(TApp.MainForm, "tButton28"));
+                var presupuestos = main.Page<TTablaPresupuestosOut>();
+                Forms.AcceptWhenShown<TEditorFiltro7>(f =>
+                {
+                    TComboBox estado = Forms.Field<TComboBox>(f, "ComboEstado");
+                    estado.SelectedIndex = Array.IndexOf(estado.Items, "Aceptado");
+                });
+                Forms.Click(Forms.Field<TLink>(presupuestos, "tLink2"));
+                TListView lista = Forms.Field<TListView>(presupuestos, "ListView1");
+                Assert.Equal(1, lista.CountItems);
+                Assert.Equal(original.ID, ((TPresupuestoOutCabecera)lista.GetItem(0).Tag).ID);
             }
         }
 
