@@ -29,12 +29,6 @@ namespace fentaNix.Tests
             Assert.Equal(DialogResult.OK, dialog.DialogResult);
         }
 
-        /// <summary>Selects the first row with the keyboard, as a user does.</summary>
-        private static void Primera(TListView list)
-        {
-            Forms.Key(list, Keys.Down);
-        }
-
 
         [Fact]
         public void ArticleIsEditedFoundPickedAndDeleted()
@@ -67,7 +61,7 @@ namespace fentaNix.Tests
                     {
                         Forms.Field<TEdit>(buscar, "EditFiltro").Text = "t-10";
                         Assert.Equal(1, lista.CountItems);
-                        Primera(lista);
+                        Forms.Select(lista, 0);
                     });
                     Assert.Equal("Tornillo", buscar.GetSelectedItem().Descripcion);
                 }
@@ -100,7 +94,7 @@ namespace fentaNix.Tests
                     });
                 TApp.MainForm.DispatchMessages();
                 Assert.Equal(1, filas.CountItems);
-                Primera(filas);
+                Forms.Select(filas, 0);
                 int id = filas.SelectedTag<TFormaPago>().ID;
 
                 using (var buscar = new TBuscarFormaPago())
@@ -110,7 +104,7 @@ namespace fentaNix.Tests
                     Accept(buscar, () =>
                     {
                         Forms.Field<TEdit>(buscar, "EditFiltro").Text = "giro";
-                        Primera(lista);
+                        Forms.Select(lista, 0);
                     });
                     Assert.Equal(id, buscar.FormaPagoSeleccionada.ID);
                 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -12,44 +11,11 @@ namespace fentaNix.Tests
         /// <summary>Runs the action on the first form of type T that opens (a modal dialog, as the pages open them).</summary>
         private static void When<T>(Action<T> action) where T : Form => Forms.WhenShown(action);
 
-        /// <summary>Notes the text of each message box that opens, and closes it.</summary>
-        private static List<string> Answer(int count)
-        {
-            var texts = new List<string>();
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible && !f.IsDisposed);
-                if (box != null && texts.Count < count)
-                {
-                    texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                    box.DialogResult = DialogResult.OK;
-                }
-                if (texts.Count == count)
-                    timer.Dispose();
-            };
-            timer.Start();
-            return texts;
-        }
-
-        /// <summary>Selects the first row with the keyboard, as a user does.</summary>
-        private static void SelectFirst(TListView list)
-        {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { new KeyEventArgs(Keys.Down) });
-        }
-
         /// <summary>The page that a "Configurar" menu item opens in the main window.</summary>
         private static T Open<T>(string item) where T : TPage
         {
             Forms.Field<ContextMenuStrip>(TApp.MainForm, "contextMenuStrip3").Items.OfType<ToolStripMenuItem>().Single(i => i.Text == item).PerformClick();
             return Assert.IsType<T>(TApp.MainForm.GetBrowser().GetActivePage());
-        }
-
-        private static void InMainWindow(Action test)
-        {
-            using (new TestDatabase().WithSchema())
-            using (new MainWindow())
-                test();
         }
 
         private static void NuevoBanco(TTablaBancos tabla, string entidad, string nombre, string bic)
@@ -67,7 +33,7 @@ namespace fentaNix.Tests
         [Fact]
         public void BancosAreCreatedListedFilteredAndDeletedFromTheirPage()
         {
-            InMainWindow(() =>
+            MainWindow.Run(() =>
             {
                 TTablaBancos tabla = Open<TTablaBancos>("Bancos");
                 NuevoBanco(tabla, "2100", "CaixaBank", "CAIXESBBXXX");
@@ -77,7 +43,7 @@ namespace fentaNix.Tests
                 Assert.Equal(2, lista.CountItems);
                 Forms.Field<TEdit>(tabla, "EditFiltro").Text = "0049";
                 Assert.Equal(1, lista.CountItems);
-                SelectFirst(lista);
+                Forms.Select(lista, 0);
                 TBanco santander = lista.SelectedTag<TBanco>();
                 Assert.Equal("BSCHESMMXXX", santander.BIC);
 
@@ -93,7 +59,7 @@ namespace fentaNix.Tests
         [Fact]
         public void ACuentaGetsItsBancoFromThePickerAndItsIBANFromTheEditor()
         {
-            InMainWindow(() =>
+            MainWindow.Run(() =>
             {
                 NuevoBanco(Open<TTablaBancos>("Bancos"), "2100", "CaixaBank", "CAIXESBBXXX");
                 TTablaCuentasBancarias tabla = Open<TTablaCuentasBancarias>("Cuentas bancarias");
@@ -102,7 +68,7 @@ namespace fentaNix.Tests
                 {
                     When<TBuscarBanco>(buscar =>
                     {
-                        SelectFirst(Forms.Field<TListView>(buscar, "ListView1"));
+                        Forms.Select(Forms.Field<TListView>(buscar, "ListView1"), 0);
                         Forms.Click(Forms.Field<TButton>(buscar, "BotonAceptar"));
                     });
                     Forms.Click(Forms.Field<TComboLabel>(editor, "LabelBanco"));
@@ -110,7 +76,7 @@ namespace fentaNix.Tests
                     iban.Text = "21000418450200051332";
                     Forms.Click(Forms.Field<TButton>(editor, "tButton4"));
                     Assert.Equal("ES9121000418450200051332", iban.Text);
-                    mensajes = Answer(1);
+                    mensajes = Forms.Answer(1);
                     Forms.Click(Forms.Field<TButton>(editor, "tButton3"));
                     Forms.Click(Forms.Field<TButton>(editor, "BotonAceptar"));
                 });
@@ -118,7 +84,7 @@ namespace fentaNix.Tests
                 Assert.Equal(new[] { "La cuenta es válida" }, mensajes);
 
                 TListView lista = Forms.Field<TListView>(tabla, "ListView1");
-                SelectFirst(lista);
+                Forms.Select(lista, 0);
                 TCuentaBancaria cuenta = lista.SelectedTag<TCuentaBancaria>();
                 Assert.Equal("CaixaBank", cuenta.Banco.Nombre);
                 Assert.Equal("ES91 2100 0418 4502 0005 1332", cuenta.GetIBANString());
@@ -127,7 +93,7 @@ namespace fentaNix.Tests
                 Forms.Field<TEdit>(tabla, "EditFiltro").Text = "es91 2100";
                 Assert.Equal(1, lista.CountItems);
 
-                SelectFirst(lista);
+                Forms.Select(lista, 0);
                 When<TBorrarCuentaBancaria>(borrar => Forms.Click(Forms.Field<TButton>(borrar, "BotonAceptar")));
                 Forms.Click(Forms.Field<TLink>(tabla, "LinkBorrar"));
                 Assert.Equal(0, lista.CountItems);
@@ -145,7 +111,7 @@ namespace fentaNix.Tests
             {
                 editor.Show();
                 TEdit iban = Forms.Field<TEdit>(editor, "EditIBAN");
-                List<string> mensajes = Answer(3);
+                List<string> mensajes = Forms.Answer(3);
                 iban.Text = "ES4220850103901234500006";
                 Forms.Click(Forms.Field<TButton>(editor, "tButton3"));
                 iban.Text = "ES9121000418450200051333";
@@ -165,7 +131,7 @@ namespace fentaNix.Tests
             {
                 editor.Show();
                 Forms.Field<TEdit>(editor, "EditBIC").Text = "CAIXESBBXXX";
-                List<string> mensajes = Answer(1);
+                List<string> mensajes = Forms.Answer(1);
                 Forms.Click(Forms.Field<TButton>(editor, "BotonAceptar"));
                 Assert.Equal(new[] { "Falta el nombre\n" }, mensajes);
                 Assert.NotEqual(DialogResult.OK, editor.DialogResult);

@@ -70,8 +70,7 @@ namespace fentaNix.Tests
             edit.KeyDown += (s, e) => order.Add(e.KeyCode == Keys.Return ? "KeyDown" : "other");
             edit.OnControlReturnPressed += () => order.Add("Return");
             TextBox box = (TextBox)typeof(TEdit).GetField("Box", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(edit);
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(box, new object[] { new KeyEventArgs(Keys.Return) });
+            Forms.Key(box, Keys.Return);
             Assert.Equal(new[] { "KeyDown", "Return" }, order);
         }
 

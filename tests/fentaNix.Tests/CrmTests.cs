@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -15,53 +14,6 @@ namespace fentaNix.Tests
             return TApp.MainForm;
         }
 
-        /// <summary>The page a toolbox button opened in the main window's browser.</summary>
-        private static T Open<T>(TMainForm main, string button) where T : TPage
-        {
-            Forms.Click(Forms.Field<TButton>(main, button));
-            return main.GetBrowser().GetPage<T>();
-        }
-
-        /// <summary>Selects row index of a list with the keyboard, as a user does.</summary>
-        private static void Select(TListView list, int index)
-        {
-            MethodInfo key = typeof(TListView).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
-            key.Invoke(list, new object[] { new KeyEventArgs(Keys.Home) });
-            for (int i = 0; i < index; i++)
-                key.Invoke(list, new object[] { new KeyEventArgs(Keys.Down) });
-        }
-
-        /// <summary>Shows a dialog, fills its fields, presses one of its buttons; its result.</summary>
-        private static DialogResult Run(Form dialog, string button, params string[] fields)
-        {
-            using (dialog)
-            {
-                dialog.Show();
-                for (int i = 0; i < fields.Length; i += 2)
-                    Forms.Field<TEdit>(dialog, fields[i]).Text = fields[i + 1];
-                Forms.Click(Forms.Field<Control>(dialog, button));
-                TApp.MainForm.DispatchMessages();
-                return dialog.DialogResult;
-            }
-        }
-
-        /// <summary>Runs action, closing the message box it shows; that box's caption.</summary>
-        private static string Refused(Action action)
-        {
-            string caption = null;
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms)
-                        if (f.Modal) { caption = f.Text; f.Close(); break; }
-                };
-                timer.Start();
-                action();
-            }
-            return caption;
-        }
-
         /// <summary>The title of the data card a page shows beside its list.</summary>
         private static Label Card(TPage page) => Forms.Field<Label>(Forms.Field<TInfoControl>(page, "InfoControl"), "LabelDescripcion");
 
@@ -73,24 +25,24 @@ namespace fentaNix.Tests
             using (new TestDatabase().WithSchema())
             using (TMainForm main = Main())
             {
-                var page = Open<TTablaClientes>(main, "BotonClientes");
-                Assert.Equal(DialogResult.OK, Run(new TEditorCliente(0), "BotonAceptar", "EditCodigo", "C1", "EditDescripcion", "Talleres Sur"));
-                Assert.Equal(DialogResult.OK, Run(new TEditorCliente(0), "BotonAceptar", "EditCodigo", "C2", "EditDescripcion", "Ferretería Norte"));
+                var page = Forms.Open<TTablaClientes>(main, "BotonClientes");
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TEditorCliente(0), "BotonAceptar", "EditCodigo", "C1", "EditDescripcion", "Talleres Sur"));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TEditorCliente(0), "BotonAceptar", "EditCodigo", "C2", "EditDescripcion", "Ferretería Norte"));
                 Assert.Equal(2, Count(page));
 
                 Forms.Field<TEdit>(page, "EditFiltro").Text = "talleres";
                 Assert.Equal(1, Count(page));
                 var list = Forms.Field<TListView>(page, "ListView1");
-                Select(list, 0);
+                Forms.Select(list, 0);
                 TCliente cliente = list.SelectedTag<TCliente>();
                 Assert.Equal("C1", cliente.Codigo);
                 Assert.Equal("Talleres Sur", Card(page).Text);
 
-                Assert.Equal(DialogResult.OK, Run(new TEditorCliente(cliente.ID), "BotonAceptar", "EditDescripcion", "Talleres del Sur"));
-                Select(list, 0);
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TEditorCliente(cliente.ID), "BotonAceptar", "EditDescripcion", "Talleres del Sur"));
+                Forms.Select(list, 0);
                 Assert.Equal("Talleres del Sur", list.SelectedTag<TCliente>().Descripcion);
 
-                Assert.Equal(DialogResult.OK, Run(new TBorrarCliente(cliente.ID), "BotonAceptar"));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TBorrarCliente(cliente.ID), "BotonAceptar"));
                 Assert.Equal(0, Count(page));
                 Assert.Equal(0, new TCliente("C1").ID);
             }
@@ -102,24 +54,24 @@ namespace fentaNix.Tests
             using (new TestDatabase().WithSchema())
             using (TMainForm main = Main())
             {
-                var page = Open<TTablaProveedores>(main, "BotonProveedores");
-                Assert.Equal(DialogResult.OK, Run(new TEditorProveedor(0), "BotonAceptar",
+                var page = Forms.Open<TTablaProveedores>(main, "BotonProveedores");
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TEditorProveedor(0), "BotonAceptar",
                     "EditCodigo", "P1", "EditDescripcion", "Maderas Ruiz", "EditNombre", "Maderas Ruiz S.L.", "EditIBAN", "ES7620770024003102575766"));
-                Assert.Equal(DialogResult.OK, Run(new TEditorProveedor(0), "BotonAceptar", "EditCodigo", "P2", "EditDescripcion", "Pinturas Gil"));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TEditorProveedor(0), "BotonAceptar", "EditCodigo", "P2", "EditDescripcion", "Pinturas Gil"));
 
                 Forms.Field<TEdit>(page, "EditFiltro").Text = "p1";
                 Assert.Equal(1, Count(page));
                 var list = Forms.Field<TListView>(page, "ListView1");
-                Select(list, 0);
+                Forms.Select(list, 0);
                 TProveedor proveedor = list.SelectedTag<TProveedor>();
                 Assert.Equal("Maderas Ruiz S.L.", proveedor.Nombre);
                 Assert.Equal("ES7620770024003102575766", proveedor.IBAN);
 
-                Assert.Equal(DialogResult.OK, Run(new TEditorProveedor(proveedor.ID), "BotonAceptar", "EditLocalidad", "Soria"));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TEditorProveedor(proveedor.ID), "BotonAceptar", "EditLocalidad", "Soria"));
                 Assert.Equal("Soria", new TProveedor("P1").Localidad);
                 Assert.Equal("Maderas Ruiz", new TProveedor("P1").Descripcion);
 
-                Assert.Equal(DialogResult.OK, Run(new TBorrarProveedor(proveedor.ID), "BotonAceptar"));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TBorrarProveedor(proveedor.ID), "BotonAceptar"));
                 Assert.Equal(0, Count(page));
                 Assert.Equal(0, new TProveedor("P1").ID);
                 Assert.NotEqual(0, new TProveedor("P2").ID);
@@ -132,22 +84,22 @@ namespace fentaNix.Tests
             using (new TestDatabase().WithSchema())
             using (TMainForm main = Main())
             {
-                var page = Open<TTablaNotas>(main, "tButton40");
-                Assert.Equal(DialogResult.OK, Run(new TEditorNota(0), "BotonAceptar", "EditAsunto", "Llamar a Gil", "EditTexto", "Pedido de barniz"));
-                Assert.Equal(DialogResult.OK, Run(new TEditorNota(0), "BotonAceptar", "EditAsunto", "Revisar stock"));
+                var page = Forms.Open<TTablaNotas>(main, "tButton40");
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TEditorNota(0), "BotonAceptar", "EditAsunto", "Llamar a Gil", "EditTexto", "Pedido de barniz"));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TEditorNota(0), "BotonAceptar", "EditAsunto", "Revisar stock"));
 
                 Forms.Field<TEdit>(page, "EditFiltro").Text = "barniz";
                 Assert.Equal(1, Count(page));
                 var list = Forms.Field<TListView>(page, "ListView1");
-                Select(list, 0);
+                Forms.Select(list, 0);
                 TNota nota = list.SelectedTag<TNota>();
                 Assert.Equal("Llamar a Gil", nota.Asunto);
 
-                Assert.Equal(DialogResult.OK, Run(new TEditorNota(nota.ID), "BotonAceptar", "EditAsunto", "Llamar a Gil hoy"));
-                Select(list, 0);
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TEditorNota(nota.ID), "BotonAceptar", "EditAsunto", "Llamar a Gil hoy"));
+                Forms.Select(list, 0);
                 Assert.Equal("Llamar a Gil hoy", list.SelectedTag<TNota>().Asunto);
 
-                Assert.Equal(DialogResult.OK, Run(new TBorrarNota(nota.ID), "BotonAceptar"));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TBorrarNota(nota.ID), "BotonAceptar"));
                 Assert.Equal(0, Count(page));
                 var notas = new TNotaList();
                 notas.Select();
@@ -167,16 +119,16 @@ namespace fentaNix.Tests
                 var usuario = new TUsuario { Nombre = "ana", Descripcion = "Ana Gil", Clave = "x" };
                 usuario.Save();
 
-                var contactos = Open<TTablaContactos>(main, "BotonContactos");
-                Assert.Equal(DialogResult.Cancel, Run(new TBorrarContacto(contacto.ID), "BotonCancelar"));
+                var contactos = Forms.Open<TTablaContactos>(main, "BotonContactos");
+                Assert.Equal(DialogResult.Cancel, Forms.Submit(new TBorrarContacto(contacto.ID), "BotonCancelar"));
                 Assert.Equal(1, Count(contactos));
-                Assert.Equal(DialogResult.OK, Run(new TBorrarContacto(contacto.ID), "BotonAceptar"));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TBorrarContacto(contacto.ID), "BotonAceptar"));
                 Assert.Equal(0, Count(contactos));
 
-                var usuarios = Open<TTablaUsuarios>(main, "tButton7");
-                Select(Forms.Field<TListView>(usuarios, "ListView1"), 0);
+                var usuarios = Forms.Open<TTablaUsuarios>(main, "tButton7");
+                Forms.Select(Forms.Field<TListView>(usuarios, "ListView1"), 0);
                 Assert.Equal("Ana Gil", Card(usuarios).Text);
-                Assert.Equal(DialogResult.OK, Run(new TBorrarUsuario(usuario.Id), "BotonAceptar"));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TBorrarUsuario(usuario.Id), "BotonAceptar"));
                 Assert.Equal(0, Count(usuarios));
                 Assert.False(TApp.DB.HayUsuariosRegistrados());
             }
@@ -192,11 +144,10 @@ namespace fentaNix.Tests
                 proveedor.Save();
                 var list = new TProveedorList();
 
-                DialogResult result = DialogResult.None;
-                Assert.Equal("Error de validación", Refused(() => result = Run(new TEditorProveedor(0), "BotonAceptar", "EditCodigo", "P2")));
-                Assert.Equal(DialogResult.None, result);
-                Assert.Equal("Error de validación", Refused(() => result = Run(new TEditorProveedor(0), "BotonAceptar", "EditCodigo", "P1", "EditDescripcion", "Otra")));
-                Assert.Equal(DialogResult.None, result);
+                Assert.Equal(DialogResult.None, Forms.Submit(new TEditorProveedor(0), "BotonAceptar", "EditCodigo", "P2"));
+                Assert.Equal("Error de validación", Forms.Box);
+                Assert.Equal(DialogResult.None, Forms.Submit(new TEditorProveedor(0), "BotonAceptar", "EditCodigo", "P1", "EditDescripcion", "Otra"));
+                Assert.Equal("Error de validación", Forms.Box);
                 list.SelectAll();
                 Assert.Equal("Maderas Ruiz", Assert.Single(list).Descripcion);
             }
@@ -217,7 +168,7 @@ namespace fentaNix.Tests
                 using (var buscar = new TBuscarProveedor())
                 {
                     buscar.Show();
-                    Select(Forms.Field<TListView>(buscar, "ListView1"), 1);
+                    Forms.Select(Forms.Field<TListView>(buscar, "ListView1"), 1);
                     Forms.Click(Forms.Field<TButton>(buscar, "BotonAceptar"));
                     Assert.Equal(DialogResult.OK, buscar.DialogResult);
                     Assert.Equal("B", buscar.GetProveedorSeleccionado().Codigo);
@@ -225,7 +176,7 @@ namespace fentaNix.Tests
                 using (var buscar = new TBuscarCliente())
                 {
                     buscar.Show();
-                    Select(Forms.Field<TListView>(buscar, "ListView1"), 1);
+                    Forms.Select(Forms.Field<TListView>(buscar, "ListView1"), 1);
                     Forms.Click(Forms.Field<TButton>(buscar, "BotonAceptar"));
                     Assert.Equal(DialogResult.OK, buscar.DialogResult);
                     Assert.Equal("B", buscar.GetClienteSeleccionado().Codigo);

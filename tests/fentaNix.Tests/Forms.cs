@@ -34,6 +34,61 @@ namespace fentaNix.Tests
                 .Invoke(control, new object[] { new KeyEventArgs(key) });
         }
 
+        /// <summary>Selects row index of a list with the keyboard, as a user does.</summary>
+        public static void Select(TListView list, int index)
+        {
+            Key(list, Keys.Home);
+            for (int i = 0; i < index; i++)
+                Key(list, Keys.Down);
+        }
+
+        /// <summary>A click on a dialog's OK button.</summary>
+        public static void Aceptar(Form dialog)
+        {
+            Click(Field<TButton>(dialog, "BotonAceptar"));
+        }
+
+        /// <summary>The page a toolbox button opened in the main window's browser.</summary>
+        public static T Open<T>(TMainForm main, string button) where T : TPage
+        {
+            Click(Field<TButton>(main, button));
+            return main.GetBrowser().GetPage<T>();
+        }
+
+        /// <summary>The caption of the last message box Submit closed, or null.</summary>
+        public static string Box;
+
+        /// <summary>
+        /// Shows a dialog, types its fields (a field named "Codigo..." also gets Enter, the look-up by
+        /// code), presses one of its buttons and delivers the messages; its result. A message box
+        /// the button opens is closed and its caption kept in Box.
+        /// </summary>
+        public static DialogResult Submit(Form dialog, string button, params string[] fields)
+        {
+            Box = null;
+            using (dialog)
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                        if (f.Modal) { Box = f.Text; f.Close(); break; }
+                };
+                timer.Start();
+                dialog.Show();
+                for (int i = 0; i < fields.Length; i += 2)
+                {
+                    TEdit edit = Field<TEdit>(dialog, fields[i]);
+                    edit.Text = fields[i + 1];
+                    if (fields[i].ToLower().StartsWith("editcodigo"))
+                        Key(edit, Keys.Return);
+                }
+                Click(Field<Control>(dialog, button));
+                TApp.MainForm.DispatchMessages();
+                return dialog.DialogResult;
+            }
+        }
+
         /// <summary>What a command prints on its standard output.</summary>
         public static string Run(string file, string arguments)
         {
@@ -89,16 +144,31 @@ namespace fentaNix.Tests
             timer.Start();
         }
 
+        /// <summary>Notes the text of each of the next count message boxes and closes it with OK.</summary>
+        public static List<string> Answer(int count = 1)
+        {
+            var texts = new List<string>();
+            void Next() => WhenShown<Form>(box =>
+            {
+                texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                box.DialogResult = DialogResult.OK;
+                if (texts.Count < count)
+                    Next();
+            }, box => box.DialogResult == DialogResult.None, "MessageBoxForm");
+            Next();
+            return texts;
+        }
+
         /// <summary>Closes the next message box with OK.</summary>
         public static void CloseMessageBox()
         {
-            WhenShown<Form>(f => f.DialogResult = DialogResult.OK, null, "MessageBoxForm");
+            Answer();
         }
 
         /// <summary>Clicks Aceptar on the next dialog of type T, once it is enabled.</summary>
         public static void AcceptWhenShown<T>(Action<T> fill = null) where T : Form
         {
-            WhenShown<T>(f => { fill?.Invoke(f); Click(Field<TButton>(f, "BotonAceptar")); }, f => Field<TButton>(f, "BotonAceptar").Enabled);
+            WhenShown<T>(f => { fill?.Invoke(f); Aceptar(f); }, f => Field<TButton>(f, "BotonAceptar").Enabled);
         }
 
         /// <summary>A page shown in a window, as the main window's browser shows it.</summary>

@@ -33,8 +33,6 @@ namespace fentaNix.Tests
             }
         }
 
-        private static void Aceptar(Form form) => Forms.Click(Forms.Field<TButton>(form, "BotonAceptar"));
-
         /// <summary>A key pressed on a control, e.g. Down to select the next row of a list.</summary>
 
 
@@ -45,7 +43,7 @@ namespace fentaNix.Tests
                 Forms.Field<TComboBox>(f, "ComboTipo").SelectedIndex = tipo;
                 Forms.Field<TEdit>(f, "EditConcepto").Text = concepto;
                 Forms.Field<TEdit>(f, "EditImporte").Text = importe;
-                Aceptar(f);
+                Forms.Aceptar(f);
             });
             Forms.Click(Forms.Field<TLink>(visor, "LinkNuevo"));
         }
@@ -90,11 +88,11 @@ namespace fentaNix.Tests
             using (new TestDatabase().WithSchema())
             using (var main = new MainWindow())
             {
-                Forms.WhenShown<TAlertNoHayHojaDeCaja>(Aceptar);
+                Forms.WhenShown<TAlertNoHayHojaDeCaja>(Forms.Aceptar);
                 Forms.WhenShown<TEditorHojaCaja>(f =>
                 {
                     Forms.Field<TEdit>(f, "EditSaldoInicial").Text = "80";
-                    Aceptar(f);
+                    Forms.Aceptar(f);
                 });
                 main.Boton("tButton11");
 
@@ -125,7 +123,7 @@ namespace fentaNix.Tests
                 TCommands.ViewHojaCaja(ultima.ID);
                 Assert.Same(visor, main.Page);
                 Assert.True(Forms.Field<TLink>(visor, "LinkBorrarHoja").Enabled);
-                Forms.WhenShown<TBorrarHojaCaja>(Aceptar);
+                Forms.WhenShown<TBorrarHojaCaja>(Forms.Aceptar);
                 Forms.Click(Forms.Field<TLink>(visor, "LinkBorrarHoja"));
 
                 Assert.True(visor.IsDisposed);
@@ -147,7 +145,7 @@ namespace fentaNix.Tests
                 {
                     Forms.Field<TEdit>(f, "EditCodigo").Text = "ALQ";
                     Forms.Field<TEdit>(f, "EditDescripcion").Text = "Alquiler";
-                    Aceptar(f);
+                    Forms.Aceptar(f);
                 });
                 Forms.Click(Forms.Field<TLink>(partidas, "tLink1"));
                 Assert.Equal(1, Forms.Field<TListView>(partidas, "ListView1").CountItems);
@@ -163,10 +161,10 @@ namespace fentaNix.Tests
                         Forms.WhenShown<TBuscarPartidaGasto>(b =>
                         {
                             Forms.Key(Forms.Field<TListView>(b, "ListView1"), Keys.Down);
-                            Aceptar(b);
+                            Forms.Aceptar(b);
                         });
                         Forms.Click(Forms.Field<TComboLabel>(f, "EditPartida"));
-                        Aceptar(f);
+                        Forms.Aceptar(f);
                     });
                     Forms.Click(Forms.Field<TLink>(gastos, "tLink1"));
                 }
@@ -177,13 +175,13 @@ namespace fentaNix.Tests
                 Assert.All(todos, g => Assert.Equal("Alquiler", g.Partida.Descripcion));
 
                 Forms.Key(lista, Keys.Down);
-                Forms.WhenShown<TBorrarGasto>(Aceptar);
+                Forms.WhenShown<TBorrarGasto>(Forms.Aceptar);
                 Forms.Click(Forms.Field<TLink>(gastos, "LinkBorrar"));
                 Assert.Equal(1, lista.CountItems);
 
                 main.Boton("tButton45");
                 Forms.Key(Forms.Field<TListView>(partidas, "ListView1"), Keys.Down);
-                Forms.WhenShown<TBorrarPartidaGasto>(Aceptar);
+                Forms.WhenShown<TBorrarPartidaGasto>(Forms.Aceptar);
                 Forms.Click(Forms.Field<TLink>(partidas, "LinkBorrar"));
                 Assert.Equal(0, Forms.Field<TListView>(partidas, "ListView1").CountItems);
             }
@@ -217,7 +215,7 @@ namespace fentaNix.Tests
                     editor.Show();
                     Forms.Field<TEdit>(editor, "EditDesdeFecha").Text = TApp.AsString(new DateTime(2026, 3, 1));
                     Forms.Field<TEdit>(editor, "EditHastaFecha").Text = TApp.AsString(new DateTime(2026, 3, 31));
-                    Aceptar(editor);
+                    Forms.Aceptar(editor);
                     filtro = editor.GetFiltro();
                 }
 

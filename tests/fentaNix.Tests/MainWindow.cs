@@ -18,6 +18,14 @@ namespace fentaNix.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Runs the test on a new database in the main window, shown as TMain shows it.</summary>
+        public static void Run(Action test)
+        {
+            using (new TestDatabase().WithSchema())
+            using (new MainWindow())
+                test();
+        }
+
         /// <summary>The page the browser shows last.</summary>
         public T Page<T>() where T : class
         {

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -21,58 +20,7 @@ namespace fentaNix.Tests
             return TApp.MainForm;
         }
 
-        private static T Open<T>(TMainForm main, string button) where T : TPage
-        {
-            Forms.Click(Forms.Field<TButton>(main, button));
-            return main.GetBrowser().GetPage<T>();
-        }
-
-        private static void Key(Control control, Keys key) =>
-            control.GetType().GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(control, new object[] { new KeyEventArgs(key) });
-
-        /// <summary>The caption of the last message box Run closed, or null.</summary>
-        private static string Box;
-
-        /// <summary>
-        /// Shows a dialog, types its fields (a field named "Codigo..." also gets Enter, the look-up by
-        /// code), presses one of its buttons and delivers the messages; its result. A message box
-        /// the button opens is closed and its caption kept in Box.
-        /// </summary>
-        private static DialogResult Run(Form dialog, string button, params string[] fields)
-        {
-            Box = null;
-            using (dialog)
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms)
-                        if (f.Modal) { Box = f.Text; f.Close(); break; }
-                };
-                timer.Start();
-                dialog.Show();
-                for (int i = 0; i < fields.Length; i += 2)
-                {
-                    TEdit edit = Forms.Field<TEdit>(dialog, fields[i]);
-                    edit.Text = fields[i + 1];
-                    if (fields[i].ToLower().StartsWith("editcodigo"))
-                        Key(edit, Keys.Return);
-                }
-                Forms.Click(Forms.Field<Control>(dialog, button));
-                TApp.MainForm.DispatchMessages();
-                return dialog.DialogResult;
-            }
-        }
-
         private static TListView List(TPage page) => Forms.Field<TListView>(page, "ListView1");
-
-        private static void Select(TListView list, int index)
-        {
-            Key(list, Keys.Home);
-            for (int i = 0; i < index; i++)
-                Key(list, Keys.Down);
-        }
 
         private static string Text(TPage page, string label) => Forms.Field<Control>(page, label).Text;
 
@@ -90,8 +38,8 @@ namespace fentaNix.Tests
             using (TMainForm main = Main())
             {
                 Datos();
-                var pedidos = Open<TTablaPedidosIn>(main, "tButton14");
-                Assert.Equal(DialogResult.OK, Run(new TEditorPedidoInCabecera(0), "BotonAceptar", "EditFecha", Hoy, "EditCodigoProveedor", "P1", "EditDescuento", "10"));
+                var pedidos = Forms.Open<TTablaPedidosIn>(main, "tButton14");
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TEditorPedidoInCabecera(0), "BotonAceptar", "EditFecha", Hoy, "EditCodigoProveedor", "P1", "EditDescuento", "10"));
                 Assert.Equal(1, List(pedidos).CountItems);
                 var visor = main.GetBrowser().GetPage<TVisorPedidoIn>();
                 Assert.Same(visor, main.GetBrowser().GetActivePage());
@@ -100,17 +48,17 @@ namespace fentaNix.Tests
                 int id = lista[0].ID;
                 Assert.Equal("Maderas Ruiz S.L.", new TPedidoIn(id).Cabecera.ProveedorNombre);
 
-                Assert.Equal(DialogResult.OK, Run(new TEditorPedidoInLinea(id, true), "BotonAceptar", "EditCodigo", "A1", "EditCantidad", "2", "EditPrecio", "10"));
-                Assert.Equal(DialogResult.OK, Run(new TEditorPedidoInLinea(id, true), "BotonAceptar", "EditDescripcion", "Barniz incoloro", "EditCantidad", "1", "EditPrecio", "10"));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TEditorPedidoInLinea(id, true), "BotonAceptar", "EditCodigo", "A1", "EditCantidad", "2", "EditPrecio", "10"));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TEditorPedidoInLinea(id, true), "BotonAceptar", "EditDescripcion", "Barniz incoloro", "EditCantidad", "1", "EditPrecio", "10"));
                 Assert.Equal(2, List(visor).CountItems);
                 Assert.Equal(TMonedaManager.AsMonedaString(3m), Text(visor, "LabelDescuento"));
                 Assert.Equal(TMonedaManager.AsMonedaString(32.67m), Text(visor, "LabelImporteTotal"));
                 Assert.Equal(32.67m, new TPedidoIn(id).Cabecera.ImporteTotal);
 
-                Assert.Equal(DialogResult.OK, Run(new TMarcarPedidoInComoRecibido(id), "BotonAceptar", "EditFecha", Hoy));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TMarcarPedidoInComoRecibido(id), "BotonAceptar", "EditFecha", Hoy));
                 Assert.Equal(TPedidoInEstado.Recibido, new TPedidoIn(id).Cabecera.Estado);
                 Assert.Equal("Recibido", Text(visor, "labelEstado"));
-                Select(List(pedidos), 0);
+                Forms.Select(List(pedidos), 0);
                 Assert.Equal(TPedidoInEstado.Recibido, List(pedidos).SelectedTag<TPedidoInCabecera>().Estado);
 
                 string pdf = Path.Combine(Path.GetTempPath(), "pedido-" + Guid.NewGuid().ToString("N") + ".pdf");
@@ -127,12 +75,12 @@ namespace fentaNix.Tests
                     File.Delete(pdf);
                 }
 
-                Select(List(visor), 0);
+                Forms.Select(List(visor), 0);
                 TPedidoInLinea linea = List(visor).SelectedTag<TPedidoInLinea>();
-                Assert.Equal(DialogResult.OK, Run(new TBorrarPedidoInLinea(linea.ID), "BotonAceptar"));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TBorrarPedidoInLinea(linea.ID), "BotonAceptar"));
                 Assert.Equal(1, List(visor).CountItems);
                 Assert.Equal(32.67m - linea.ImporteTotal, new TPedidoIn(id).Cabecera.ImporteTotal);
-                Assert.Equal(DialogResult.OK, Run(new TBorrarPedidoIn(id), "BotonAceptar"));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TBorrarPedidoIn(id), "BotonAceptar"));
                 Assert.Equal(0, List(pedidos).CountItems);
                 Assert.True(visor.IsDisposed);
                 Assert.Empty(new TPedidoIn(id).Lineas);
@@ -146,8 +94,8 @@ namespace fentaNix.Tests
             using (TMainForm main = Main())
             {
                 Datos();
-                var albaranes = Open<TTablaAlbaranesIn>(main, "tButton15");
-                Assert.Equal(DialogResult.OK, Run(new TEditorAlbaranInCabecera(0), "BotonAceptar", "EditFecha", Hoy, "editCodigo", "P1", "EditNumero", "AB-7", "EditReferencia", "R-55"));
+                var albaranes = Forms.Open<TTablaAlbaranesIn>(main, "tButton15");
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TEditorAlbaranInCabecera(0), "BotonAceptar", "EditFecha", Hoy, "editCodigo", "P1", "EditNumero", "AB-7", "EditReferencia", "R-55"));
                 var visor = main.GetBrowser().GetPage<TVisorAlbaranIn>();
                 Assert.NotNull(visor);
                 var lista = new TAlbaranInCabeceraList();
@@ -155,20 +103,20 @@ namespace fentaNix.Tests
                 int id = lista[0].ID;
                 Assert.Equal("R-55", lista[0].Referencia);
 
-                Assert.Equal(DialogResult.OK, Run(new TEditorAlbaranInLinea(id, true), "BotonAceptar", "EditCodigo", "A1", "EditCantidad", "3", "EditPrecio", "10"));
-                Assert.Equal(DialogResult.OK, Run(new TEditorAlbaranInLinea(id, true), "BotonAceptar", "EditCodigo", "A1", "EditCantidad", "2", "EditPrecio", "10"));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TEditorAlbaranInLinea(id, true), "BotonAceptar", "EditCodigo", "A1", "EditCantidad", "3", "EditPrecio", "10"));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TEditorAlbaranInLinea(id, true), "BotonAceptar", "EditCodigo", "A1", "EditCantidad", "2", "EditPrecio", "10"));
                 Assert.Equal(5m, new TArticulo("A1").StockActual);
                 Assert.Equal(60.5m, new TAlbaranIn(id).Cabecera.ImporteTotal);
 
-                Select(List(visor), 0);
+                Forms.Select(List(visor), 0);
                 TAlbaranInLinea linea = List(visor).SelectedTag<TAlbaranInLinea>();
-                Assert.Equal(DialogResult.OK, Run(new TBorrarAlbaranInLinea(linea.ID), "BotonAceptar"));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TBorrarAlbaranInLinea(linea.ID), "BotonAceptar"));
                 Assert.Equal(5m - linea.Cantidad, new TArticulo("A1").StockActual);
                 Assert.Equal(1, List(visor).CountItems);
                 Assert.Equal(TMonedaManager.AsMonedaString(new TAlbaranIn(id).Cabecera.ImporteTotal), Text(visor, "LabelImporteTotal"));
                 Assert.Equal(1, List(albaranes).CountItems);
 
-                Assert.Equal(DialogResult.OK, Run(new TBorrarAlbaranIn(id), "BotonAceptar"));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TBorrarAlbaranIn(id), "BotonAceptar"));
                 Assert.Equal(0m, new TArticulo("A1").StockActual);
                 Assert.Equal(0, List(albaranes).CountItems);
                 Assert.True(visor.IsDisposed);
@@ -182,29 +130,29 @@ namespace fentaNix.Tests
             using (TMainForm main = Main())
             {
                 Datos();
-                var facturas = Open<TTablaFacturasIn>(main, "tButton16");
-                Assert.Equal(DialogResult.OK, Run(new TEditorFacturaInCabecera(0), "BotonAceptar", "EditFecha", Hoy, "EditCodigoProveedor", "P2", "EditNumero", "F-101"));
+                var facturas = Forms.Open<TTablaFacturasIn>(main, "tButton16");
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TEditorFacturaInCabecera(0), "BotonAceptar", "EditFecha", Hoy, "EditCodigoProveedor", "P2", "EditNumero", "F-101"));
                 var visor = main.GetBrowser().GetPage<TVisorFacturaIn>();
                 Assert.Equal(1, List(facturas).CountItems);
                 var lista = new TFacturaInCabeceraList();
                 lista.SelectAll();
                 int id = lista[0].ID;
-                Assert.Equal(DialogResult.OK, Run(new TEditorFacturaInLinea(id, true), "BotonAceptar", "EditDescripcion", "Pintura blanca", "EditCantidad", "4", "EditPrecio", "25"));
-                Assert.Equal(DialogResult.OK, Run(new TEditorFacturaInLinea(id, true), "BotonAceptar", "EditDescripcion", "Rodillo", "EditCantidad", "1", "EditPrecio", "10"));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TEditorFacturaInLinea(id, true), "BotonAceptar", "EditDescripcion", "Pintura blanca", "EditCantidad", "4", "EditPrecio", "25"));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TEditorFacturaInLinea(id, true), "BotonAceptar", "EditDescripcion", "Rodillo", "EditCantidad", "1", "EditPrecio", "10"));
                 Assert.Equal(133.1m, new TFacturaIn(id).Cabecera.ImporteTotal);
 
-                Assert.Equal(DialogResult.OK, Run(new TMarcarFacturaInComoPagada(id), "BotonAceptar", "EditFecha", Hoy));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TMarcarFacturaInComoPagada(id), "BotonAceptar", "EditFecha", Hoy));
                 Assert.Equal(TFacturaInEstado.Pagada, new TFacturaIn(id).Cabecera.Estado);
-                Assert.Equal(DialogResult.OK, Run(new TMarcarFacturaInComoPendiente(id), "BotonAceptar"));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TMarcarFacturaInComoPendiente(id), "BotonAceptar"));
                 Assert.Equal(TFacturaInEstado.Pendiente, new TFacturaIn(id).Cabecera.Estado);
 
-                Select(List(visor), 0);
+                Forms.Select(List(visor), 0);
                 TFacturaInLinea linea = List(visor).SelectedTag<TFacturaInLinea>();
-                Assert.Equal(DialogResult.OK, Run(new TBorrarFacturaInLinea(linea.ID), "BotonAceptar"));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TBorrarFacturaInLinea(linea.ID), "BotonAceptar"));
                 Assert.Equal(1, List(visor).CountItems);
                 Assert.Equal(133.1m - linea.ImporteTotal, new TFacturaIn(id).Cabecera.ImporteTotal);
 
-                Assert.Equal(DialogResult.OK, Run(new TBorrarFacturaIn(id), "BotonAceptar"));
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TBorrarFacturaIn(id), "BotonAceptar"));
                 Assert.Equal(0, List(facturas).CountItems);
                 Assert.Empty(new TFacturaIn(id).Lineas);
             }
@@ -233,27 +181,27 @@ namespace fentaNix.Tests
                 conP1.Proveedor.LoadFrom(p1);
                 string[] marzo = { "EditDesdeFecha", TApp.AsString(new DateTime(2026, 3, 1)), "EditHastaFecha", TApp.AsString(new DateTime(2026, 3, 10)) };
 
-                var pedidos = Open<TTablaPedidosIn>(main, "tButton14");
+                var pedidos = Forms.Open<TTablaPedidosIn>(main, "tButton14");
                 var filtro5 = new TEditorFiltro5(conP1);
-                Assert.Equal(DialogResult.OK, Run(filtro5, "BotonAceptar", marzo));
+                Assert.Equal(DialogResult.OK, Forms.Submit(filtro5, "BotonAceptar", marzo));
                 pedidos.SetParams(filtro5.GetFiltro());
                 Assert.Equal(1, List(pedidos).CountItems);
                 var pendientes = new TEditorFiltro5(null);
                 pendientes.Show();
                 Forms.Field<TComboBox>(pendientes, "ComboEstado").SelectedIndex = 1;
-                Run(pendientes, "BotonAceptar");
+                Forms.Submit(pendientes, "BotonAceptar");
                 pedidos.SetParams(pendientes.GetFiltro());
                 Assert.Equal(2, List(pedidos).CountItems);
 
-                var albaranes = Open<TTablaAlbaranesIn>(main, "tButton15");
+                var albaranes = Forms.Open<TTablaAlbaranesIn>(main, "tButton15");
                 var filtro2 = new TEditorFiltro2(conP1);
-                Assert.Equal(DialogResult.OK, Run(filtro2, "BotonAceptar", marzo));
+                Assert.Equal(DialogResult.OK, Forms.Submit(filtro2, "BotonAceptar", marzo));
                 albaranes.setParams(filtro2.GetFiltro());
                 Assert.Equal(1, List(albaranes).CountItems);
 
-                var facturas = Open<TTablaFacturasIn>(main, "tButton16");
+                var facturas = Forms.Open<TTablaFacturasIn>(main, "tButton16");
                 var filtro6 = new TEditorFiltro6(conP1);
-                Assert.Equal(DialogResult.OK, Run(filtro6, "BotonAceptar", "EditHastaFecha", TApp.AsString(new DateTime(2026, 3, 31))));
+                Assert.Equal(DialogResult.OK, Forms.Submit(filtro6, "BotonAceptar", "EditHastaFecha", TApp.AsString(new DateTime(2026, 3, 31))));
                 facturas.SetParams(filtro6.GetFiltro());
                 Assert.Equal(2, List(facturas).CountItems);
             }
@@ -267,8 +215,8 @@ namespace fentaNix.Tests
             {
                 var cabecera = new TPedidoInCabecera { Fecha = DateTime.Today };
                 cabecera.Save();
-                Assert.Equal(DialogResult.None, Run(new TEditorPedidoInLinea(cabecera.ID, true), "BotonAceptar", "EditDescripcion", "Barniz"));
-                Assert.Equal("Error de validación", Box);
+                Assert.Equal(DialogResult.None, Forms.Submit(new TEditorPedidoInLinea(cabecera.ID, true), "BotonAceptar", "EditDescripcion", "Barniz"));
+                Assert.Equal("Error de validación", Forms.Box);
                 Assert.Empty(new TPedidoIn(cabecera.ID).Lineas);
             }
         }

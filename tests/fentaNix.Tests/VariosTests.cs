@@ -14,31 +14,9 @@ namespace fentaNix.Tests
     /// <summary>Reports, settings and maintenance (JOBS.md J29-J34).</summary>
     public class VariosTests
     {
-        /// <summary>Runs the test in the main window, shown as TMain shows it, so messages reach it and its pages.</summary>
-        private static void InMainWindow(Action test)
-        {
-            using (new TestDatabase().WithSchema())
-            using (new MainWindow())
-                test();
-        }
-
         /// <summary>Runs the action on the first visible form of type T whose class is named name (or any, with none).</summary>
         private static void When<T>(Action<T> action, string name = null) where T : Form => Forms.WhenShown(action, null, name);
 
-        private static void Aceptar(Form form) => Forms.Click(Forms.Field<TButton>(form, "BotonAceptar"));
-
-
-        /// <summary>Notes the text of the next message box and closes it.</summary>
-        private static List<string> Answer()
-        {
-            var texts = new List<string>();
-            When<Form>(box =>
-            {
-                texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                box.DialogResult = DialogResult.OK;
-            }, "MessageBoxForm");
-            return texts;
-        }
 
         /// <summary>A dispatcher's background work ends when its OK button comes on; then it is clicked.</summary>
         private static string Finished(Form dispatcher)
@@ -50,7 +28,7 @@ namespace fentaNix.Tests
                 Thread.Sleep(50);
             }
             string text = Forms.Field<Label>(dispatcher, "label1").Text;
-            Aceptar(dispatcher);
+            Forms.Aceptar(dispatcher);
             return text;
         }
 
@@ -58,7 +36,7 @@ namespace fentaNix.Tests
             When<TSelectorImpresora>(f =>
             {
                 Forms.Field<TCheckBox>(f, "CheckPDF").Checked = true;
-                Aceptar(f);
+                Forms.Aceptar(f);
             });
 
 
@@ -100,7 +78,7 @@ namespace fentaNix.Tests
         [Fact]
         public void EachReportOfTheInformesPageMakesAPdfOfItsRecords()
         {
-            InMainWindow(() =>
+            MainWindow.Run(() =>
             {
                 TCliente marta = Cliente("C1", "Marta Gil", "Toledo");
                 TCliente pablo = Cliente("C2", "Pablo Rey", "Cuenca");
@@ -150,7 +128,7 @@ namespace fentaNix.Tests
                 {
                     Forms.Field<TEdit>(f, "EditDesdeFecha").Text = TApp.AsString(new DateTime(2026, 3, 1));
                     Forms.Field<TEdit>(f, "EditHastaFecha").Text = TApp.AsString(new DateTime(2026, 3, 31));
-                    Aceptar(f);
+                    Forms.Aceptar(f);
                 });
                 ToPdf();
                 texto = informe(4, "INFORME DE FACTURACIÓN");
@@ -162,7 +140,7 @@ namespace fentaNix.Tests
                 Assert.Contains("Marta Gil", texto);
                 Assert.Contains("Pablo Rey", texto);
 
-                When<TEditorFiltro10>(Aceptar);
+                When<TEditorFiltro10>(Forms.Aceptar);
                 ToPdf();
                 Assert.Contains("Local marzo", informe(6, "Local marzo"));
             });
@@ -189,8 +167,8 @@ namespace fentaNix.Tests
                 ((Button)field("openSaveButton")).PerformClick();
             };
             picker.Start();
-            When<TConfirmarEjecucionScript>(Aceptar);
-            List<string> mensajes = Answer();
+            When<TConfirmarEjecucionScript>(Forms.Aceptar);
+            List<string> mensajes = Forms.Answer();
             Forms.Field<ToolStripMenuItem>(TApp.MainForm, "ejecutarScriptToolStripMenuItem").PerformClick();
             picker.Dispose();
             File.Delete(file);
@@ -200,7 +178,7 @@ namespace fentaNix.Tests
         [Fact]
         public void AScriptRunsAllItsLinesOrNoneOfThem()
         {
-            InMainWindow(() =>
+            MainWindow.Run(() =>
             {
                 List<string> mensajes = Script("insert into t2 (t2$1, t2$2) values (900, 'uno')", "",
                                                "insert into t2 (t2$1, t2$2) values (901, 'dos')");
@@ -230,7 +208,7 @@ namespace fentaNix.Tests
             {
                 Forms.Field<TEdit>(f, "EditFolder").Text = carpeta;
                 Forms.Field<TEdit>(f, "EditFileName").Text = "copia.fbk";
-                Aceptar(f);
+                Forms.Aceptar(f);
             });
             When<TBackupDispatcher>(f => texto = Finished(f));
             Forms.Click(Forms.Field<TButton>(TApp.MainForm, "tButton42"));
@@ -247,7 +225,7 @@ namespace fentaNix.Tests
         [Fact]
         public void ABackupRestoredOverAChangedDatabaseGivesItsDataBack()
         {
-            InMainWindow(() =>
+            MainWindow.Run(() =>
             {
                 string carpeta = Carpeta("777");
                 try
@@ -263,7 +241,7 @@ namespace fentaNix.Tests
                     When<TRestoreInfoCollector>(f =>
                     {
                         Assert.Equal(copia, Forms.Field<TEdit>(f, "EditFile").Text);
-                        Aceptar(f);
+                        Forms.Aceptar(f);
                     });
                     When<TRestoreDispatcher>(f => texto = Finished(f));
                     When<TDatabaseStructureUpdateDispatcher>(f => Finished(f));
@@ -282,7 +260,7 @@ namespace fentaNix.Tests
         [Fact]
         public void ABackupTheServerCannotWriteIsReportedAndNotRecorded()
         {
-            InMainWindow(() =>
+            MainWindow.Run(() =>
             {
                 // The server writes the file as user firebird, who cannot write here.
                 string carpeta = Carpeta("755");
@@ -301,7 +279,7 @@ namespace fentaNix.Tests
         [Fact]
         public void AChangedAppearanceReachesAnOpenList()
         {
-            InMainWindow(() =>
+            MainWindow.Run(() =>
             {
                 TApp.ViewTablaProveedores();
                 TListView lista = Forms.Field<TListView>(TApp.MainForm.GetBrowser().GetActivePage(), "ListView1");
@@ -310,7 +288,7 @@ namespace fentaNix.Tests
                 When<TEditorApariencia>(f =>
                 {
                     Forms.Field<TCheckBox>(f, "CheckColoresAlternos").Checked = false;
-                    Aceptar(f);
+                    Forms.Aceptar(f);
                 });
                 Forms.Field<ToolStripMenuItem>(TApp.MainForm, "toolStripMenuItem17").PerformClick();
                 Assert.False(lista.Alternate);
@@ -321,12 +299,12 @@ namespace fentaNix.Tests
         [Fact]
         public void ThePersonalizationCodePicksTheInvoiceLayout()
         {
-            InMainWindow(() =>
+            MainWindow.Run(() =>
             {
                 When<TEditorCodigoPersonalizacion>(f =>
                 {
                     Forms.Field<TEdit>(f, "EditCodigo").Text = TApp.PersonalizacionValviRix;
-                    Aceptar(f);
+                    Forms.Aceptar(f);
                 });
                 Forms.Field<ToolStripMenuItem>(TApp.MainForm, "toolStripMenuItem13").PerformClick();
 
