@@ -197,9 +197,9 @@ namespace fentaNix {
         }
         /// <summary>
         /// Drains the queue until it is empty, so a message enqueued by a handler during dispatch
-        /// is delivered in the same call. Each message reaches every open TForm and TEditorForm first
-        /// (this window and the modal lists such as TTablaCobros included, through
-        /// Application.OpenForms), then every TPage in the browser, in that order.
+        /// is delivered in the same call. Each message reaches every open TForm first (this window
+        /// included, through Application.OpenForms), then every TPage in the browser, in that
+        /// order.
         /// </summary>
         public void DispatchMessages() {
 
@@ -214,10 +214,6 @@ namespace fentaNix {
                     if (form is fentaNix.TForm) {
 
                         (form as fentaNix.TForm).DispatchMessage(message);
-                    }
-                    else if (form is fentaNix.TEditorForm) {
-
-                        (form as fentaNix.TEditorForm).DispatchMessage(message);
                     }
                 }
 

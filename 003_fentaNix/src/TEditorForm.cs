@@ -10,7 +10,7 @@ namespace fentaNix
     /// Cancelar (or Escape) with Cancel; a subclass checks and saves in its Aceptar override and
     /// calls base.Aceptar() when it may close.
     /// </summary>
-    internal class TEditorForm : Form
+    internal class TEditorForm : TForm
     {
         protected Panel BasePanel1;
         protected Panel BasePanel2;
@@ -81,11 +81,6 @@ namespace fentaNix
             return boton;
         }
 
-        /// <summary> Fills the dialog from its record. </summary>
-        protected virtual void Actualizar()
-        {
-        }
-
         /// <summary> Closes the dialog with OK. </summary>
         protected virtual void Aceptar()
         {
@@ -96,11 +91,6 @@ namespace fentaNix
         protected virtual void Cancelar()
         {
             DialogResult = DialogResult.Cancel;
-        }
-
-        /// <summary> A message sent with TCommands.SendMessage; the base ignores it. </summary>
-        public virtual void DispatchMessage(TMessage message)
-        {
         }
 
         private void AceptarClick(object sender, EventArgs e)

@@ -3,8 +3,8 @@ using System.Windows.Forms;
 namespace fentaNix
 {
     /// <summary>
-    /// Base of the program's own windows that are not dialogs with Aceptar/Cancelar (the main
-    /// window, the pickers): the main window passes every message to each open TForm.
+    /// Base of the program's own windows (the main window, the pickers and, through TEditorForm,
+    /// the dialogs): the main window passes every message to each open TForm.
     /// </summary>
     internal class TForm : Form
     {
