@@ -42,18 +42,7 @@ namespace fentaNix
 
 		protected override void Aceptar()
 		{
-			TApp.SetWaitCursor();
-
-			// Execute runs inside the transaction. Only an empty result closes the dialog with OK;
-			// any other text is shown and the dialog stays open.
-			string error = Contacto.Database.ExecuteTransaction(Execute);
-
-			if (error == "")
-				DialogResult = DialogResult.OK;
-			else
-				MessageBox.Show(error, "Error");
-
-			TApp.RestoreCursor();
+			Borrar(Execute);
 		}
 
 		private void Execute()

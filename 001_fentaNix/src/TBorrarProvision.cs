@@ -40,19 +40,7 @@ namespace fentaNix
 
         protected override void Aceptar()
         {
-            TApp.SetWaitCursor();
-            // Execute runs inside a transaction. An empty message means success; otherwise the
-            // error is shown and the dialog stays open.
-            string msg = TApp.DB.ExecuteTransaction(Execute);
-            if (msg == "")
-            {
-                base.Aceptar();
-            }
-            else
-            {
-                MessageBox.Show(msg, "Error");
-            }
-            TApp.RestoreCursor();
+            Borrar(Execute);
         }
 
         private void Execute()

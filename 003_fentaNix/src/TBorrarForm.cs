@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -6,7 +7,7 @@ namespace fentaNix
     /// <summary>
     /// Base of the delete confirmations: the question in label1 (SetText), two lines that say
     /// which record, label2 and label3, and BotonAceptar to delete. A subclass deletes in its
-    /// Aceptar override and calls base.Aceptar() to close with OK.
+    /// Aceptar override, through Borrar or by itself calling base.Aceptar() to close with OK.
     /// </summary>
     internal class TBorrarForm : TEditorForm
     {
@@ -41,7 +42,26 @@ namespace fentaNix
             return label;
         }
 
-        /// <summary> The question the dialog asks. </summary>
+        /// <summary>
+        /// Runs the delete inside one transaction. An empty message means success and closes the
+        /// dialog with OK; otherwise the error is shown and the dialog stays open.
+        /// </summary>
+        protected void Borrar(Action execute)
+        {
+            TApp.SetWaitCursor();
+            string msg = TApp.DB.ExecuteTransaction(execute);
+            if (msg == "")
+            {
+                base.Aceptar();
+            }
+            else
+            {
+                MessageBox.Show(msg, "Error");
+            }
+            TApp.RestoreCursor();
+        }
+
+                /// <summary> The question the dialog asks. </summary>
         protected void SetText(string text)
         {
             label1.Text = text;
