@@ -67,7 +67,9 @@ namespace fentaNix
 			// The first discount always comes from the order header, even for an existing line, so
 			// the line follows the header's current discount rather than the one it was saved
 			// with.
-			Linea.PorcentajeDescuento1 = new TPedidoIn(Linea.PedidoID).Cabecera.PorcentajeDescuento;
+			TPedidoInCabecera cabecera = new TPedidoInCabecera();
+			cabecera.Select(Linea.PedidoID);
+			Linea.PorcentajeDescuento1 = cabecera.PorcentajeDescuento;
 
 			// Suppress Calculate while the fields are filled: each assignment raises TextChanged
 			// or SelectedIndexChanged, which would otherwise read half-filled controls back into

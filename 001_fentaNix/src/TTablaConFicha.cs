@@ -180,10 +180,8 @@ namespace fentaNix
 		private void SetAparaiencia()
 		{
 			ListView1.Alternate = TApp.PCSettings.MostrarColoresAlternos;
-			// Card visibility depends on PCSettings, so appearance changes re-run it on pages
-			// with a card.
-			if (InfoControl != null)
-				MostrarDetalles();
+			// Card visibility depends on PCSettings, so appearance changes re-run it.
+			MostrarDetalles();
 		}
 
 		#endregion
