@@ -325,7 +325,7 @@ namespace fentaNix
 
         protected override void Actualizar()
         {
-            using (Cursor cursor = Cursor.Current)
+            Cursor cursor = Cursor.Current;
             {
                 Cursor.Current = Cursors.WaitCursor;
                 this.LabelNombre.Text = this.Contacto.Nombre;
