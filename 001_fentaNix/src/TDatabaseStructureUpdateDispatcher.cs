@@ -8,6 +8,7 @@ namespace fentaNix {
 
         private IContainer components;
         private Label label1;
+        private bool failed;
 
         #region Constructores
 
@@ -140,6 +141,7 @@ namespace fentaNix {
             }
             catch(Exception ex) {
                 TApp.DB.RollbackTransaction();
+                failed = true;
                 MessageBox.Show(ex.Message);
             }
         }
@@ -149,6 +151,11 @@ namespace fentaNix {
         /// catches every exception itself.
         /// </summary>
         private void Completed() {
+            if(failed) {
+                label1.Text = "No se ha podido actualizar la base de datos";
+                BotonCancelar.Visible = true;
+                return;
+            }
             label1.Text = "La base de datos se ha actualizado correctamenete";
             BotonAceptar.Enabled = true;
         }
@@ -1275,6 +1282,7 @@ namespace fentaNix {
 
                         linea.PorcentajeDescuento2 = reader.GetDecimalField("DTOPORCENTAJE");
                         linea.ImporteDescuento2 = reader.GetDecimalField("DTOIMPORTE2");
+                        linea.BaseImponible = reader.GetDecimalField("BASEIMPONIBLE2");
                         linea.PorcentajeImpuesto = reader.GetDecimalField("IVAPORCENTAJE");
                         linea.ImporteImpuesto = reader.GetDecimalField("IVAIMPORTE2");
                         linea.PorcentajeRecargo = reader.GetDecimalField("REQPORCENTAJE");
