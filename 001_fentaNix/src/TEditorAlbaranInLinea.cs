@@ -10,6 +10,7 @@ namespace fentaNix
 
 		private bool Nuevo = true;
 		private int ID;
+		private int ArticuloIDAnterior;
 
 		private bool AllowCalculate = true;
 
@@ -68,6 +69,8 @@ namespace fentaNix
 			// the line follows the header's current discount rather than the one it was saved
 			// with.
 			Linea.PorcentajeDescuento1 = new TAlbaranInCabecera(Linea.AlbaranID).PorcentajeDescuento;
+			Linea.Calculate();
+			ArticuloIDAnterior = Linea.ArticuloID;
 
 			// Suppress Calculate while the fields are filled: each assignment raises TextChanged
 			// or SelectedIndexChanged, which would otherwise read half-filled controls back into
@@ -242,11 +245,19 @@ namespace fentaNix
 			Linea.Save();
 
 			new TArticulo(Linea.ArticuloID).UpdateStock();
+			if (ArticuloIDAnterior != 0 && ArticuloIDAnterior != Linea.ArticuloID)
+			{
+				new TArticulo(ArticuloIDAnterior).UpdateStock();
+			}
 			new TAlbaranIn(Linea.AlbaranID).UpdateCabecera();
 
 			// Notifications go out last, after all writes in this transaction.
 			TCommands.SendMessage(new TMessage(TMessageType.AlbaranInModificado, Linea.AlbaranID));
 			TCommands.SendMessage(new TMessage(TMessageType.ArticuloModificado, Linea.ArticuloID));
+			if (ArticuloIDAnterior != 0 && ArticuloIDAnterior != Linea.ArticuloID)
+			{
+				TCommands.SendMessage(new TMessage(TMessageType.ArticuloModificado, ArticuloIDAnterior));
+			}
 		}
 
 		private void CalculateChanged(object sender, EventArgs e)
