@@ -7,6 +7,7 @@ namespace fentaNix
     {
         int ID = 0;
         bool Nuevo = true;
+        int ArticuloIDAnterior;
 
         TAlbaranOutLinea Linea = new TAlbaranOutLinea();
 
@@ -100,6 +101,8 @@ namespace fentaNix
 
             // Descuentos igual que el albaran
             Linea.PorcentajeDescuento1 = new TAlbaranOutCabecera(Linea.AlbaranID).PorcentajeDescuento;
+            Linea.Calculate();
+            ArticuloIDAnterior = Linea.ArticuloID;
 
             // Suppress Calculate while fields are filled: setting each control's text fires
             // CalculateChanged, which would read half-loaded controls back into Linea and
@@ -116,9 +119,8 @@ namespace fentaNix
             // Solo la del albaran
             labelPorcentajeDescuento1.Text = TPorcentajeManager.AsPorcentajeString(Linea.PorcentajeDescuento1);
             EditDescuento.Text = Linea.PorcentajeDescuento2.ToString();
-            // The tax combo index is set from ImpuestoID, so this assumes the list loaded in Init
-            // has each tax at the position equal to its ID.
-            ComboImpuesto.SelectedIndex = Linea.ImpuestoID;
+            // The tax combo index is the position of ImpuestoID in the list loaded in Init.
+            ComboImpuesto.SelectedIndex = Impuestos.GetIndex(Linea.ImpuestoID);
 
             MostrarCalculados();
             // Recalculation is re-enabled only after every control holds Linea's values, so later
@@ -271,11 +273,19 @@ namespace fentaNix
             Linea.Save();
             // Actualizar stock en articulo
             new TArticulo(Linea.ArticuloID).UpdateStock();
+            if (ArticuloIDAnterior != 0 && ArticuloIDAnterior != Linea.ArticuloID)
+            {
+                new TArticulo(ArticuloIDAnterior).UpdateStock();
+            }
             // Actualizar albaran
             new TAlbaranOut(Linea.AlbaranID).UpdateCabecera();
             // Informar de modificacion
             TCommands.SendMessage(new TMessage(TMessageType.AlbaranOutModificado, Linea.AlbaranID));
             TCommands.SendMessage(new TMessage(TMessageType.ArticuloModificado, Linea.ArticuloID));
+            if (ArticuloIDAnterior != 0 && ArticuloIDAnterior != Linea.ArticuloID)
+            {
+                TCommands.SendMessage(new TMessage(TMessageType.ArticuloModificado, ArticuloIDAnterior));
+            }
         }
 
         protected override void Dispose(bool disposing)
