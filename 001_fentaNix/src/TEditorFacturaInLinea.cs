@@ -94,6 +94,7 @@ namespace fentaNix
             // is new or existing, so a header discount change is picked up each time the dialog
             // reloads.
             Linea.PorcentajeDescuento1    = new  TFacturaInCabecera( Linea.FacturaID ).PorcentajeDescuento;
+            Linea.Calculate();
             // Turn off recalculation while the controls are filled from the loaded line, since
             // each assignment below fires CalculateChanged and would otherwise write half-filled
             // control values back into the line.
