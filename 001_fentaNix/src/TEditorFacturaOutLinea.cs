@@ -110,8 +110,9 @@ namespace fentaNix
             EditDescuento.Text = Linea.PorcentajeDescuento2.ToString();
             ComboImpuesto.SelectedIndex = Impuestos.GetIndex(Linea.ImpuestoID);
 
-            // This shows the loaded amounts as they are, without recalculating them, because
-            // Calculate was suppressed above.
+            // The amounts are recalculated from the loaded values, so they reflect the header
+            // discount, and then shown. Calculate was suppressed above.
+            Linea.Calculate();
             MostrarCalculados();
             // Focus starts on the code field so an item can be searched first.
             this.ActiveControl = EditFacturableCodigo;
