@@ -155,7 +155,7 @@ namespace fentaNix
 
             string error = "";
             // Every missing field is collected, so one message lists them all.
-            if (Linea.FacturaID == 0)
+            if (string.IsNullOrEmpty(Linea.ArticuloCodigo))
             {
                 error += "Falta el concepto\n";
             }
