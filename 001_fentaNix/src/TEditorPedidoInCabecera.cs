@@ -63,6 +63,9 @@ namespace fentaNix
                 Cabecera.Fecha = DateTime.Today;                
                 Cabecera.FormaPagoID = formaPago.ID;
                 Cabecera.FormaPagoDescripcion = formaPago.Descripcion;
+                Cabecera.FormaPagoVencimientos = formaPago.Vencimientos;
+                Cabecera.FormaPagoIntervalo = formaPago.Intervalo;
+                Cabecera.FormaPagoVencimiento1 = formaPago.Inicio;
                 Text = "Nuevo pedido a proveedor";
             }
             else
