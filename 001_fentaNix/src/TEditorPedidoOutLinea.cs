@@ -103,6 +103,7 @@ namespace fentaNix
             // so a line being edited picks up the header's current percentage rather than the one
             // it was saved with.
             Linea.PorcentajeDescuento1 = new TPedidoOutCabecera(Linea.PedidoID).PorcentajeDescuento;
+            Linea.Calculate();
 
             // Every assignment below fires TextChanged, SelectedIndexChanged or OnCheckedChanged,
             // which all end in Calculate. With this flag cleared those calls do nothing, so the
@@ -118,9 +119,9 @@ namespace fentaNix
             CheckImpuestosIncluidos.Checked = Linea.ImpuestosIncluidos;
             LabelPorcentajeDescuento1.Text = TPorcentajeManager.AsPorcentajeString(Linea.PorcentajeDescuento1);
             EditDescuento.Text = Linea.PorcentajeDescuento2.ToString();
-            // The stored ImpuestoID is used directly as the combo position, so this selects the
-            // right tax only while the IDs match the order of the items loaded in Init.
-            ComboImpuesto.SelectedIndex = Linea.ImpuestoID;
+            // The stored ImpuestoID is looked up in the list loaded in Init to find its combo
+            // position.
+            ComboImpuesto.SelectedIndex = Impuestos.GetIndex(Linea.ImpuestoID);
             MostrarCalculados();
 
             // Turned back on only after every control holds the stored values, so the first user
