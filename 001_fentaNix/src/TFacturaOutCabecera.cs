@@ -479,7 +479,9 @@ namespace fentaNix
             if (this.ChildID != 0)
             {
                 // Actualizamos la factura hija que apunta a esta factura.  
-                TFacturaOutCabecera child = new TFacturaOutCabecera(this.ChildID);
+                TFacturaOutCabecera child = new TFacturaOutCabecera();
+                child.Database = this.Database;
+                child.Select(this.ChildID);
                 child.ParentID = 0;
                 child.UpdateParentID();
             }
