@@ -435,8 +435,9 @@ namespace fentaNix
             text.Top = top;
             text.Width = 40;
             text.Style = TDocumentTextStyle.Bold;
-            // GetImpuestoUnico is null unless the lines use exactly one tax rate.
-            text.Content = "IVA " + Desglose.GetImpuestoUnico().GetString();
+            // GetImpuestoUnico is null unless the lines use exactly one tax rate; several rates
+            // show as the total, as in TFacturaOutDocument.
+            text.Content = Desglose.Count == 1 ? "IVA " + Desglose.GetImpuestoUnico().GetString() : "TOTAL IVA";
             text.Paint(true);
 
             top -= 5;
