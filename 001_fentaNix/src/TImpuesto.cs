@@ -86,7 +86,7 @@ namespace fentaNix
             i.Tipo = TIPO_IVA;
             i.Descripcion = "General + R.E.(Tabaco)";
             i.Porcentaje = 21.0M;
-            i.Recargo = 0.75M;
+            i.Recargo = 1.75M;
             Tabla.Enqueue(i);
 
             // Porcentaje and Recargo are left at the field default of zero.
