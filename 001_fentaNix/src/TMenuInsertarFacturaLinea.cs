@@ -27,7 +27,6 @@ namespace fentaNix
 
     protected override void Actualizar()
     {
-      using (System.Windows.Forms.Cursor.Current)
       {
         System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
