@@ -97,12 +97,13 @@ internal class TPedidoOutCabeceraList : List<TPedidoOutCabecera>
 
 	public TValoracion GetValoracion()
 	{
-		// ImporteDescuento2 is not added to the totals here, unlike in TPedidoOut.UpdateCabecera.
+		// ImporteDescuento2 is added to the totals here, as in TPedidoOut.UpdateCabecera.
 		TValoracion valoracion = new();
 		foreach (TPedidoOutCabecera i in this)
 		{
 			valoracion.ImporteInicial += i.ImporteInicial;
 			valoracion.ImporteDescuento1 += i.ImporteDescuento1;
+			valoracion.ImporteDescuento2 += i.ImporteDescuento2;
 			valoracion.BaseImponible += i.BaseImponible;
 			valoracion.ImporteImpuesto += i.ImporteImpuesto;
 			valoracion.ImporteRecargo += i.ImporteRecargo;
