@@ -578,13 +578,14 @@ namespace fentaNix
         /// <returns></returns>
         public TValoracion GetValoracion()
         {
-            // PorcentajeDescuento, ImporteInicial and ImporteDescuento2 are not summed, and an
-            // empty list returns all totals at zero.
+            // PorcentajeDescuento is not summed, and an empty list returns all totals at zero.
             TValoracion v = new TValoracion();
 
             foreach( TPresupuestoOutCabecera p in this )
             {
+                v.ImporteInicial = v.ImporteInicial + p.ImporteInicial;
                 v.ImporteDescuento1 = v.ImporteDescuento1 + p.ImporteDescuento1;
+                v.ImporteDescuento2 = v.ImporteDescuento2 + p.ImporteDescuento2;
                 v.BaseImponible = v.BaseImponible + p.BaseImponible;
                 v.ImporteImpuesto = v.ImporteImpuesto + p.ImporteImpuesto;
                 v.ImporteRecargo = v.ImporteRecargo + p.ImporteRecargo;
