@@ -353,9 +353,9 @@ namespace fentaNix {
         // GetPVP //
         public decimal GetPVP() {
             decimal result = Precio;
-            if (ImpuestosIncluidos) {
+            if (ImpuestosIncluidos && Cantidad != 0) {
                 // With taxes included, the unit price is the starting amount divided by the
-                // quantity, and a Cantidad of 0 throws DivideByZeroException here. Without taxes
+                // quantity; with a Cantidad of 0, Precio is returned as it stands. Without taxes
                 // included, Precio is returned as it stands.
                 result = ImporteInicial / Cantidad;
             }
