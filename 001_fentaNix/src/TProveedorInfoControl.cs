@@ -38,7 +38,7 @@ namespace fentaNix
 		{
 			// The cursor in effect on entry is captured here so it can be put back once the labels
 			// are filled.
-			using (Cursor Saved = Cursor.Current)
+			Cursor Saved = Cursor.Current;
 			{
 				Cursor.Current = Cursors.WaitCursor;
 
