@@ -84,7 +84,7 @@ namespace fentaNix
         public override void Actualizar()
         {
             // The cursor in use on entry is saved so it can be put back after the reload.
-            using (Cursor c = Cursor.Current)
+            Cursor c = Cursor.Current;
             {
                 Cursor.Current = Cursors.WaitCursor;
                 this.albaranes.SelectAll(this.filtro);
