@@ -68,7 +68,7 @@ namespace fentaNix
 
 		private void MostrarDatos()
 		{
-			using (Cursor c = System.Windows.Forms.Cursor.Current)
+			Cursor c = System.Windows.Forms.Cursor.Current;
 			{
 				System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
