@@ -133,7 +133,7 @@ namespace fentaNix
             THojaCaja selected = ListView1.SelectedTag<THojaCaja>();
             // Only the ID is passed on; the list is reloaded when the HojaCajaBorrada message
             // arrives, not here.
-            if (selected != null)
+            if (selected != null && selected.ID == UltimaHoja.ID)
                 TCommands.DeleteHojaCaja(selected.ID);
         }
         #endregion
@@ -196,8 +196,8 @@ namespace fentaNix
                     Ver();
                     break;
 
-                // Borrar only checks that a row is selected, not that it is the last sheet, so
-                // this key is not limited by the enabled state of the delete link and menu.
+                // Borrar checks that the selected row is the last sheet, so this key follows the
+                // same rule as the delete link and menu.
                 case Keys.Delete:
                     Borrar();
                     break;
