@@ -70,7 +70,7 @@ namespace fentaNix
 		/// </summary>
 		public override void Actualizar()
 		{
-			using (Cursor original=Cursor.Current)
+			Cursor original=Cursor.Current;
 				{
 				Cursor.Current=Cursors.WaitCursor;
 	
@@ -89,7 +89,7 @@ namespace fentaNix
 		/// </summary>
 		private void MostrarDatos()
 		{
-			using (Cursor original=Cursor.Current)
+			Cursor original=Cursor.Current;
 				{
 				Cursor.Current=Cursors.WaitCursor;
 	
