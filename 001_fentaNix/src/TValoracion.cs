@@ -62,7 +62,6 @@ namespace fentaNix
 			{
 				decimal num = this.PorcentajeImpuesto + this.PorcentajeRecargo;
 				decimal one = Decimal.One + num / new decimal(100);
-				one = TApp.Rounded(one);
 				// A divisor of zero leaves the amount unchanged instead of throwing
 				// DivideByZeroException.
 				if (one != new decimal(0))
