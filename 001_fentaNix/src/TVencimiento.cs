@@ -64,7 +64,7 @@ namespace fentaNix
     {
       using (TFbReader _reader = new TFbReader(this.Database))
       {
-        _reader.Text = "SELECT T15.*, T6.* FROM T15 LEFT JOIN FACTURAS ON T15$2 = FACTURAS.ID LEFT JOIN T6 ON FACTURAS.CLIENTE_ID = T6$1 WHERE ID = @ID";
+        _reader.Text = "SELECT T15.*, T6.* FROM T15 LEFT JOIN FACTURAS ON T15$2 = FACTURAS.ID LEFT JOIN T6 ON FACTURAS.CLIENTE_ID = T6$1 WHERE T15$1 = @ID";
         _reader.Params.Add("@ID", id);
         _reader.Open();
         this.Read(_reader);
