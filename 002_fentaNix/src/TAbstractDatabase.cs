@@ -166,8 +166,14 @@ namespace fentaNix
         {
             if (Transaction != null)
             {
-                Transaction.Rollback();
-                DisposeTransaction();
+                try
+                {
+                    Transaction.Rollback();
+                }
+                finally
+                {
+                    DisposeTransaction();
+                }
             }
         }
         /// <summary>
@@ -218,7 +224,13 @@ namespace fentaNix
             {
                 // Any failure inside the action or the commit rolls back everything the action
                 // did.
-                RollbackTransaction();
+                try
+                {
+                    RollbackTransaction();
+                }
+                catch (Exception)
+                {
+                }
                 error = ex.Message;
             }
             return error;
