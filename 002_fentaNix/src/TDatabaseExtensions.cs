@@ -35,9 +35,8 @@ namespace fentaNix
 
             if (value != null)
             {
-                // The bitmap is built from a stream that is disposed on leaving the block, so
-                // later operations on it that read the stream may fail.
-                using (MemoryStream stream = new MemoryStream())
+                // The bitmap keeps reading from this stream, so it stays open for the bitmap's lifetime.
+                MemoryStream stream = new MemoryStream();
                 {
                     stream.Write(value, 0, value.Length);
                     bmp = new Bitmap(stream);
