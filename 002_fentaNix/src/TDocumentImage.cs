@@ -162,8 +162,8 @@ namespace fentaNix
             float width = Image.Width == 0 ? 0 : Image.Width.MilimetersToHundredthOfAnInch();
             float height = Image.Height == 0 ? 0 : Image.Height.MilimetersToHundredthOfAnInch();
             return new RectangleF(
-                top,
                 left,
+                top,
                 width,
                 height
                 );
@@ -229,7 +229,7 @@ namespace fentaNix
             float width = Image.Width == 0 ? 0 : (float)Image.Width.MilimetersToPoints();
             float height = Image.Height == 0 ? 0 : (float)Image.Height.MilimetersToPoints();
 
-            return new RectangleF(top, left, width, height);
+            return new RectangleF(left, top, width, height);
         }//GetBounds()
 
     }//TPdfImageRenderer
