@@ -92,6 +92,8 @@ namespace fentaNix
 		}
         public TDocumentText(TDocumentText t)
         {
+            this.Document = t.Document;
+            this.Wrap = t.Wrap;
             this.Left = t.Left;
             this.Top = t.Top;
             this.Width = t.Width;
@@ -442,7 +444,7 @@ namespace fentaNix
             }
             else if(Text.Wrap)
             {
-                height = LinesHeight;
+                height = LinesHeight + 0.1;
             }
             return new XRect(
                 left,
