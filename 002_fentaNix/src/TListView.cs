@@ -996,6 +996,7 @@ namespace fentaNix
                 if ((ClientRectangle.Height > 0) && (ClientRectangle.Width > 0))
                 {
                     CalculateXArray();
+                    CalculateYArray();
                     Canvas = e.Graphics;
 
                     if (HeaderVisible)
@@ -1239,7 +1240,8 @@ namespace fentaNix
                 XArray[index] = left;
                 // Overwriting the column width means the next pass scales from these values, not
                 // from the widths the caller assigned.
-                c.Width = width;
+                if (separationWidth > 0)
+                    c.Width = width;
                 left += width;
                 index++;
             }
@@ -1568,10 +1570,9 @@ namespace fentaNix
 
                             if (item != null)
                             {
-                                item.ChangeSelectionState();
-                                // Reassigning the same index runs the setter again, which applies
-                                // the selection mode, repaints and raises OnSelectedIndexChanged.
-                                SelectedIndex = SelectedIndex;
+                                // Toggles only the current item, then repaints and raises
+                                // OnSelectItem.
+                                SelectItem(item, !item.Selected);
                             }
                         }
                         break;
