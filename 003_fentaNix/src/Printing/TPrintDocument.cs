@@ -46,6 +46,10 @@ namespace fentaNix.Printing
             Int32 H = ( Int32 )height.MilimetersToHundredthOfAnInch();
             DefaultPageSettings.PaperSize = new PaperSize( "Custom", W, H );
         }
+        protected override void OnBeginPrint( PrintEventArgs e ) {
+            base.OnBeginPrint( e );
+            PageNumber = 1;
+        }
         protected sealed override void OnPrintPage( PrintPageEventArgs e ) {
             base.OnPrintPage( e );
             Single ScaleWidth  = ( PrinterSettings.DefaultPageSettings.PrintableArea.Width  / DefaultPageSettings.PaperSize.Width );
