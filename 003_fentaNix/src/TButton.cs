@@ -342,6 +342,11 @@ namespace fentaNix
 				backColor = FocusedBackColor;
 			}
 
+			if (backColor.IsEmpty)
+			{
+				backColor = BackColor;
+			}
+
             return backColor;
 		}
 
