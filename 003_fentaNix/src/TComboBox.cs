@@ -128,6 +128,9 @@ namespace fentaNix
             get { return this._Image; }
             set
             {
+                if (value == this._Image)
+                    return;
+
                 this.DisposeImage();
                 this._Image = value;
                 this.Invalidate();
