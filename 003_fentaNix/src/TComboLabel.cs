@@ -99,7 +99,7 @@ namespace fentaNix
             get { return this._Image; }
             set
             {
-                DisposeImage();
+                if (!ReferenceEquals(_Image, value)) DisposeImage();
                 this._Image = value;
                 Invalidate();
             }
@@ -174,7 +174,7 @@ namespace fentaNix
             // moves with the length of the caption.
             int commentWidth = Margin.Left;
 
-            e.Graphics.Clear(BackColor);
+            e.Graphics.Clear(bc);
 
             // Borde
             int linewidth;
@@ -212,7 +212,7 @@ namespace fentaNix
                     int width = Width - Margin.Left - Margin.Right;
                     Rectangle rect = new Rectangle(Margin.Left, 0, width, H);
 
-                    TextRenderer.DrawText(e.Graphics, Comment, f, rect, CommentColor, BackColor, tff);
+                    TextRenderer.DrawText(e.Graphics, Comment, f, rect, CommentColor, bc, tff);
 
                     Size s = TextRenderer.MeasureText(Comment, f);
                     commentWidth += s.Width;
@@ -226,7 +226,7 @@ namespace fentaNix
 
             Rectangle rectText = new Rectangle(commentWidth, 0, textWidth, H);
 
-            TextRenderer.DrawText(e.Graphics, Text, Font, rectText, ForeColor, BackColor, tff);
+            TextRenderer.DrawText(e.Graphics, Text, Font, rectText, ForeColor, bc, tff);
 
             if (Image != null)
             {
