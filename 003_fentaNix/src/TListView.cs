@@ -298,6 +298,7 @@ namespace fentaNix
                 if (value != _HeaderHeight)
                 {
                     _HeaderHeight = value;
+                    OnResize(EventArgs.Empty);
                     Invalidate();
                 }
             }
@@ -407,6 +408,7 @@ namespace fentaNix
                 if (value != _HeaderVisible)
                 {
                     _HeaderVisible = value;
+                    OnResize(EventArgs.Empty);
                     Invalidate();
                 }
             }
@@ -428,6 +430,7 @@ namespace fentaNix
                 if (value != _RowHeight)
                 {
                     _RowHeight = value;
+                    OnResize(EventArgs.Empty);
                     Invalidate();
                 }
             }
@@ -607,6 +610,7 @@ namespace fentaNix
                 SelectedIndex = itemIndex;
 
             }
+            base.OnMouseDown(e);
         }
 
         /// <summary>
@@ -704,6 +708,7 @@ namespace fentaNix
         protected override void OnMouseUp(MouseEventArgs e)
         {
             LeftMousePressed = false;
+            base.OnMouseUp(e);
         }
 
         protected override void OnMouseMove(MouseEventArgs e)
@@ -863,6 +868,7 @@ namespace fentaNix
                     if (HeaderVisible)
                     {
                         PaintHeader();
+                        if (MultiSelect) PaintSelectionSquare(GetHeaderSelectionSquare(), AllFilesAreSelected());
                     }
                     PaintRows();
                     PaintVerticalLines();
@@ -1036,6 +1042,18 @@ namespace fentaNix
             return SELECTION_COLUMN_WIDTH + 1;
         }
 
+        private void PaintSelectionSquare(Rectangle rectangle, bool selected)
+        {
+            Color backColor = Color.White;
+            if (selected) backColor = Focused ? SelectedBackColor : UnfocusedBackColor;
+            using (Pen pen = new Pen(Color.Black))
+            using (Brush brush = new SolidBrush(backColor))
+            {
+                Canvas.FillRectangle(brush, rectangle);
+                Canvas.DrawRectangle(pen, rectangle);
+            }
+        }
+
         /// <summary>
         /// Rescales every column so the widths fill the client area left of the scroll bar, then
         /// writes the scaled widths back into the columns. Example: widths 100 and 100 with a
@@ -1132,6 +1150,7 @@ namespace fentaNix
                     TListViewItem item = Items[itemIndex];
 
                     PaintRow(rowIndex, item);
+                    if (MultiSelect) PaintSelectionSquare(GetItemSelectionSquare(rowIndex), item.Selected);
 
                     rowIndex++;
                 }
