@@ -98,6 +98,7 @@ namespace fentaNix
             // The discount percentage from the quote header is applied to new and existing lines
             // alike, so every load picks up the header's current value.
             Linea.PorcentajeDescuento1 = new TPresupuestoOutCabecera(Linea.PresupuestoID).PorcentajeDescuento;
+            Linea.Calculate();
 
             // Setting the edit texts fires their TextChanged handlers, which call Calculate. With
             // the flag false, those events can't read half-filled edits back into Linea and
@@ -113,7 +114,7 @@ namespace fentaNix
             labelPorcentajeDescuento1.Text = fentaNix.TPorcentajeManager.AsPorcentajeString(Linea.PorcentajeDescuento1);
             EditDescuento.Text = Linea.PorcentajeDescuento2.ToString();
 
-            ComboImpuesto.SelectedIndex = Linea.ImpuestoID;
+            ComboImpuesto.SelectedIndex = Impuestos.GetIndex(Linea.ImpuestoID);
 			MostrarCalculados();
             AllowCalculate = true;
 
