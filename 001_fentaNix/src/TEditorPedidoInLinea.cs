@@ -70,6 +70,7 @@ namespace fentaNix
 			TPedidoInCabecera cabecera = new TPedidoInCabecera();
 			cabecera.Select(Linea.PedidoID);
 			Linea.PorcentajeDescuento1 = cabecera.PorcentajeDescuento;
+			Linea.Calculate();
 
 			// Suppress Calculate while the fields are filled: each assignment raises TextChanged
 			// or SelectedIndexChanged, which would otherwise read half-filled controls back into
