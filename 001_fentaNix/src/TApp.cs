@@ -1152,7 +1152,7 @@ namespace fentaNix
 		public static int CrearPresupuestoOutFrom(TPresupuestoOut value)
 		{
 			int res = 0;
-			using (System.Windows.Forms.Cursor cursor = System.Windows.Forms.Cursor.Current)
+			System.Windows.Forms.Cursor cursor = System.Windows.Forms.Cursor.Current;
 			{
 				System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 				try
@@ -1202,7 +1202,7 @@ namespace fentaNix
 		public static int CrearPedidoOutFrom(TPresupuestoOut value)
 		{
 			int res = 0;
-			using (System.Windows.Forms.Cursor cursor = System.Windows.Forms.Cursor.Current)
+			System.Windows.Forms.Cursor cursor = System.Windows.Forms.Cursor.Current;
 			{
 				System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 				try
@@ -1286,7 +1286,7 @@ namespace fentaNix
 			int res = 0;
 			// The current cursor is kept so it can be put back after the work, whether it succeeds
 			// or fails.
-			using (System.Windows.Forms.Cursor cursor = System.Windows.Forms.Cursor.Current)
+			System.Windows.Forms.Cursor cursor = System.Windows.Forms.Cursor.Current;
 			{
 				System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 				try
@@ -1358,7 +1358,7 @@ namespace fentaNix
 		public static int CrearAlbaranOutFrom(TPedidoOut value)
 		{
 			int res = 0;
-			using (System.Windows.Forms.Cursor cursor = System.Windows.Forms.Cursor.Current)
+			System.Windows.Forms.Cursor cursor = System.Windows.Forms.Cursor.Current;
 			{
 				System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 				try

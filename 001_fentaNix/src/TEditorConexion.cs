@@ -25,7 +25,7 @@ namespace fentaNix
 		/// </summary>
 		protected override void Actualizar()
 		{
-			using (Cursor current = System.Windows.Forms.Cursor.Current)
+			Cursor current = System.Windows.Forms.Cursor.Current;
 			{
 				System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 				TConnectionData tConnectionData = new TConnectionFile().Read();

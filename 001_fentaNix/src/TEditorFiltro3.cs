@@ -45,7 +45,7 @@ namespace fentaNix
 		protected override void Actualizar()
 		{
 			// The saved cursor is put back before the using block disposes it.
-			using (Cursor cu = Cursor.Current)
+			Cursor cu = Cursor.Current;
 			{
 			   Cursor.Current = Cursors.WaitCursor;
 
@@ -73,7 +73,7 @@ namespace fentaNix
 
 		protected override void Aceptar()
 		{
-			using (Cursor cu = Cursor.Current)
+			Cursor cu = Cursor.Current;
 			{
 			   Cursor.Current = Cursors.WaitCursor;
 

@@ -41,7 +41,7 @@ namespace fentaNix
         protected override void Actualizar()
         {
             // The previous cursor is put back after the controls are filled.
-            using (Cursor OldCursor = Cursor.Current)
+            Cursor OldCursor = Cursor.Current;
             {
                 Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
                 EditDesdeFecha.Text = TApp.AsString(Filtro.DesdeFecha);

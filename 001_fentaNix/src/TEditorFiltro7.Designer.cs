@@ -52,7 +52,7 @@ namespace fentaNix
 
         protected override void Actualizar()
         {
-            using (Cursor cursor = Cursor.Current)
+            Cursor cursor = Cursor.Current;
             {
                 Cursor.Current = Cursors.WaitCursor;
 
@@ -95,7 +95,7 @@ namespace fentaNix
 
         protected override void Aceptar()
         {
-            using (Cursor cursor = Cursor.Current)
+            Cursor cursor = Cursor.Current;
             {
                 Cursor.Current = Cursors.WaitCursor;
 

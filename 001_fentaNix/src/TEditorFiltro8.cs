@@ -84,7 +84,7 @@ namespace fentaNix
 		/// </summary>
 		protected override void Actualizar()
 		{
-			using(Cursor c = Cursor.Current)
+			Cursor c = Cursor.Current;
 			{
 				Cursor.Current = Cursors.WaitCursor;
 
@@ -133,7 +133,7 @@ namespace fentaNix
 		/// </summary>
 		protected override void Aceptar()
 		{
-			using(Cursor c = Cursor.Current)
+			Cursor c = Cursor.Current;
 			{
 				Cursor.Current = Cursors.WaitCursor;
 

@@ -58,7 +58,7 @@ namespace fentaNix
     #region Actualizar
     protected override void Actualizar()
       {
-      using(var oldCursor=System.Windows.Forms.Cursor.Current)
+      var oldCursor=System.Windows.Forms.Cursor.Current;
         {
         System.Windows.Forms.Cursor.Current=System.Windows.Forms.Cursors.WaitCursor;
         EditDesdeFecha.Text=TApp.AsString(Filtro.DesdeFecha);
@@ -100,7 +100,7 @@ namespace fentaNix
     #region Aceptar
     protected override void Aceptar()
       { 
-      using(var oldCursor=System.Windows.Forms.Cursor.Current)
+      var oldCursor=System.Windows.Forms.Cursor.Current;
         {
         System.Windows.Forms.Cursor.Current=System.Windows.Forms.Cursors.WaitCursor;
         // Dates and status reach Filtro only on accept, while a customer choice is written to

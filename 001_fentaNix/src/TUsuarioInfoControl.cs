@@ -22,7 +22,7 @@ namespace fentaNix
 
     protected override void Actualizar()
     {
-      using (Cursor _cursor= Cursor.Current)
+      Cursor _cursor= Cursor.Current;
       {
         Cursor.Current= Cursors.WaitCursor;
 

@@ -64,7 +64,7 @@ namespace fentaNix
 
 		public override void Actualizar()
 		{
-			using (Cursor cur = Cursor.Current)
+			Cursor cur = Cursor.Current;
 			{
 				Cursor.Current = Cursors.WaitCursor;
 

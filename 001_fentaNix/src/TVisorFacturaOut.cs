@@ -324,7 +324,6 @@ namespace fentaNix
         {
             int res = 0;
 
-            using (Cursor.Current)
             {
                 Cursor.Current = Cursors.WaitCursor;
 
