@@ -414,16 +414,14 @@ namespace fentaNix
             }
         }
 
-        /// <summary>
-        /// The discount amounts are not summed into the result, only the initial, taxable base,
-        /// tax, surcharge and total amounts.
-        /// </summary>
         public TValoracion GetValoracion()
         {
             TValoracion v = new TValoracion();
             foreach( TAlbaranInCabecera c in this )
             {
                 v.ImporteInicial += c.ImporteInicial;
+                v.ImporteDescuento1 += c.ImporteDescuento1;
+                v.ImporteDescuento2 += c.ImporteDescuento2;
                 v.BaseImponible += c.BaseImponible;
                 v.ImporteImpuesto += c.ImporteImpuesto;
                 v.ImporteRecargo += c.ImporteRecargo;
