@@ -116,6 +116,15 @@ namespace fentaNix.Tests
                 var ultima = new THojaCaja { Fecha = new DateTime(2026, 5, 5) };
                 ultima.Save();
 
+                // The Delete key on the sheets' list leaves an older sheet alone.
+                TCommands.ViewTablaHojasCaja();
+                var tabla = Assert.IsType<TTablaHojasCaja>(main.Page);
+                TListView hojas = Forms.Field<TListView>(tabla, "ListView1");
+                Forms.Select(hojas, ((THojaCaja)hojas.GetItem(0).Tag).ID == primera.ID ? 0 : 1);
+                Forms.WhenShown<TBorrarHojaCaja>(Forms.Aceptar);
+                Forms.Key(tabla, Keys.Delete);
+                Assert.Equal(primera.ID, new THojaCaja(primera.ID).ID);
+
                 TCommands.ViewHojaCaja(primera.ID);
                 var visor = Assert.IsType<TVisorHojaCaja>(main.Page);
                 Assert.False(Forms.Field<TLink>(visor, "LinkBorrarHoja").Enabled);

@@ -116,6 +116,13 @@ namespace fentaNix.Tests
                 Assert.Equal(TMonedaManager.AsMonedaString(new TAlbaranIn(id).Cabecera.ImporteTotal), Text(visor, "LabelImporteTotal"));
                 Assert.Equal(1, List(albaranes).CountItems);
 
+                // The remaining line takes another article: the stock leaves the first one.
+                TAlbaranInLinea resto = new TAlbaranIn(id).Lineas[0];
+                new TArticulo { Codigo = "A2", Descripcion = "Tablero de roble", Precio = 20 }.Save();
+                Assert.Equal(DialogResult.OK, Forms.Submit(new TEditorAlbaranInLinea(resto.ID, false), "BotonAceptar", "EditCodigo", "A2"));
+                Assert.Equal(0m, new TArticulo("A1").StockActual);
+                Assert.Equal(resto.Cantidad, new TArticulo("A2").StockActual);
+
                 Assert.Equal(DialogResult.OK, Forms.Submit(new TBorrarAlbaranIn(id), "BotonAceptar"));
                 Assert.Equal(0m, new TArticulo("A1").StockActual);
                 Assert.Equal(0, List(albaranes).CountItems);

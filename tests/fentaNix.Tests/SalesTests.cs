@@ -103,7 +103,9 @@ namespace fentaNix.Tests
                     desglose.Select(d => (d.TipoImpuesto.ID, d.BaseImponible, d.ImporteImpuesto)).ToArray());
 
                 // A line with a description and no article goes on the original, which is then
-                // accepted: the list's filter "Aceptado" shows it alone.
+                // accepted: the list's filter "Aceptado" shows it alone. The default tax is IGIC
+                // General, and the new line takes it.
+                TParametro.Save(27, "10");
                 TCommands.ViewPresupuestoOut(original.ID);
                 var visor = main.Page<TVisorPresupuestoOut>();
                 Forms.WhenShown<TEditorPresupuestoOutLinea>(f =>
@@ -115,7 +117,7 @@ namespace fentaNix.Tests
                     Assert.Equal(DialogResult.OK, f.DialogResult);
                 });
                 Forms.Click(Forms.Field<TLink>(visor, "LinkNuevo"));
-                Assert.Contains("Portes", new TPresupuestoOut(original.ID).Lineas.Cast<TPresupuestoOutLinea>().Select(l => l.Descripcion));
+                Assert.Equal(10, new TPresupuestoOut(original.ID).Lineas.Cast<TPresupuestoOutLinea>().Single(l => l.Descripcion == "Portes").ImpuestoID);
                 Forms.AcceptWhenShown<TMarcarPresupuestoOutComoAceptado>();
                 Forms.Menu(visor, "MenuMarcarComoAceptado");
                 Forms.Click(Forms.Field<TButton>(TApp.MainForm, "tButton28"));
@@ -130,6 +132,14 @@ namespace fentaNix.Tests
                 Assert.Equal(1, lista.CountItems);
                 Assert.Equal(original.ID, ((TPresupuestoOutCabecera)lista.GetItem(0).Tag).ID);
             }
+        }
+
+        [Fact]
+        public void ATaxIncludedPriceUnderSurchargeGivesItsNetBack()
+        {
+            var valoracion = new TValoracion { Cantidad = 1, Precio = 126.2m, ImpuestosIncluidos = true, PorcentajeImpuesto = 21, PorcentajeRecargo = 5.2m };
+            valoracion.Calculate();
+            Assert.Equal((100m, 21m, 5.2m, 126.2m), (valoracion.BaseImponible, valoracion.ImporteImpuesto, valoracion.ImporteRecargo, valoracion.ImporteTotal));
         }
 
         [Fact]

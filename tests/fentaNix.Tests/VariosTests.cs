@@ -311,7 +311,10 @@ namespace fentaNix.Tests
                 var factura = new TFacturaOutCabecera { Fecha = new DateTime(2026, 3, 10), ClienteNombre = "Marta Gil" };
                 factura.Insert();
                 new TFacturaOutLinea { FacturaID = factura.ID, Descripcion = "Tornillo", Cantidad = 1, Precio = 10, BaseImponible = 10 }.Insert();
-                Assert.Contains("DATOS DEL CLIENTE", Pdf("Marta Gil", () => TApp.PreviewFacturaOut(factura.ID)));
+                new TFacturaOutLinea { FacturaID = factura.ID, Descripcion = "Libro", Cantidad = 1, Precio = 20, BaseImponible = 20, ImpuestoID = 2 }.Insert();
+                string pdf = Pdf("Marta Gil", () => TApp.PreviewFacturaOut(factura.ID));
+                Assert.Contains("DATOS DEL CLIENTE", pdf);
+                Assert.Contains("TOTAL IVA", pdf);
             });
         }
     }
