@@ -54,7 +54,7 @@ namespace fentaNix
         /// <summary>
         /// The initial path comes from a stored parameter and is read once, when the form is built.
         /// </summary>
-        private string FullPath = TParametro.Select(15);
+        private string FullPath = TParametro.Select(TApp.ParamBackupFullPath);
 
         // Controles
 

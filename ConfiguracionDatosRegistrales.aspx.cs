@@ -37,16 +37,16 @@ namespace fentaNix {
     /// Field initializers run before the constructor body, so the ten parameters are read once per
     /// dialog instance. The keys 29 to 38 must match those in Execute.
     /// </summary>
-    String Nombre = TParametro.Select(29);
-    String Direccion = TParametro.Select(30);
-    String Localidad = TParametro.Select(31);
-    String Provincia = TParametro.Select(32);
-    String CodigoPostal = TParametro.Select(33);
-    String RegistroMercantil = TParametro.Select(34);
-    String Tomo = TParametro.Select(35);
-    String Folio = TParametro.Select(36);
-    String Hoja = TParametro.Select(37);
-    String Inscripcion = TParametro.Select(38);
+    String Nombre = TParametro.Select(TApp.ParamNombreRegistral);
+    String Direccion = TParametro.Select(TApp.ParamDireccionRegistral);
+    String Localidad = TParametro.Select(TApp.ParamLocalidadRegistral);
+    String Provincia = TParametro.Select(TApp.ParamProvinciaRegistral);
+    String CodigoPostal = TParametro.Select(TApp.ParamCodigoPostalRegistral);
+    String RegistroMercantil = TParametro.Select(TApp.ParamRegistroMercantil);
+    String Tomo = TParametro.Select(TApp.ParamTomo);
+    String Folio = TParametro.Select(TApp.ParamFolio);
+    String Hoja = TParametro.Select(TApp.ParamHoja);
+    String Inscripcion = TParametro.Select(TApp.ParamInscripcion);
     
     public TEditorConfiguracionDatosRegistrales() {
       InitializeComponent();
@@ -90,16 +90,16 @@ namespace fentaNix {
     }
 
     private void Execute() {
-      TParametro.Save(29, Nombre);
-      TParametro.Save(30, Direccion);
-      TParametro.Save(31, Localidad);
-      TParametro.Save(32, Provincia);
-      TParametro.Save(33, CodigoPostal);
-      TParametro.Save(34, RegistroMercantil);
-      TParametro.Save(35, Tomo);
-      TParametro.Save(37, Hoja);
-      TParametro.Save(36, Folio);
-      TParametro.Save(38, Inscripcion);
+      TParametro.Save(TApp.ParamNombreRegistral, Nombre);
+      TParametro.Save(TApp.ParamDireccionRegistral, Direccion);
+      TParametro.Save(TApp.ParamLocalidadRegistral, Localidad);
+      TParametro.Save(TApp.ParamProvinciaRegistral, Provincia);
+      TParametro.Save(TApp.ParamCodigoPostalRegistral, CodigoPostal);
+      TParametro.Save(TApp.ParamRegistroMercantil, RegistroMercantil);
+      TParametro.Save(TApp.ParamTomo, Tomo);
+      TParametro.Save(TApp.ParamHoja, Hoja);
+      TParametro.Save(TApp.ParamFolio, Folio);
+      TParametro.Save(TApp.ParamInscripcion, Inscripcion);
       // This runs only after all ten saves have returned, inside the same transaction call.
       TCommands.SendMessage(new TMessage(TMessageType.CONFIGURACION_MODIFICADA, 0));
     }

@@ -12,7 +12,7 @@ namespace fentaNix
         protected System.Windows.Forms.Label LabelVersionNecesaria;
         private System.Windows.Forms.Label LabelVersionActual;
         protected System.Windows.Forms.Label label1;
-        private TParametro VersionActual = new TParametro(1);
+        private TParametro VersionActual = new TParametro(TApp.ParamDatabaseVersion);
         private string NuevaVersion = "1.9.0";
 
         public TAlertDatabaseUpdateNeeded()

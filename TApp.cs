@@ -44,48 +44,48 @@ namespace fentaNix
 
 	    #region Parametros
 
-	    public const int Param1 =  1;
-		public const int Param2 =  2;
-		public const int Param3 =  3;
-		public const int Param4 =  4;
-		public const int Param5 =  5;
-		public const int Param6 =  6;
-		public const int Param7 =  7;
-		public const int Param8 =  8;
-		public const int Param9 =  9;
-		public const int Param10 = 10;
-		public const int Param11 = 11;
-		public const int Param12 = 12;
-		public const int Param13 = 13;
-		public const int Param14 = 14;
-		public const int Param15 = 15;
-		public const int Param16 = 16;
-		public const int Param17 = 17;
-		public const int Param18 = 18;
-		public const int Param19 = 19;
-		public const int Param20 = 20;
-		public const int Param21 = 21;
-		public const int Param22 = 22;
-		public const int Param23 = 23;
-		public const int Param24 = 24;
-		public const int Param25 = 25;
-		public const int Param26 = 26;
-		public const int Param27 = 27;
-		public const int Param28 = 28;
-		public const int Param29 = 29;
-		public const int Param30 = 30;
-		public const int Param31 = 31;
-		public const int Param32 = 32;
-		public const int Param33 = 33;
-		public const int Param34 = 34;
-		public const int Param35 = 35;
-		public const int Param36 = 36;
-		public const int Param37 = 37;
-		public const int Param38 = 38;
-		public const int Param39 = 39;
-		public const int Param40 = 40;
-		public const int Param41 = 41;
-        public const int Param42 = 42;
+	    public const int ParamDatabaseVersion =  1;
+		public const int ParamSerieFacturasOrdinarias =  2;
+		public const int ParamSerieFacturasRectificativas =  3;
+		public const int ParamSmtpServidor =  4;
+		public const int ParamSmtpPuerto =  5;
+		public const int ParamSmtpSsl =  6;
+		public const int ParamSmtpUsuario =  7;
+		public const int ParamSmtpContraseña =  8;
+		public const int ParamSmtpDireccion =  9;
+		public const int ParamSmtpRemitente = 10;
+		public const int ParamBackupFolder = 11;
+		public const int ParamBackupFilename = 12;
+		public const int ParamBackupAddDateTime = 13;
+		public const int ParamBackupOverrideIfExists = 14;
+		public const int ParamBackupFullPath = 15;
+		public const int ParamNombreComercial = 16;
+		public const int ParamNIF = 17;
+		public const int ParamNombreFiscal = 18;
+		public const int ParamDireccionFiscal = 19;
+		public const int ParamLocalidadFiscal = 20;
+		public const int ParamProvinciaFiscal = 21;
+		public const int ParamCodigoPostalFiscal = 22;
+		public const int ParamTelefonoFiscal = 23;
+		public const int ParamFaxFiscal = 24;
+		public const int ParamEMailFiscal = 25;
+		public const int ParamWebFiscal = 26;
+		public const int ParamTipoImpuesto = 27;
+		public const int ParamPorcentajeIRPF = 28;
+		public const int ParamNombreRegistral = 29;
+		public const int ParamDireccionRegistral = 30;
+		public const int ParamLocalidadRegistral = 31;
+		public const int ParamProvinciaRegistral = 32;
+		public const int ParamCodigoPostalRegistral = 33;
+		public const int ParamRegistroMercantil = 34;
+		public const int ParamTomo = 35;
+		public const int ParamFolio = 36;
+		public const int ParamHoja = 37;
+		public const int ParamInscripcion = 38;
+		public const int ParamTextoLPD = 39;
+		public const int ParamTextoConfidencialidad = 40;
+		public const int ParamLogotipo = 41;
+        public const int ParamCodigoPersonalizacion = 42;
 
 	    #endregion
 
@@ -187,7 +187,7 @@ namespace fentaNix
 		}
 
 		/// <summary>
-		/// The document layout is chosen by the customization code stored in Param42, and any
+		/// The document layout is chosen by the customization code stored in ParamCodigoPersonalizacion, and any
 		/// unrecognized or empty code gets the standard layout. A new customized layout must be
 		/// added here and in PrintFacturaOut so that preview and print stay in step.
 		/// </summary>
@@ -315,57 +315,57 @@ namespace fentaNix
 
 		public static string GetNombreComercial()
 		{
-			return new TParametro(Param16).Data;
+			return new TParametro(ParamNombreComercial).Data;
 		}
 
 		public static string GetNIF()
 		{
-			return new TParametro(Param17).Data;
+			return new TParametro(ParamNIF).Data;
 		}
 
 		public static string GetNombreFiscal()
 		{
-			return new TParametro(Param18).Data;
+			return new TParametro(ParamNombreFiscal).Data;
 		}
 
 		public static string GetDireccionFiscal()
 		{
-			return new TParametro(Param19).Data;
+			return new TParametro(ParamDireccionFiscal).Data;
 		}
 
 		public static string GetLocalidadFiscal()
 		{
-			return new TParametro(Param20).Data;
+			return new TParametro(ParamLocalidadFiscal).Data;
 		}
 
 		public static string GetProvinciaFiscal()
 		{
-			return new TParametro(Param21).Data;
+			return new TParametro(ParamProvinciaFiscal).Data;
 		}
 
 		public static string GetCodigoPostalFiscal()
 		{
-			return new TParametro(Param22).Data;
+			return new TParametro(ParamCodigoPostalFiscal).Data;
 		}
 
 		public static string GetTelefonoFiscal()
 		{
-			return new TParametro(Param23).Data;
+			return new TParametro(ParamTelefonoFiscal).Data;
 		}
 
 		public static string GetFAXFiscal()
 		{
-			return new TParametro(Param24).Data;
+			return new TParametro(ParamFaxFiscal).Data;
 		}
 
 		public static string GetEMailFiscal()
 		{
-			return new TParametro(Param25).Data;
+			return new TParametro(ParamEMailFiscal).Data;
 		}
 
 		public static string GetWebFiscal()
 		{
-			return new TParametro(Param26).Data;
+			return new TParametro(ParamWebFiscal).Data;
 		}
 
 		/// <summary>
@@ -374,37 +374,37 @@ namespace fentaNix
 		/// </summary>
 		public static Bitmap GetLogo()
 		{
-			TBlob blob = new TBlob(TParametro.Select(Param41).AsInteger());
+			TBlob blob = new TBlob(TParametro.Select(ParamLogotipo).AsInteger());
 			return blob.Data.AsBitmap();
 		}
 
 		/// <summary>
-		/// Same blob indirection as GetLogo, but the text is read from Param39.
+		/// Same blob indirection as GetLogo, but the text is read from ParamTextoLPD.
 		/// </summary>
 		public static string GetTextoLPD()
 		{
-			TBlob blob = new TBlob(TParametro.Select(Param39).AsInteger());
+			TBlob blob = new TBlob(TParametro.Select(ParamTextoLPD).AsInteger());
 			return blob.Data.AsString();
 		}
 
 		/// <summary>
-		/// The registry block is built only when the register name in Param29 is not empty.
+		/// The registry block is built only when the register name in ParamNombreRegistral is not empty.
 		/// Otherwise it returns an empty string, so documents can omit the block. The fields are
 		/// not read in parameter-number order: 30, 33, 31, 32, then 35 to 38, and finally the tax
-		/// ID from Param17.
+		/// ID from ParamNIF.
 		/// </summary>
 		public static string GetDatosRegistrales()
 		{
 			string res = "";
-			string reg_mercantil = TParametro.Select(Param29);
+			string reg_mercantil = TParametro.Select(ParamNombreRegistral);
 			if (reg_mercantil != "")
-				res = reg_mercantil + ", " + TParametro.Select(Param30) + ", " +  TParametro.Select(Param33) + ", " + TParametro.Select(Param31) + ", " + TParametro.Select(Param32) + ", Tomo " + TParametro.Select(Param35) + ", Folio " + TParametro.Select(Param36) + ", Hoja " + TParametro.Select(Param37) + ", Inscripción " + TParametro.Select(Param38) + ", CIF " + TParametro.Select(Param17);
+				res = reg_mercantil + ", " + TParametro.Select(ParamDireccionRegistral) + ", " +  TParametro.Select(ParamCodigoPostalRegistral) + ", " + TParametro.Select(ParamLocalidadRegistral) + ", " + TParametro.Select(ParamProvinciaRegistral) + ", Tomo " + TParametro.Select(ParamTomo) + ", Folio " + TParametro.Select(ParamFolio) + ", Hoja " + TParametro.Select(ParamHoja) + ", Inscripción " + TParametro.Select(ParamInscripcion) + ", CIF " + TParametro.Select(ParamNIF);
 			return res;
 		}
 
 		public static TImpuesto GetDefaultImpuesto()
 		{
-            return new TImpuesto(Param27);
+            return new TImpuesto(ParamTipoImpuesto);
 		}
 
         /// <summary>
@@ -413,7 +413,7 @@ namespace fentaNix
         /// </summary>
         public static string GetCodigoPersonalizacion()
         {
-            return TParametro.Select(Param42);
+            return TParametro.Select(ParamCodigoPersonalizacion);
         }
 
         public static void EditCodigoPersonalizacion()

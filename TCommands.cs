@@ -98,7 +98,7 @@ namespace fentaNix
         /// </summary>
         static public int CompareDatabaseStructure()
         {
-            return string.Compare("1.9.0", TParametro.Select(1));
+            return string.Compare("1.9.0", TParametro.Select(TApp.ParamDatabaseVersion));
         }
         static public void ShowAlertAppUpdated()
         {
@@ -634,7 +634,7 @@ namespace fentaNix
         static public TImpuesto GetDefaultImpuesto()
         {
             TImpuesto result = new TImpuesto();
-            int id_impuesto = TApp.AsInteger(TParametro.Select(27));
+            int id_impuesto = TApp.AsInteger(TParametro.Select(TApp.ParamTipoImpuesto));
             result.Select(id_impuesto);
             return result;
         }
@@ -2014,10 +2014,10 @@ namespace fentaNix
             switch (facturaTipo)
             {
                 case 0:
-                    result = TApp.AsInteger(new TParametro(2).Data);
+                    result = TApp.AsInteger(new TParametro(TApp.ParamSerieFacturasOrdinarias).Data);
                     break;
                 case 1:
-                    result = TApp.AsInteger(new TParametro(3).Data);
+                    result = TApp.AsInteger(new TParametro(TApp.ParamSerieFacturasRectificativas).Data);
                     break;
             }
             return result;

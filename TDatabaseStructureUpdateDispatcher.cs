@@ -169,7 +169,7 @@ namespace fentaNix {
         /// dialog creates.
         /// </summary>
         private void GrabarVersion() {
-            TParametro.Save(1, "1.9.0");
+            TParametro.Save(TApp.ParamDatabaseVersion, "1.9.0");
         }
 
         /// <summary>
@@ -351,30 +351,30 @@ namespace fentaNix {
                     }
                 }
 
-                new TParametro(17) { Data = nif }.Save();
-                new TParametro(18) { Data = nombrefiscal }.Save();
-                new TParametro(19) { Data = direccionfiscal }.Save();
-                new TParametro(20) { Data = localidadfiscal }.Save();
-                new TParametro(21) { Data = provinciafiscal }.Save();
-                new TParametro(22) { Data = cpfiscal }.Save();
-                new TParametro(23) { Data = telefonofiscal }.Save();
-                new TParametro(24) { Data = faxfiscal }.Save();
-                new TParametro(25) { Data = emailfiscal }.Save();
-                new TParametro(26) { Data = webfiscal }.Save();
+                new TParametro(TApp.ParamNIF) { Data = nif }.Save();
+                new TParametro(TApp.ParamNombreFiscal) { Data = nombrefiscal }.Save();
+                new TParametro(TApp.ParamDireccionFiscal) { Data = direccionfiscal }.Save();
+                new TParametro(TApp.ParamLocalidadFiscal) { Data = localidadfiscal }.Save();
+                new TParametro(TApp.ParamProvinciaFiscal) { Data = provinciafiscal }.Save();
+                new TParametro(TApp.ParamCodigoPostalFiscal) { Data = cpfiscal }.Save();
+                new TParametro(TApp.ParamTelefonoFiscal) { Data = telefonofiscal }.Save();
+                new TParametro(TApp.ParamFaxFiscal) { Data = faxfiscal }.Save();
+                new TParametro(TApp.ParamEMailFiscal) { Data = emailfiscal }.Save();
+                new TParametro(TApp.ParamWebFiscal) { Data = webfiscal }.Save();
                 // decimal.ToString uses the current culture, so the decimal separator stored
                 // follows the machine's regional settings.
-                new TParametro(28) { Data = retencion.ToString() }.Save();
-                new TParametro(29) { Data = nombreregistral }.Save();
-                new TParametro(30) { Data = direccionregistral }.Save();
-                new TParametro(31) { Data = localidadregistral }.Save();
-                new TParametro(32) { Data = provinciaregistral }.Save();
-                new TParametro(33) { Data = cpregistral }.Save();
-                new TParametro(34) { Data = registro }.Save();
-                new TParametro(35) { Data = tomo }.Save();
-                new TParametro(36) { Data = folio }.Save();
-                new TParametro(37) { Data = hoja }.Save();
-                new TParametro(38) { Data = inscripcion }.Save();
-                new TParametro(39) { Data = textolpd }.Save();
+                new TParametro(TApp.ParamPorcentajeIRPF) { Data = retencion.ToString() }.Save();
+                new TParametro(TApp.ParamNombreRegistral) { Data = nombreregistral }.Save();
+                new TParametro(TApp.ParamDireccionRegistral) { Data = direccionregistral }.Save();
+                new TParametro(TApp.ParamLocalidadRegistral) { Data = localidadregistral }.Save();
+                new TParametro(TApp.ParamProvinciaRegistral) { Data = provinciaregistral }.Save();
+                new TParametro(TApp.ParamCodigoPostalRegistral) { Data = cpregistral }.Save();
+                new TParametro(TApp.ParamRegistroMercantil) { Data = registro }.Save();
+                new TParametro(TApp.ParamTomo) { Data = tomo }.Save();
+                new TParametro(TApp.ParamFolio) { Data = folio }.Save();
+                new TParametro(TApp.ParamHoja) { Data = hoja }.Save();
+                new TParametro(TApp.ParamInscripcion) { Data = inscripcion }.Save();
+                new TParametro(TApp.ParamTextoLPD) { Data = textolpd }.Save();
 
                 TApp.DB.DropTable("CONFIGURACION");
             }

@@ -78,13 +78,13 @@ namespace fentaNix
         public string Enviar()
         {
             string error = "";
-            string port = TParametro.Select(5);
-            string host = TParametro.Select(4);
-            bool ssl = TApp.AsBoolean(TParametro.Select(6));
-            string sender = TParametro.Select(7);
-            string pw = TParametro.Select(8);
-            string mailgestion = TParametro.Select(9);
-            string usergestion = TParametro.Select(10);
+            string port = TParametro.Select(TApp.ParamSmtpPuerto);
+            string host = TParametro.Select(TApp.ParamSmtpServidor);
+            bool ssl = TApp.AsBoolean(TParametro.Select(TApp.ParamSmtpSsl));
+            string sender = TParametro.Select(TApp.ParamSmtpUsuario);
+            string pw = TParametro.Select(TApp.ParamSmtpContraseña);
+            string mailgestion = TParametro.Select(TApp.ParamSmtpDireccion);
+            string usergestion = TParametro.Select(TApp.ParamSmtpRemitente);
 
             try
             {

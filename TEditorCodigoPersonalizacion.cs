@@ -8,7 +8,7 @@ namespace fentaNix
 {
     //**************************************************************************
     /// <summary>
-    /// Edits the customization code (Param42). The document layouts compare it exactly against
+    /// Edits the customization code (ParamCodigoPersonalizacion). The document layouts compare it exactly against
     /// TApp's Personalizacion constants; any other code, or none, gives the standard layout.
     /// </summary>
     internal class TEditorCodigoPersonalizacion : TEditorForm
@@ -51,7 +51,7 @@ namespace fentaNix
         //**********************************************************************
         private void Execute()
         {
-            TParametro.Save(TApp.Param42, Codigo);
+            TParametro.Save(TApp.ParamCodigoPersonalizacion, Codigo);
             TCommands.SendMessage(new TMessage(TMessageType.CONFIGURACION_MODIFICADA, 0));
         }
         //**********************************************************************

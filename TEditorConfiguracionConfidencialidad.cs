@@ -10,7 +10,7 @@ namespace fentaNix
         /// Parameter 40 holds the id of the blob with the confidentiality text. It is read once,
         /// when the form is built.
         /// </summary>
-        private int ID = TParametro.Select(40).AsInteger();
+        private int ID = TParametro.Select(TApp.ParamTextoConfidencialidad).AsInteger();
         private string Texto = "";
 
 
@@ -48,7 +48,7 @@ namespace fentaNix
 
             // Parameter 40 is set to the id the blob has after Save, so the next load reads the
             // text just stored.
-            TParametro.Save(40, Blob.ID.ToString());
+            TParametro.Save(TApp.ParamTextoConfidencialidad, Blob.ID.ToString());
             TCommands.SendMessage(new TMessage(TMessageType.CONFIGURACION_MODIFICADA, 0));
         }
 

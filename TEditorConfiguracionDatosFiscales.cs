@@ -12,16 +12,16 @@ namespace fentaNix
     {
         #region Propiedades
         //----------------------------------------------------------------------
-        string Nif = TParametro.Select(17);
-        string Nombre = TParametro.Select(18);
-        string Direccion = TParametro.Select(19);
-        string Localidad = TParametro.Select(20);
-        string Provincia = TParametro.Select(21);
-        string CodigoPostal = TParametro.Select(22);
-        string Telefono = TParametro.Select(23);
-        string Fax = TParametro.Select(24);
-        string EMail = TParametro.Select(25);
-        string Web = TParametro.Select(26);
+        string Nif = TParametro.Select(TApp.ParamNIF);
+        string Nombre = TParametro.Select(TApp.ParamNombreFiscal);
+        string Direccion = TParametro.Select(TApp.ParamDireccionFiscal);
+        string Localidad = TParametro.Select(TApp.ParamLocalidadFiscal);
+        string Provincia = TParametro.Select(TApp.ParamProvinciaFiscal);
+        string CodigoPostal = TParametro.Select(TApp.ParamCodigoPostalFiscal);
+        string Telefono = TParametro.Select(TApp.ParamTelefonoFiscal);
+        string Fax = TParametro.Select(TApp.ParamFaxFiscal);
+        string EMail = TParametro.Select(TApp.ParamEMailFiscal);
+        string Web = TParametro.Select(TApp.ParamWebFiscal);
         #endregion
 
         #region Inicializacion
@@ -82,16 +82,16 @@ namespace fentaNix
         /// </summary>
         void Execute()
         {
-            TParametro.Save(17, Nif);
-            TParametro.Save(18, Nombre);
-            TParametro.Save(19, Direccion);
-            TParametro.Save(20, Localidad);
-            TParametro.Save(21, Provincia);
-            TParametro.Save(22, CodigoPostal);
-            TParametro.Save(23, Telefono);
-            TParametro.Save(24, Fax);
-            TParametro.Save(25, EMail);
-            TParametro.Save(26, Web);
+            TParametro.Save(TApp.ParamNIF, Nif);
+            TParametro.Save(TApp.ParamNombreFiscal, Nombre);
+            TParametro.Save(TApp.ParamDireccionFiscal, Direccion);
+            TParametro.Save(TApp.ParamLocalidadFiscal, Localidad);
+            TParametro.Save(TApp.ParamProvinciaFiscal, Provincia);
+            TParametro.Save(TApp.ParamCodigoPostalFiscal, CodigoPostal);
+            TParametro.Save(TApp.ParamTelefonoFiscal, Telefono);
+            TParametro.Save(TApp.ParamFaxFiscal, Fax);
+            TParametro.Save(TApp.ParamEMailFiscal, EMail);
+            TParametro.Save(TApp.ParamWebFiscal, Web);
             // Sent from inside the transaction delegate, after all ten values are saved, so
             // listeners reading parameters 17 to 26 see the new set.
             TCommands.SendMessage(new TMessage(TMessageType.CONFIGURACION_MODIFICADA, 0));

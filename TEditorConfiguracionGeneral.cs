@@ -17,7 +17,7 @@ namespace fentaNix
         /// Read once, when the dialog is built. Actualizar only copies this value into the edit
         /// box.
         /// </summary>
-        private String NombreComercial = TParametro.Select(16);
+        private String NombreComercial = TParametro.Select(TApp.ParamNombreComercial);
         //**********************************************************************
         public TEditorConfiguracionGeneral()
         {
@@ -51,7 +51,7 @@ namespace fentaNix
         //**********************************************************************
         private void Execute()
         {
-            TParametro.Save(16, NombreComercial);
+            TParametro.Save(TApp.ParamNombreComercial, NombreComercial);
             
             // The rest of the program is told the settings changed from within the same
             // transaction callback as the save.

@@ -21,8 +21,8 @@ namespace fentaNix
         /// Parameter 27 holds a position in the combo list, not a code. It keeps its meaning only
         /// while Impuestos lists the tax types in the same order.
         /// </summary>
-        private int     TipoImpuesto = TApp.AsInteger(TParametro.Select(27));
-        private decimal  Retencion    = TApp.AsDecimal(TParametro.Select(28));
+        private int     TipoImpuesto = TApp.AsInteger(TParametro.Select(TApp.ParamTipoImpuesto));
+        private decimal  Retencion    = TApp.AsDecimal(TParametro.Select(TApp.ParamPorcentajeIRPF));
         private TImpuestoList Impuestos = new TImpuestoList();
         //**********************************************************************
         public TEditorConfiguracionImpuestos()
@@ -98,8 +98,8 @@ namespace fentaNix
         //**********************************************************************
         private void Execute()
         {
-            TParametro.Save(27, TipoImpuesto.ToString());
-            TParametro.Save(28, Retencion.ToString());
+            TParametro.Save(TApp.ParamTipoImpuesto, TipoImpuesto.ToString());
+            TParametro.Save(TApp.ParamPorcentajeIRPF, Retencion.ToString());
             
             TCommands.SendMessage(new TMessage(TMessageType.CONFIGURACION_MODIFICADA, 0));
         }

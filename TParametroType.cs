@@ -2,7 +2,7 @@ namespace fentaNix
 {
     /// <summary>
     /// Ids of the rows of the parameter table (t2) that the settings editors and TSettings read by
-    /// name. The numbers are those of TApp.Param1..42 and DeprecatedTApp.PARAM_*.
+    /// name. The numbers are those of TApp's Param constants and DeprecatedTApp.PARAM_*.
     /// </summary>
     internal static class TParametroType
     {

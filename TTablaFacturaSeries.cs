@@ -5,8 +5,8 @@ namespace fentaNix {
 	partial class TTablaFacturaSeries : TEditorForm {
 
 		private TFacturaSerieList Series = new TFacturaSerieList();
-		private TParametro ParamDefaultOrdinarias = new TParametro(2);
-		private TParametro ParamDefaultRectificativas = new TParametro(3);
+		private TParametro ParamDefaultOrdinarias = new TParametro(TApp.ParamSerieFacturasOrdinarias);
+		private TParametro ParamDefaultRectificativas = new TParametro(TApp.ParamSerieFacturasRectificativas);
 
 		public TTablaFacturaSeries() {
 			InitializeComponent();
