@@ -501,7 +501,7 @@ namespace fentaNix
 				ShowDialogAndDispatch(f);
 		}
 
-		public static TPartidaGasto SelectPartiaGasto()
+		public static TPartidaGasto SelectPartidaGasto()
 		{
 			TPartidaGasto res = null;
 			using (TBuscarPartidaGasto f = new TBuscarPartidaGasto())

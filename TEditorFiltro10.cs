@@ -5,7 +5,7 @@ using System.Drawing;
 namespace fentaNix
 {
     /////////////////////////////////////////////////////////////////////////////
-    // eDitoR
+    // Editor
     /////////////////////////////////////////////////////////////////////////////
     internal class TEditorFiltro10 : TEditorForm
     {
@@ -83,7 +83,7 @@ namespace fentaNix
         {
             // A null selection means the picker was dismissed; the current category is then kept
             // unchanged.
-            TPartidaGasto partidaGasto = TApp.SelectPartiaGasto();
+            TPartidaGasto partidaGasto = TApp.SelectPartidaGasto();
             if (partidaGasto != null) {
                 // Loads into the existing category object rather than swapping it, keeping any
                 // reference to it valid.

@@ -65,7 +65,7 @@ namespace fentaNix
         private void SeleccionarPartida()
         {
             // A null selection means the picker was dismissed; the current category is then kept.
-            TPartidaGasto partida = TApp.SelectPartiaGasto();
+            TPartidaGasto partida = TApp.SelectPartidaGasto();
             if (partida != null)
             {
                 Gasto.Partida.LoadFrom(partida);

@@ -51,11 +51,11 @@ namespace fentaNix.Tests
         {
             using (new TestDatabase().WithSchema())
             {
-                Assert.Equal("", TParametro.Select(16));
-                TParametro.Save(16, "Ferretería Núñez");
-                Assert.Equal("Ferretería Núñez", TParametro.Select(16));
-                TParametro.Save(16, "Otra");
-                Assert.Equal("Otra", TParametro.Select(16));
+                Assert.Equal("", TParametro.Select(TApp.ParamNombreComercial));
+                TParametro.Save(TApp.ParamNombreComercial, "Ferretería Núñez");
+                Assert.Equal("Ferretería Núñez", TParametro.Select(TApp.ParamNombreComercial));
+                TParametro.Save(TApp.ParamNombreComercial, "Otra");
+                Assert.Equal("Otra", TParametro.Select(TApp.ParamNombreComercial));
             }
         }
     }

@@ -105,7 +105,7 @@ namespace fentaNix.Tests
                 // A line with a description and no article goes on the original, which is then
                 // accepted: the list's filter "Aceptado" shows it alone. The default tax is IGIC
                 // General, and the new line takes it.
-                TParametro.Save(27, "10");
+                TParametro.Save(TApp.ParamTipoImpuesto, "10");
                 TCommands.ViewPresupuestoOut(original.ID);
                 var visor = main.Page<TVisorPresupuestoOut>();
                 Forms.WhenShown<TEditorPresupuestoOutLinea>(f =>

@@ -248,7 +248,7 @@ namespace fentaNix.Tests
                     Forms.Click(Forms.Field<TButton>(TApp.MainForm, "tButton43"));
                     Assert.Equal("Base de datos restaurada correctamente", texto);
                     Assert.Equal(new[] { "Marta Gil" }, Clientes());
-                    Assert.Equal("1.9.0", TParametro.Select(1));
+                    Assert.Equal("1.9.0", TParametro.Select(TApp.ParamDatabaseVersion));
                 }
                 finally
                 {
