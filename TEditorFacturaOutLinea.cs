@@ -82,7 +82,7 @@ namespace fentaNix
             {
                 this.Text = "Nueva linea";
                 Linea.Init();
-                Linea.Tipo = 1;
+                Linea.Tipo = TFacturaOutLineaTipo.NORMAL;
                 Linea.FacturaID = ID;
                 Linea.ImpuestoID = DefaultImpuesto.ID;
             }

@@ -58,7 +58,7 @@ namespace fentaNix
             {
                 this.Linea.Init();
                 this.Linea.FacturaID = this.ID;
-                this.Linea.Tipo = 3;
+                this.Linea.Tipo = TFacturaOutLineaTipo.SUPLIDO;
                 this.Text = "Nuevo suplido";
             }
             else

@@ -124,7 +124,7 @@ namespace fentaNix
             this.SerieID = 0;
             this.SerieSufijo = "";
             this.Numero = 0;
-            this.Tipo = 0;
+            this.Tipo = TFacturaOutTipo.NORMAL;
             this.SetCliente(new TCliente());
             this.SetFormaPago(new TFormaPago());
             this.Referencia = "";
@@ -551,7 +551,7 @@ namespace fentaNix
 
         public bool EsRectificativa()
         {
-            return (this.Tipo == 1);
+            return (this.Tipo == TFacturaOutTipo.RECTIFICATIVA);
         }
 
         /// <summary>
@@ -642,7 +642,7 @@ namespace fentaNix
 
             if (this.SerieID == 0)
             {
-                s = this.Tipo == 1 ? "R" : "";
+                s = this.Tipo == TFacturaOutTipo.RECTIFICATIVA ? "R" : "";
                 s = s + this.Fecha.Year.ToString("####") + "-";
             }
             else

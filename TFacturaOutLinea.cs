@@ -68,9 +68,9 @@ namespace fentaNix
         {
             ID = 0;
             FacturaID = 0;
-            // Tipo 1 is a line counted in GetHonorarios and Tipo 3 is one counted in GetSuplidos.
+            // A NORMAL line is counted in GetHonorarios and a SUPLIDO one in GetSuplidos.
             // Any other value counts in neither.
-            Tipo = 1;
+            Tipo = TFacturaOutLineaTipo.NORMAL;
             SetArticulo(new TArticulo());
             SetImpuesto(new TImpuesto());
             Descripcion = "";
@@ -339,12 +339,12 @@ namespace fentaNix
 
         public bool IsLinea()
         {
-            return Tipo == 1;
+            return Tipo == TFacturaOutLineaTipo.NORMAL;
         }
 
         public bool IsSuplido()
         {
-            return Tipo == 3;
+            return Tipo == TFacturaOutLineaTipo.SUPLIDO;
         }
 
         public string GetPorcentajeImpuestoString()

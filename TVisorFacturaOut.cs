@@ -206,17 +206,17 @@ namespace fentaNix
 
             if (linea != null)
             {
-                // Tipo selects the editor: 1 is a normal line, 2 a comment, 3 a disbursement. Any
-                // other value does nothing.
+                // Tipo selects the editor: a normal line, a comment or a disbursement. Any other
+                // value does nothing.
                 switch (linea.Tipo)
                 {
-                    case 1:
+                    case TFacturaOutLineaTipo.NORMAL:
                         TCommands.EditFacturaOutLinea(linea.ID, false);
                         break;
-                    case 2:
+                    case TFacturaOutLineaTipo.COMENTARIO:
                         TCommands.EditFacturaLineaComentario(linea.ID, false);
                         break;
-                    case 3:
+                    case TFacturaOutLineaTipo.SUPLIDO:
                         TCommands.EditFacturaLineaSuplido(linea.ID, false);
                         break;
                 }
@@ -405,7 +405,7 @@ namespace fentaNix
                 facturaRectificativa.Cabecera.ID = 0;
                 facturaRectificativa.Cabecera.Fecha = DateTime.Today;
                 facturaRectificativa.Cabecera.Numero = 0;
-                facturaRectificativa.Cabecera.Tipo = 1;
+                facturaRectificativa.Cabecera.Tipo = TFacturaOutTipo.RECTIFICATIVA;
                 // The corrective invoice records this invoice as its ChildID.
                 // MostrarPanelInfoRectificativa uses that field to show the link back.
                 facturaRectificativa.Cabecera.ChildID = this.Factura.ID;
