@@ -67,7 +67,7 @@ namespace fentaNix
             // constructors produce.
             SetProveedor( new TProveedor() );
             SetFormaPago( new TFormaPago() );
-            Estado = 0;
+            Estado = TAlbaranInEstado.Pendiente;
             Referencia = "";
             ImporteInicial = 0.0M;
             PorcentajeDescuento = 0.0M;

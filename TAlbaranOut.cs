@@ -183,7 +183,7 @@ namespace fentaNix
             SetCliente( new TCliente() );
             SetFormaPago( new TFormaPago() );
             Referencia = "";
-            Estado = 0;
+            Estado = TAlbaranOutEstado.Pendiente;
             FechaEstado = DateTime.MinValue;
             ImporteInicial = 0.0M;
             PorcentajeDescuento = 0.0M;
@@ -467,12 +467,12 @@ namespace fentaNix
         }
 
         /// <summary>
-        /// State 0 shows only its text; any other state adds the state date on a second line.
+        /// The pending state shows only its text; any other state adds the state date on a second line.
         /// </summary>
         public string GetEstadoString()
         {
             string s = TAlbaranOutEstado.GetText( Estado );
-            if ( Estado != 0 )
+            if ( Estado != TAlbaranOutEstado.Pendiente )
             {
                 s += "\n" + TApp.AsString( FechaEstado );
             }

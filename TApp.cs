@@ -1170,7 +1170,7 @@ namespace fentaNix
 					presupuesto.Cabecera.Numero = 0;
 					presupuesto.Cabecera.Fecha = DateTime.Today;
 					presupuesto.Cabecera.FechaCaducidad = DateTime.MinValue;
-					presupuesto.Cabecera.Estado = 0;
+					presupuesto.Cabecera.Estado = TPresupuestoOutEstado.Pendiente;
 					presupuesto.Cabecera.FechaEstado = DateTime.MinValue;
 					presupuesto.Cabecera.Insert();
 					// --- LINEAS ---

@@ -56,7 +56,7 @@ namespace fentaNix
 				
 				Cabecera.Init();
 				Cabecera.Fecha=DateTime.Today;
-				Cabecera.Estado=0;
+				Cabecera.Estado=TPresupuestoOutEstado.Pendiente;
 			}
 			else
 			{

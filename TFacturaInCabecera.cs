@@ -78,7 +78,7 @@ namespace fentaNix
             Numero = "";
             SetProveedor(new TProveedor());
             SetFormaPago(new TFormaPago());
-            Estado = 0;
+            Estado = TFacturaInEstado.Pendiente;
             FechaEstado = DateTime.MinValue;
             Referencia = "";
             ImporteInicial = 0.00m;
@@ -425,7 +425,7 @@ WHERE T24$1 = @T24$1";
         {
             string s = TFacturaInEstado.GetText(Estado);
             // Status 2 also shows its status date on a second line.
-            if (Estado == 2) s = s + "\n" + TApp.AsString(FechaEstado);
+            if (Estado == TFacturaInEstado.Pagada) s = s + "\n" + TApp.AsString(FechaEstado);
             return s;
         }
 

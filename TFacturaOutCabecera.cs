@@ -142,7 +142,7 @@ namespace fentaNix
             this.ImporteProvision = 0.00M;
             this.TotalPagar = 0.00M;
             this.ImporteCobrado = 0.00M;
-            this.Estado = 0;
+            this.Estado = TFacturaOutEstado.Pendiente;
             this.FechaEstado = DateTime.MinValue;
             this.ChildID = 0;
             this.MotivoRectificacion = "";

@@ -34,7 +34,7 @@ namespace fentaNix {
             TApp.SetWaitCursor();
             // Estado and date are set before the transaction, so they stay on the header even if
             // the transaction fails.
-            Cabecera.Estado = 1;
+            Cabecera.Estado = TAlbaranOutEstado.Facturado;
             Cabecera.FechaEstado = EditFecha.ToDateTime();
             string resultado = TApp.DB.ExecuteTransaction( Execute );
             // base.Aceptar is called only when the transaction returns an empty string. Otherwise

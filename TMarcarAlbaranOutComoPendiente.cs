@@ -30,7 +30,7 @@ namespace fentaNix {
         protected override void Aceptar() {
             TApp.SetWaitCursor();
             // Pending is Estado 0, with DateTime.MinValue as the cleared state date.
-            Cabecera.Estado = 0;
+            Cabecera.Estado = TAlbaranOutEstado.Pendiente;
             Cabecera.FechaEstado = DateTime.MinValue;
             string resultado = TApp.DB.ExecuteTransaction( Execute );
             // base.Aceptar is called only on an empty result. Any other text is shown as an error.

@@ -44,7 +44,7 @@ namespace fentaNix {
 
         void Execute() {
             // Paid is Estado 2, and it is set only inside the transaction body.
-            Cabecera.Estado = 2;
+            Cabecera.Estado = TFacturaInEstado.Pagada;
             Cabecera.FechaEstado = EditFecha.ToDateTime();
             Cabecera.UpdateEstado();
             // The notification goes out after UpdateEstado within the same transaction call.

@@ -42,7 +42,7 @@ namespace fentaNix {
         void Execute() {
             // Estado and date are set inside the transaction body, which the delivery-note version
             // does not do.
-            Cabecera.Estado = 0;
+            Cabecera.Estado = TFacturaInEstado.Pendiente;
             // DateTime.MinValue stands for a cleared state date.
             Cabecera.FechaEstado = DateTime.MinValue;
             Cabecera.UpdateEstado();

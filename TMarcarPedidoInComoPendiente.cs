@@ -41,7 +41,7 @@ namespace fentaNix {
 
         void execute() {
             // Orders clear FechaReal rather than FechaEstado when returned to pending.
-            cabecera.Estado = 0;
+            cabecera.Estado = TPedidoInEstado.Pendiente;
             // DateTime.MinValue marks the received date as cleared.
             cabecera.FechaReal = DateTime.MinValue;
             cabecera.UpdateEstado();

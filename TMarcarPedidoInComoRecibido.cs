@@ -43,7 +43,7 @@ namespace fentaNix {
 
         void execute() {
             // Received is Estado 2. Both state and date are set only inside the transaction body.
-            cabecera.Estado = 2;
+            cabecera.Estado = TPedidoInEstado.Recibido;
             // The date is read from the edit at the moment the transaction runs.
             cabecera.FechaReal = EditFecha.ToDateTime();
             cabecera.UpdateEstado();

@@ -39,7 +39,7 @@ namespace fentaNix
 
       // For an order, Estado 1 means delivered; FechaEstado takes the delivery date entered here,
       // which defaults to today.
-      Cabecera.Estado = 1;
+      Cabecera.Estado = TPedidoOutEstado.Entregado;
       Cabecera.FechaEstado = EditFecha.ToDateTime();
 
       // Only a "" result from the transaction closes through base.Aceptar; otherwise the error

@@ -37,7 +37,7 @@ namespace fentaNix
 
       // Estado 0 with DateTime.MinValue clears the delivery date set when the order was marked as
       // delivered.
-      Cabecera.Estado = 0;
+      Cabecera.Estado = TPedidoOutEstado.Pendiente;
       Cabecera.FechaEstado = DateTime.MinValue;
 
       // Update and notification share one transaction; only a "" result lets base.Aceptar run.

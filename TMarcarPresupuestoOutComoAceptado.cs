@@ -39,7 +39,7 @@ namespace fentaNix
 
       // Estado 1 marks the quote as accepted, and FechaEstado takes the date typed in this dialog,
       // which defaults to today.
-      Cabecera.Estado = 1;
+      Cabecera.Estado = TPresupuestoOutEstado.Aceptado;
       Cabecera.FechaEstado = EditFecha.ToDateTime();
 
       // The dialog goes on to base.Aceptar only when the transaction returns ""; any other text is

@@ -37,7 +37,7 @@ namespace fentaNix
 
       // Estado 0 with DateTime.MinValue clears the status date left by the accepted (1) or
       // rejected (2) dialogs.
-      Cabecera.Estado = 0;
+      Cabecera.Estado = TPresupuestoOutEstado.Pendiente;
       Cabecera.FechaEstado = DateTime.MinValue;
 
       // Update and notification run together inside the transaction; only a "" result lets

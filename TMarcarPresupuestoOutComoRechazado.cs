@@ -40,7 +40,7 @@ namespace fentaNix
       TApp.SetWaitCursor();
 
       // Estado 2 marks the quote as rejected; FechaEstado takes the date entered in EditFecha.
-      Cabecera.Estado = 2;
+      Cabecera.Estado = TPresupuestoOutEstado.Rechazado;
       Cabecera.FechaEstado = EditFecha.ToDateTime();
 
       string error = TApp.DB.ExecuteTransaction(Execute);

@@ -307,7 +307,7 @@ namespace fentaNix
             this.FormaPagoVencimientos = 0;
             this.FormaPagoIntervalo = 0;
             this.FormaPagoVencimiento1 = 0;
-            this.Estado = 0;
+            this.Estado = TPedidoInEstado.Pendiente;
             this.Referencia = "";
             this.FechaPrevista = DateTime.MinValue;
             this.FechaReal = DateTime.MinValue;

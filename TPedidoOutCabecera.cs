@@ -101,7 +101,7 @@ internal class TPedidoOutCabecera
 		Numero = 0;
 		SetCliente(new TCliente());
 		SetFormaPago(new TFormaPago());
-		Estado = 0;
+		Estado = TPedidoOutEstado.Pendiente;
 		Referencia = "";
 		FechaPrevista = DateTime.MinValue;
 		FechaEstado = DateTime.MinValue;
@@ -375,9 +375,9 @@ internal class TPedidoOutCabecera
 	public string GetEstadoString()
 	{
 		string s = TPedidoOutEstado.GetString(Estado);
-		// Status 0 shows only its name; every other status also shows the date it was set, on a
-		// second line.
-		if (Estado != 0)
+		// The pending status shows only its name; every other status also shows the date it was
+		// set, on a second line.
+		if (Estado != TPedidoOutEstado.Pendiente)
 		{
 			s = s + "\n" + TApp.AsString(FechaEstado);
 		}

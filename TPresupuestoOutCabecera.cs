@@ -105,7 +105,7 @@ namespace fentaNix
             // an empty customer and empty payment terms, instead of leaving them null.
             SetCliente( new TCliente() );
             SetFormaPago( new TFormaPago() );
-            Estado = 0;
+            Estado = TPresupuestoOutEstado.Pendiente;
             FechaEstado = DateTime.MinValue;
             ImporteInicial = 0;
             PorcentajeDescuento = 0;
@@ -442,11 +442,11 @@ namespace fentaNix
         /// <returns></returns>
         public string GetEstadoString()
         {
-            // For a status other than 0 the date goes on a second line, for example the status
+            // For a status other than pending the date goes on a second line, for example the status
             // text, a line break, then the formatted FechaEstado.
             string s = TPresupuestoOutEstado.GetText( Estado );
 
-            if( Estado != 0 )
+            if( Estado != TPresupuestoOutEstado.Pendiente )
                 s = s + "\n" + TApp.AsString( FechaEstado );
 
             return s;

@@ -131,8 +131,8 @@ namespace fentaNix
 			bool seleccionado = ListView1.SelectedItem != null;
 			// Estado 0 counts as pending and 1 as invoiced. Any other value leaves editing
 			// disabled but enables both "mark as" items.
-			bool pendiente = Albaran.Cabecera.Estado == 0;
-			bool facturado = Albaran.Cabecera.Estado == 1;
+			bool pendiente = Albaran.Cabecera.Estado == TAlbaranOutEstado.Pendiente;
+			bool facturado = Albaran.Cabecera.Estado == TAlbaranOutEstado.Facturado;
 
 			AllowNuevo = pendiente;
 			AllowBorrar = pendiente && seleccionado;

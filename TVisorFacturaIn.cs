@@ -270,7 +270,7 @@ namespace fentaNix
 			bool haySeleccion = ListView1.SelectedItem != null;
 			// Estado 0 is taken as pending; every other value counts as closed, so all line,
 			// header and note editing is switched off and only "mark as pending" stays available.
-			bool isPendiente = this.Factura.Cabecera.Estado == 0;
+			bool isPendiente = this.Factura.Cabecera.Estado == TFacturaInEstado.Pendiente;
 
 			this.AllowNuevo = isPendiente;
 			this.AllowBorrar = isPendiente && haySeleccion;

@@ -80,7 +80,7 @@ namespace fentaNix
 		private bool AllowEditarObservaciones = true;
 		private bool AllowMarcarComoPendiente = true;
 		private bool AllowMarcarComoAceptado = true;
-		private bool AlloMarcarComoRechazado = true;
+		private bool AllowMarcarComoRechazado = true;
 		private IContainer components = null;
 
 		public TVisorPresupuestoOut(int id)
@@ -186,24 +186,24 @@ namespace fentaNix
 		/// </summary>
 		private void MostrarDetalles()
 		{
-			bool flag = this.ListView1.SelectedItem != null;
-			// The three Marcar items below treat 0 as pending, 1 as accepted and 2 as rejected.
-			// Each of those items is disabled when the quote is already in its state.
-			bool flag2 = this.Presupuesto.Cabecera.Estado == 0;
-			bool flag3 = this.Presupuesto.Cabecera.Estado == 1;
-			bool flag4 = this.Presupuesto.Cabecera.Estado == 2;
-			// Lines, header and notes can only be changed while Estado is 0. Any other state turns
-			// the quote read-only here until it is marked as pending again.
-			this.AllowNuevo = flag2;
+			bool lineaSeleccionada = this.ListView1.SelectedItem != null;
+			// Each of the three Marcar items below is disabled when the quote is already in its
+			// state.
+			bool pendiente = this.Presupuesto.Cabecera.Estado == TPresupuestoOutEstado.Pendiente;
+			bool aceptado = this.Presupuesto.Cabecera.Estado == TPresupuestoOutEstado.Aceptado;
+			bool rechazado = this.Presupuesto.Cabecera.Estado == TPresupuestoOutEstado.Rechazado;
+			// Lines, header and notes can only be changed while the quote is pending. Any other
+			// state turns the quote read-only here until it is marked as pending again.
+			this.AllowNuevo = pendiente;
 			// Borrar and Modificar also need a selected line. They cast the selected Tag and use
 			// its ID, so these flags are what keep a null selection from reaching them.
-			this.AllowBorrar = (flag2 && flag);
-			this.AllowModificar = (flag2 && flag);
-			this.AllowEditarCabecera = flag2;
-			this.AllowEditarObservaciones = flag2;
-			this.AllowMarcarComoPendiente = !flag2;
-			this.AllowMarcarComoAceptado = !flag3;
-			this.AlloMarcarComoRechazado = !flag4;
+			this.AllowBorrar = (pendiente && lineaSeleccionada);
+			this.AllowModificar = (pendiente && lineaSeleccionada);
+			this.AllowEditarCabecera = pendiente;
+			this.AllowEditarObservaciones = pendiente;
+			this.AllowMarcarComoPendiente = !pendiente;
+			this.AllowMarcarComoAceptado = !aceptado;
+			this.AllowMarcarComoRechazado = !rechazado;
 			this.LinkNuevo.Enabled = this.AllowNuevo;
 			this.LinkBorrar.Enabled = this.AllowBorrar;
 			this.LinkModificar.Enabled = this.AllowModificar;
@@ -216,7 +216,7 @@ namespace fentaNix
 			this.MenuEditarCabecera.Enabled = this.AllowEditarCabecera;
 			this.MenuMarcarComoPendiente.Enabled = this.AllowMarcarComoPendiente;
 			this.MenuMarcarComoAceptado.Enabled = this.AllowMarcarComoAceptado;
-			this.MenuMarcarComoRechazado.Enabled = this.AlloMarcarComoRechazado;
+			this.MenuMarcarComoRechazado.Enabled = this.AllowMarcarComoRechazado;
 		}
 
 		private void NuevoClick(object sender, EventArgs e)
@@ -286,7 +286,7 @@ namespace fentaNix
 
 		private void MarcarComoRechazado()
 		{
-			if (!this.AlloMarcarComoRechazado)
+			if (!this.AllowMarcarComoRechazado)
 			{
 				return;
 			}
