@@ -21,14 +21,13 @@ namespace fentaNix
 
         public TAlbaranOutDocument(int id)  
         {
-            Init();
             SetParams(id);
+            Init();
         }
 
         private void Init()
         {
-            // Init runs before SetParams, so the header number used for the file name is read
-            // before Albaran.ID is set from the constructor argument.
+            // Init runs after SetParams, so the file name carries the loaded note's number.
             this.FileName = "albarán_" + this.Albaran.Cabecera.GetNumeroString();
         }
 

@@ -15,12 +15,12 @@ namespace fentaNix
         private TImpuesto DefaultImpuesto = new TImpuesto();
 
         /// <summary>
-        /// Init runs before SetParams, so FileName is built before Albaran.ID is assigned.
+        /// Init runs after SetParams, so FileName carries the loaded note's number.
         /// </summary>
         public TAlbaranOutDocumentJD2640(int id)
         {
-            Init();
             SetParams(id);
+            Init();
         }
 
         private void Init()

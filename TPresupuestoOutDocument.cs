@@ -11,22 +11,21 @@ namespace fentaNix {
         private TImpuesto DefaultImpuesto = new TImpuesto();
         // Constructores //
         public TPresupuestoOutDocument(int id) {
-            // Inicializar //
-            Init();
             // Parámetros //
             SetParams(id);
+            // Inicializar //
+            Init();
         }
         // Inicializar //
         private void Init() {
-            // The file name is built from the quote number held by Presupuesto.Cabecera at the
-            // moment Init runs, and it is fixed here for the whole print job.
+            // The file name is built from the quote number that SetParams loaded, and it is fixed
+            // here for the whole print job.
             FileName = "presupuesto_" + Presupuesto.Cabecera.GetNumeroString();
         }
         // Parámetros //
         private void SetParams(int id) {
             ID = id;
-            // Only the ID is given to the quote here. Its header and lines are read through
-            // Presupuesto's own members when the page code asks for them.
+            // Setting the ID loads the quote's header and lines.
             Presupuesto.ID = ID;
             Settings.Select();
             // The default tax drives the captions of the tax and surcharge summary columns drawn

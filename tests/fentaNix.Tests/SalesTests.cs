@@ -86,6 +86,10 @@ namespace fentaNix.Tests
                 Forms.Menu(main.Page<TVisorPedidoOut>(), "toolStripMenuItem4");
                 var albaran = Forms.Field<TAlbaranOut>(main.Page<TVisorAlbaranOut>(), "Albaran");
                 Assert.Equal(pedido.Cabecera.ClienteID, albaran.Cabecera.ClienteID);
+                // The printed note and quote are named after their own numbers.
+                Assert.Equal("albarán_1", new TAlbaranOutDocument(albaran.ID).FileName);
+                Assert.Equal("albarán_1", new TAlbaranOutDocumentJD2640(albaran.ID).FileName);
+                Assert.Equal("presupuesto_2", new TPresupuestoOutDocument(copia.ID).FileName);
                 Assert.Equal(2, albaran.Lineas.Count);
                 Assert.Equal((350m, 57m, 407m), (albaran.Cabecera.BaseImponible, albaran.Cabecera.ImporteImpuesto, albaran.Cabecera.ImporteTotal));
 
