@@ -109,19 +109,19 @@ namespace fentaNix
                     // The From address is the management mailbox (parameter 9), which may differ
                     // from the login account (parameter 7).
                     mail.From = new MailAddress(mailgestion, usergestion);
-                    // Recipient lists are separated by ';'. Empty pieces, for example from a
-                    // trailing ';', are skipped, and each address is trimmed before it is added.
+                    // Recipient lists are separated by ';'. Empty or blank pieces, for example from
+                    // a trailing ';', are skipped, and each address is trimmed before it is added.
                     var ms = Para.Split(';');
                     foreach (string m in ms)
-                        if (m != "")
+                        if (m.Trim() != "")
                             mail.To.Add(m.Trim());
                     ms = CC.Split(';');
                     foreach (string m in ms)
-                        if (m != "")
+                        if (m.Trim() != "")
                             mail.CC.Add(m.Trim());
                     ms = CCO.Split(';');
                     foreach (string m in ms)
-                        if (m != "")
+                        if (m.Trim() != "")
                             mail.Bcc.Add(m.Trim());
 
                     mail.Subject = Asunto;

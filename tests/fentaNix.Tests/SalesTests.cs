@@ -408,7 +408,7 @@ namespace fentaNix.Tests
                         Assert.Equal("secreto", Forms.Field<TEdit>(smtp, "EditContraseña").Text);
 
                     TCommands.ViewFacturaOut(NuevaFactura(cliente).ID);
-                    Forms.AcceptWhenShown<TEditorEMail>(correo =>
+                    Forms.WhenShown<TEditorEMail>(correo =>
                     {
                         Forms.AcceptWhenShown<TBuscarDestinatario>(buscar =>
                         {
@@ -416,6 +416,10 @@ namespace fentaNix.Tests
                             Forms.Key(Forms.Field<TListView>(buscar, "ListView1"), Keys.Home);
                         });
                         Forms.Click(Forms.Field<TButton>(correo, "tButton2"));
+                        // A blank piece after the last ';' is no recipient.
+                        Forms.Field<TEdit>(correo, "EditPara").Text += "; ";
+                        Forms.Aceptar(correo);
+                        Assert.Equal(DialogResult.OK, correo.DialogResult);
                     });
                     Forms.CloseMessageBox();
                     Forms.Click(Forms.Field<TLink>(main.Page<TVisorFacturaOut>(), "tLink4"));
