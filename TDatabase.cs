@@ -382,7 +382,8 @@ namespace fentaNix
 
         /// <summary>
         /// Sets the named generator to the highest value found in the given field of the given
-        /// table. The field, table and generator names are passed as query parameters. The coalesce
+        /// table. The names are identifiers, which cannot be query parameters, so they are written into
+        /// the statements, as is the value, which SET GENERATOR takes only as a literal. The coalesce
         /// gives 1 instead of null when the table has no rows.
         /// </summary>
         public void SynchronizeGenerator(string genName, string tableName, string fieldName)
@@ -391,9 +392,7 @@ namespace fentaNix
 
             using (TFbReader reader = new TFbReader(this))
             {
-                reader.Text = "select coalesce(max(@fieldName),1) as resultado from @tableName";
-                reader.Params.Add("fieldName", fieldName);
-                reader.Params.Add("tableName", tableName);
+                reader.Text = "select coalesce(max(" + fieldName + "),1) as resultado from " + tableName;
                 reader.Open();
 
                 if (reader.Read())
@@ -405,9 +404,7 @@ namespace fentaNix
             // This command runs outside the reader's using block, after the reader has already
             // been disposed.
             TFbCommand cmd = new TFbCommand(this);
-            cmd.Text = "set generator @genName to @newValue";
-            cmd.Params.Add("genName", genName);
-            cmd.Params.Add("newValue", count);
+            cmd.Text = "set generator " + genName + " to " + count;
             cmd.Execute();
         }
         #endregion

@@ -58,5 +58,18 @@ namespace fentaNix.Tests
                 Assert.Equal("Otra", TParametro.Select(TApp.ParamNombreComercial));
             }
         }
+
+        [Fact]
+        public void ASynchronizedGeneratorGoesOnAfterTheHighestKey()
+        {
+            using (new TestDatabase().WithSchema())
+            {
+                new TNota { ID = 40, Asunto = "Antigua" }.Insert();
+                TApp.DB.SynchronizeGenerator("gen_t8$1", "t8", "t8$1");
+                var nota = new TNota { Asunto = "Nueva" };
+                nota.Insert();
+                Assert.Equal(41, nota.ID);
+            }
+        }
     }
 }
