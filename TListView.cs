@@ -1705,9 +1705,10 @@ namespace fentaNix
         //-------------------------------------------------------------------
         public void ClearItems()
         {
-            // Clearing the items resets the index. On an empty list the setter clamps any value to
-            // -1.
+            // Clearing the items resets the index and scrolls back to the top. On an empty list the
+            // setter clamps any value to -1.
             Items.Clear();
+            FirstRow = 0;
             SelectedIndex = -1;
         }
 

@@ -1504,11 +1504,13 @@ namespace fentaNix
         }
 
         /// <summary>
-        /// Resetting the index to -1 raises OnSelectedIndexChanged if something was selected.
+        /// Resetting the index to -1 raises OnSelectedIndexChanged if something was selected. The
+        /// list scrolls back to the top.
         /// </summary>
         public void ClearItems()
         {
             Items.Clear();
+            FirstRow = 0;
             SelectedIndex = -1;
         }
 

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 
@@ -45,6 +46,19 @@ namespace fentaNix.Tests
                 Assert.Equal(0, list.CountItems);
                 Assert.Null(list.SelectedItem);
                 Assert.Null(list.SelectedTag<string>());
+
+                // A long list scrolled to its end, cleared before a paint and filled with one row, paints.
+                list.Size = new Size(200, 100);
+                for (int i = 0; i < 30; i++)
+                    list.GetNewItem().AddSubItem(i.ToString());
+                using (var bitmap = new Bitmap(200, 100))
+                {
+                    list.DrawToBitmap(bitmap, list.ClientRectangle);
+                    list.Press(Keys.End);
+                    list.ClearItems();
+                    list.GetNewItem().AddSubItem("A");
+                    list.DrawToBitmap(bitmap, list.ClientRectangle);
+                }
             }
         }
     }
