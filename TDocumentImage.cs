@@ -119,6 +119,9 @@ namespace fentaNix
             bool IsLandscape = Image.Bitmap.Width >= Image.Bitmap.Height;
             float RatioWH = (Image.Bitmap.Width * 100) / (Image.Bitmap.Height);
             float RatioHW = (Image.Bitmap.Height * 100) / Image.Bitmap.Width;
+            // With only one side given, the other follows the image's proportions.
+            if (bounds.Height == 0) bounds.Height = (bounds.Width * RatioHW) / 100;
+            if (bounds.Width == 0) bounds.Width = (bounds.Height * RatioWH) / 100;
             float x = bounds.Left;
             float y = bounds.Top;
             float w = bounds.Width;
@@ -187,6 +190,9 @@ namespace fentaNix
             bool IsLandscape = Image.Bitmap.Width >= Image.Bitmap.Height;
             float RatioWH = (Image.Bitmap.Width * 100) / (Image.Bitmap.Height);
             float RatioHW = (Image.Bitmap.Height * 100) / Image.Bitmap.Width;
+            // With only one side given, the other follows the image's proportions.
+            if (bounds.Height == 0) bounds.Height = (bounds.Width * RatioHW) / 100;
+            if (bounds.Width == 0) bounds.Width = (bounds.Height * RatioWH) / 100;
             float x = bounds.Left;
             float y = bounds.Top;
             float w = bounds.Width;

@@ -317,5 +317,32 @@ namespace fentaNix.Tests
                 Assert.Contains("TOTAL IVA", pdf);
             });
         }
+
+        /// <summary>One page with a 2:1 image given only its width, 40 mm.</summary>
+        private sealed class ImageDocument : TDocument
+        {
+            public readonly TDocumentImage Image;
+            private bool Printed;
+            public ImageDocument()
+            {
+                Image = new TDocumentImage(this) { Left = 10, Top = 10, Width = 40, Bitmap = new System.Drawing.Bitmap(200, 100) };
+            }
+            protected override bool AllowPrintPage() => !Printed;
+            protected override void PrintTemplate()
+            {
+                Image.Paint();
+                Printed = true;
+            }
+        }
+
+        [Fact]
+        public void AnImageGivenOnlyItsWidthKeepsItsProportions()
+        {
+            var document = new ImageDocument { FileName = Path.Combine(Path.GetTempPath(), "fentanix-imagen-" + Guid.NewGuid().ToString("N") + ".pdf") };
+            Assert.True(document.Save());
+            File.Delete(document.FileName);
+            Assert.InRange(document.Image.Right - document.Image.Left, 39.5f, 40.5f);
+            Assert.InRange(document.Image.Bottom - document.Image.Top, 19.5f, 20.5f);
+        }
     }
 }
