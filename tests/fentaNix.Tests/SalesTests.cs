@@ -420,7 +420,7 @@ namespace fentaNix.Tests
                         Forms.Field<TEdit>(correo, "EditPara").Text += "; ";
                         Forms.Aceptar(correo);
                         Assert.Equal(DialogResult.OK, correo.DialogResult);
-                    });
+                    }, correo => Forms.Field<TButton>(correo, "BotonAceptar").Enabled);
                     Forms.CloseMessageBox();
                     Forms.Click(Forms.Field<TLink>(main.Page<TVisorFacturaOut>(), "tLink4"));
 
